@@ -1,0 +1,35 @@
+using System;
+
+namespace GeneXus.Security.API
+{
+	public class appprmmemprm_bc__gam : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	{
+		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		public GeneXus.Data.NTier.ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new GeneXus.Data.NTier.ADO.Cursor[] {
+			};
+		}
+
+		private void cursorDefinitions()
+		{
+			if ( def == null )
+			{
+				def = new GeneXus.Data.NTier.ADO.CursorDef[] {
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+                              GeneXus.Data.NTier.IFieldGetter rslt ,
+                              Object[] buf)
+		{
+		}
+
+		public override string getDataStoreName()
+		{
+			return "GAM";
+		}
+	}
+}

@@ -1,0 +1,947 @@
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using System;
+using System.Data.Common;
+using System.Threading;
+namespace Jalnora.Security.API
+{
+    public class gamapplicationinsert : GXProcedure
+    {
+        public gamapplicationinsert( )
+        {
+            context = new GxContext( );
+            DataStoreUtil.LoadDataStores( context ) ;
+            dsGAM = context.GetDataStore("GAM");
+            dsDefault = context.GetDataStore("Default");
+            IsMain = true;
+            context.SetDefaultTheme("Modern");
+        }
+
+        public gamapplicationinsert( IGxContext context )
+        {
+            this.context = context;
+            IsMain = false;
+            dsGAM = context.GetDataStore("GAM");
+            dsDefault = context.GetDataStore("Default");
+        }
+
+        public void release( )
+        {
+        }
+
+        public void execute( SdtCacheRepository aP0_CacheRepository ,
+                             SdtGAMApplicationInsertParSDT aP1_GAMApplicationInsertParSDT ,
+                             ref SdtApplicationSDT aP2_Application ,
+                             out GXBaseCollection<SdtErrorSDT> aP3_Errors )
+        {
+            this.AV13CacheRepository = aP0_CacheRepository;
+            this.AV25GAMApplicationInsertParSDT = aP1_GAMApplicationInsertParSDT;
+            this.AV9Application = aP2_Application;
+            this.AV16Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
+            initialize();
+            executePrivate();
+            aP2_Application=this.AV9Application;
+            aP3_Errors=this.AV16Errors;
+        }
+
+        public GXBaseCollection<SdtErrorSDT> executeUdp( SdtCacheRepository aP0_CacheRepository ,
+                                                         SdtGAMApplicationInsertParSDT aP1_GAMApplicationInsertParSDT ,
+                                                         ref SdtApplicationSDT aP2_Application )
+        {
+            this.AV13CacheRepository = aP0_CacheRepository;
+            this.AV25GAMApplicationInsertParSDT = aP1_GAMApplicationInsertParSDT;
+            this.AV9Application = aP2_Application;
+            this.AV16Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
+            initialize();
+            executePrivate();
+            aP2_Application=this.AV9Application;
+            aP3_Errors=this.AV16Errors;
+            return AV16Errors ;
+        }
+
+        public void executeSubmit( SdtCacheRepository aP0_CacheRepository ,
+                                   SdtGAMApplicationInsertParSDT aP1_GAMApplicationInsertParSDT ,
+                                   ref SdtApplicationSDT aP2_Application ,
+                                   out GXBaseCollection<SdtErrorSDT> aP3_Errors )
+        {
+            gamapplicationinsert objgamapplicationinsert;
+            objgamapplicationinsert = new gamapplicationinsert();
+            objgamapplicationinsert.AV13CacheRepository = aP0_CacheRepository;
+            objgamapplicationinsert.AV25GAMApplicationInsertParSDT = aP1_GAMApplicationInsertParSDT;
+            objgamapplicationinsert.AV9Application = aP2_Application;
+            objgamapplicationinsert.AV16Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
+            objgamapplicationinsert.context.SetSubmitInitialConfig(context);
+            objgamapplicationinsert.initialize();
+            ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgamapplicationinsert);
+            aP2_Application=this.AV9Application;
+            aP3_Errors=this.AV16Errors;
+        }
+
+        private void executePrivateCatch( object stateInfo )
+        {
+            try
+            {
+                ((gamapplicationinsert)stateInfo).executePrivate();
+            }
+            catch ( Exception e )
+            {
+                GXUtil.SaveToEventLog("GeneXus 15 U12 - Trunk", e);
+                throw e;
+            }
+        }
+
+        void executePrivate( )
+        {
+            if ( ( AV13CacheRepository.gxTpr_Enabletracing > 0 ) || ( AV25GAMApplicationInsertParSDT.gxTpr_Enabletracing > 0 ) )
+            {
+               context.StatusMessage( "GAMTrace-" + "==+GAMApplicationInsert ====== START ---");
+               context.StatusMessage( "GAMTrace-" + "Parm1:"+AV13CacheRepository.ToJSonString(false)+"");
+               context.StatusMessage( "GAMTrace-" + "Parm2:"+AV25GAMApplicationInsertParSDT.ToJSonString(false)+"");
+               context.StatusMessage( "GAMTrace-" + "Parm3:"+AV9Application.ToJSonString(false)+"");
+            }
+            AV40DefaultEnvironmentId = 1;
+            AV19Now = DateTimeUtil.Now( context);
+            if ( ( AV25GAMApplicationInsertParSDT.gxTpr_Copyapplication ) && ( AV25GAMApplicationInsertParSDT.gxTpr_Copyfromapplicationid != 0 ) )
+            {
+               if ( ( AV13CacheRepository.gxTpr_Enabletracing > 0 ) || ( AV25GAMApplicationInsertParSDT.gxTpr_Enabletracing > 0 ) )
+               {
+                  context.StatusMessage( "GAMTrace-" + "Copy Application...");
+               }
+               AV9Application.gxTpr_Id = AV25GAMApplicationInsertParSDT.gxTpr_Copyfromapplicationid;
+               /* Using cursor P00IN2 */
+               pr_default.execute(0, new Object[] {AV25GAMApplicationInsertParSDT.gxTpr_Copyfromrepositoryid, AV9Application.gxTpr_Id});
+               while ( (pr_default.getStatus(0) != 101) )
+               {
+                  A131AppId = P00IN2_A131AppId[0];
+                  A1RepId = P00IN2_A1RepId[0];
+                  AV10ApplicationBC.Load(A1RepId, A131AppId);
+                  AV10ApplicationBC.gxTpr_Repid = AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid;
+                  AV10ApplicationBC.gxTpr_Appcurenvid = 0;
+                  AV10ApplicationBC.gxTpr_Num.Clear();
+                  Gx_msg = AV10ApplicationBC.ToJSonString(true);
+                  AV10ApplicationBC.Save();
+                  if ( AV10ApplicationBC.Success() )
+                  {
+                     AV39AppId = AV10ApplicationBC.gxTpr_Appid;
+                  }
+                  else
+                  {
+                     AV46GXV2 = 1;
+                     AV45GXV1 = AV10ApplicationBC.GetMessages();
+                     while ( AV46GXV2 <= AV45GXV1.Count )
+                     {
+                        AV27Message = ((GeneXus.Utils.SdtMessages_Message)AV45GXV1.Item(AV46GXV2));
+                        AV15Error = new SdtErrorSDT(context);
+                        AV15Error.gxTpr_Code = 42;
+                        AV15Error.gxTpr_Message = context.GetMessage( "Copying Application Error: ", "") + AV27Message.gxTpr_Description + " - " + Gx_msg;
+                        AV16Errors.Add(AV15Error, 0);
+                        AV46GXV2 = (int)(AV46GXV2+1);
+                     }
+                  }
+                  break;
+               }
+               pr_default.close(0);
+            }
+            else
+            {
+               S111 ();
+               if (returnInSub) { cleanup(); return; }
+            }
+            if ( AV25GAMApplicationInsertParSDT.gxTpr_Copyapplication )
+            {
+               if ( AV16Errors.Count == 0 )
+               {
+                  context.CommitDataStores("gamapplicationinsert",pr_default);
+               }
+               S121 ();
+               if (returnInSub) { cleanup(); return; }
+               S131 ();
+               if (returnInSub) { cleanup(); return; }
+               S141 ();
+               if (returnInSub) { cleanup(); return; }
+               if ( AV25GAMApplicationInsertParSDT.gxTpr_Copyroles )
+               {
+                  S151 ();
+                  if (returnInSub) { cleanup(); return; }
+                  S161 ();
+                  if (returnInSub) { cleanup(); return; }
+               }
+            }
+            if ( ( AV13CacheRepository.gxTpr_Enabletracing > 0 ) || ( AV25GAMApplicationInsertParSDT.gxTpr_Enabletracing > 0 ) )
+            {
+               context.StatusMessage( "GAMTrace-" + "&ApplicationBC:"+AV10ApplicationBC.ToJSonString(true)+"");
+               context.StatusMessage( "GAMTrace-" + "&Application:"+AV9Application.ToJSonString(false)+"");
+               context.StatusMessage( "GAMTrace-" + "&Errors:"+AV16Errors.ToJSonString(false)+"");
+               context.StatusMessage( "GAMTrace-" + "==-GAMApplicationInsert ====== END !!!");
+            }
+            cleanup();
+         }
+
+      protected void S111( )
+      {
+         AV10ApplicationBC.gxTpr_Repid = AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid;
+         if ( StringUtil.StrCmp(StringUtil.RTrim( AV9Application.gxTpr_Guid), "") == 0 )
+         {
+            GXt_char1 = "";
+            new gamgenerateguid(context ).execute( out  GXt_char1) ;
+            AV9Application.gxTpr_Guid = GXt_char1;
+         }
+         if ( AV9Application.gxTpr_Type == 2 )
+         {
+            AV12AppType = 2;
+         }
+         else
+         {
+            AV12AppType = 1;
+         }
+         if ( ( ! AV9Application.gxTpr_Clientautoregisteranomymoususer ) || ( ! AV9Application.gxTpr_Clientautoregisteranomymoususer ) )
+         {
+            AV9Application.gxTpr_Clientautoregisteranomymoususer = false;
+         }
+         if ( ( ! AV9Application.gxTpr_Isbaseapplication ) || ( ! AV9Application.gxTpr_Isbaseapplication ) )
+         {
+            AV9Application.gxTpr_Isbaseapplication = false;
+         }
+         if ( AV9Application.gxTpr_Isbaseapplication )
+         {
+            AV8AppBaseAppId = 0;
+            AV11AppParAppId = 0;
+         }
+         else
+         {
+            GXt_int2 = AV9Application.gxTpr_Applicationbase;
+            GXt_int3 = AV9Application.gxTpr_Applicationparent;
+            new gamapplicationvalidapprelated(context ).execute(  AV13CacheRepository,  AV9Application.gxTpr_Type, ref  GXt_int2, ref  GXt_int3,  true, out  AV16Errors) ;
+            AV9Application.gxTpr_Applicationbase = GXt_int2;
+            AV9Application.gxTpr_Applicationparent = GXt_int3;
+         }
+         if ( 0 == AV9Application.gxTpr_Order )
+         {
+            AV9Application.gxTpr_Order = 0;
+         }
+         AV10ApplicationBC.gxTpr_Appguid = AV9Application.gxTpr_Guid;
+         AV10ApplicationBC.gxTpr_Appver = AV9Application.gxTpr_Version;
+         AV10ApplicationBC.gxTpr_Appname = AV9Application.gxTpr_Name;
+         AV10ApplicationBC.gxTpr_Appdsc = AV9Application.gxTpr_Description;
+         AV10ApplicationBC.gxTpr_Appcurenvid = 0;
+         AV10ApplicationBC.gxTpr_Appcomname = AV9Application.gxTpr_Companyname;
+         AV10ApplicationBC.gxTpr_Appcopyright = AV9Application.gxTpr_Copyright;
+         AV10ApplicationBC.gxTpr_Appisbaseapplication = AV9Application.gxTpr_Isbaseapplication;
+         AV10ApplicationBC.gxTpr_Appbaseappid = AV8AppBaseAppId;
+         AV10ApplicationBC.gxTpr_Appparappid = AV11AppParAppId;
+         AV10ApplicationBC.gxTpr_Appretmnuoptwithoutprm = AV9Application.gxTpr_Returnmenuoptionswithoutpermission;
+         AV10ApplicationBC.gxTpr_Appaccessreqprm = AV9Application.gxTpr_Accessrequirespermission;
+         AV10ApplicationBC.gxTpr_Apporder = AV9Application.gxTpr_Order;
+         AV10ApplicationBC.gxTpr_Apptype = AV12AppType;
+         if ( StringUtil.StrCmp(StringUtil.RTrim( AV9Application.gxTpr_Clientid), "") == 0 )
+         {
+            GXt_char1 = "";
+            GXt_dtime4 = AV19Now;
+            new gamgeneratetoken(context ).execute(  AV13CacheRepository,  32, ref  GXt_dtime4, out  GXt_char1) ;
+            AV19Now = GXt_dtime4;
+            AV9Application.gxTpr_Clientid = GXt_char1;
+         }
+         if ( StringUtil.StrCmp(StringUtil.RTrim( AV9Application.gxTpr_Clientsecret), "") == 0 )
+         {
+            GXt_char1 = "";
+            GXt_dtime4 = AV19Now;
+            new gamgeneratetoken(context ).execute(  AV13CacheRepository,  64, ref  GXt_dtime4, out  GXt_char1) ;
+            AV19Now = GXt_dtime4;
+            AV9Application.gxTpr_Clientsecret = GXt_char1;
+         }
+         AV10ApplicationBC.gxTpr_Appcliautoreganomymoususer = AV9Application.gxTpr_Clientautoregisteranomymoususer;
+         AV10ApplicationBC.gxTpr_Appcliid = AV9Application.gxTpr_Clientid;
+         AV10ApplicationBC.gxTpr_Appclisecret = AV9Application.gxTpr_Clientsecret;
+         AV10ApplicationBC.gxTpr_Appcliaccessuniquebyuser = AV9Application.gxTpr_Clientaccessuniquebyuser;
+         AV10ApplicationBC.gxTpr_Appcliallowremoteauth = AV9Application.gxTpr_Clientallowremoteauthentication;
+         AV10ApplicationBC.gxTpr_Appcliallowgetuseradditionaldata = AV9Application.gxTpr_Clientallowgetuseradditionaldata;
+         AV10ApplicationBC.gxTpr_Appcliallowgetuserroles = AV9Application.gxTpr_Clientallowgetuserroles;
+         if ( AV9Application.gxTpr_Clientallowremoteauthentication )
+         {
+            if ( StringUtil.StrCmp(StringUtil.RTrim( AV9Application.gxTpr_Clientlocalloginurl), "") == 0 )
+            {
+               AV15Error = new SdtErrorSDT(context);
+               AV15Error.gxTpr_Code = 220;
+               AV15Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV15Error.gxTpr_Code);
+               AV16Errors.Add(AV15Error, 0);
+            }
+            else
+            {
+               AV10ApplicationBC.gxTpr_Appclilocalloginurl = StringUtil.Trim( AV9Application.gxTpr_Clientlocalloginurl);
+            }
+            if ( StringUtil.StrCmp(StringUtil.RTrim( AV9Application.gxTpr_Clientcallbackurl), "") == 0 )
+            {
+               AV15Error = new SdtErrorSDT(context);
+               AV15Error.gxTpr_Code = 221;
+               AV15Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV15Error.gxTpr_Code);
+               AV16Errors.Add(AV15Error, 0);
+            }
+            else
+            {
+               GXt_char1 = "";
+               new gamgeturlwithoutlastbar(context ).execute(  AV9Application.gxTpr_Clientcallbackurl, out  GXt_char1) ;
+               AV10ApplicationBC.gxTpr_Appclisiteurl = GXt_char1;
+            }
+         }
+         AV10ApplicationBC.gxTpr_Appcliimageurl = StringUtil.Trim( AV9Application.gxTpr_Clientimageurl);
+         if ( StringUtil.StrCmp(StringUtil.RTrim( AV9Application.gxTpr_Clientencryptionkey), "") == 0 )
+         {
+            AV10ApplicationBC.gxTpr_Appclienckey = "";
+         }
+         else
+         {
+            AV10ApplicationBC.gxTpr_Appclienckey = AV9Application.gxTpr_Clientencryptionkey;
+         }
+         AV47GXV3 = 1;
+         while ( AV47GXV3 <= AV9Application.gxTpr_Descriptions.Count )
+         {
+            AV14Description = ((SdtDescriptionSDT)AV9Application.gxTpr_Descriptions.Item(AV47GXV3));
+            AV17LanguageBC = new SdtApplication_Language(context);
+            AV17LanguageBC.gxTpr_Applngid = AV14Description.gxTpr_Language;
+            AV17LanguageBC.gxTpr_Appnamelng = AV14Description.gxTpr_Name;
+            AV17LanguageBC.gxTpr_Appdsclng = AV14Description.gxTpr_Text;
+            AV10ApplicationBC.gxTpr_Lng.Add(AV17LanguageBC, 0);
+            AV47GXV3 = (int)(AV47GXV3+1);
+         }
+         new gamapplicationsaveattinproperties(context ).execute(  AV13CacheRepository,  AV9Application, ref  AV10ApplicationBC) ;
+         AV48GXV4 = 1;
+         while ( AV48GXV4 <= AV9Application.gxTpr_Properties.Count )
+         {
+            AV20Property = ((SdtPropertySDT)AV9Application.gxTpr_Properties.Item(AV48GXV4));
+            AV21PropertyBC = new SdtApplication_Property(context);
+            AV21PropertyBC.gxTpr_Apppropid = AV20Property.gxTpr_Id;
+            AV21PropertyBC.gxTpr_Appproptoken = AV20Property.gxTpr_Token;
+            AV21PropertyBC.gxTpr_Apppropvalue = AV20Property.gxTpr_Value;
+            AV10ApplicationBC.gxTpr_Prop.Add(AV21PropertyBC, 0);
+            AV48GXV4 = (int)(AV48GXV4+1);
+         }
+         if ( AV16Errors.Count == 0 )
+         {
+            if ( ( AV13CacheRepository.gxTpr_Enabletracing > 0 ) || ( AV25GAMApplicationInsertParSDT.gxTpr_Enabletracing > 0 ) )
+            {
+               context.StatusMessage( "GAMTrace-" + "Create ApplicationBC:"+AV10ApplicationBC.ToJSonString(true)+"");
+            }
+            GXt_char1 = "Insert";
+            new applicationbc(context ).execute( ref  AV10ApplicationBC, ref  GXt_char1, ref  AV18Messages, out  AV23StatusBC) ;
+            if ( AV23StatusBC )
+            {
+               if ( ( AV13CacheRepository.gxTpr_Enabletracing > 0 ) || ( AV25GAMApplicationInsertParSDT.gxTpr_Enabletracing > 0 ) )
+               {
+                  context.StatusMessage( "GAMTrace-" + "Create ApplicationBC Success!!!");
+               }
+               if ( ( AV13CacheRepository.gxTpr_Enabletracing > 0 ) || ( AV25GAMApplicationInsertParSDT.gxTpr_Enabletracing > 0 ) )
+               {
+                  context.StatusMessage( "GAMTrace-" + "Create Default App Environment...");
+               }
+               AV39AppId = AV10ApplicationBC.gxTpr_Appid;
+               AV9Application.gxTpr_Id = AV10ApplicationBC.gxTpr_Appid;
+               AV9Application.gxTpr_Environment.gxTpr_Id = AV40DefaultEnvironmentId;
+               AV24UserGUIDLoged = AV25GAMApplicationInsertParSDT.gxTpr_Userguidloged;
+               new gamapplicationcreatedefaultenvironment(context ).execute(  AV13CacheRepository,  AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid,  AV9Application,  AV24UserGUIDLoged) ;
+               pr_default.execute(1, new Object[] {n402AppUpdDate, AV19Now, n403AppUpdUser, AV24UserGUIDLoged, n400AppCreDate, AV19Now, n401AppCreUser, AV24UserGUIDLoged, (int)AV39AppId, n641AppCurEnvId, AV40DefaultEnvironmentId, AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid, AV39AppId});
+               pr_default.close(1);
+               dsDefault.SmartCacheProvider.SetUpdated("Application") ;
+               new gambuildapplicationenvironmenturl(context ).execute( ref  AV9Application) ;
+               if ( AV9Application.gxTpr_Clientallowremoteauthentication )
+               {
+                  new gamapplicationsaveauthremotepermissions(context ).execute(  AV13CacheRepository, ref  AV9Application, out  AV16Errors) ;
+               }
+            }
+            else
+            {
+               new gamconcaterrorsmessagesbc(context ).execute( ref  AV16Errors,  AV18Messages) ;
+               if ( ( AV13CacheRepository.gxTpr_Enabletracing > 0 ) || ( AV25GAMApplicationInsertParSDT.gxTpr_Enabletracing > 0 ) )
+               {
+                  context.StatusMessage( "GAMTrace-" + "Create ApplicationBC Errors:"+AV16Errors.ToJSonString(false)+"");
+               }
+            }
+         }
+      }
+
+      protected void S121( )
+      {
+         if ( ( AV13CacheRepository.gxTpr_Enabletracing > 0 ) || ( AV25GAMApplicationInsertParSDT.gxTpr_Enabletracing > 0 ) )
+         {
+            context.StatusMessage( "GAMTrace-" + "Copy App Environments...");
+         }
+         pr_default.dynParam(2, new Object[]{ new Object[]{
+                                              AV25GAMApplicationInsertParSDT.gxTpr_Copyfromapplicationid ,
+                                              A576AppEnvId ,
+                                              AV40DefaultEnvironmentId ,
+                                              AV25GAMApplicationInsertParSDT.gxTpr_Copyfromrepositoryid ,
+                                              AV9Application.gxTpr_Id ,
+                                              A1RepId ,
+                                              A131AppId } ,
+                                              new int[]{
+                                              4, 4, 4, 3, 4, 3, 4
+                                              }
+         });
+         /* Using cursor P00IN4 */
+         pr_default.execute(2, new Object[] {AV25GAMApplicationInsertParSDT.gxTpr_Copyfromrepositoryid, AV9Application.gxTpr_Id, AV40DefaultEnvironmentId});
+         while ( (pr_default.getStatus(2) != 101) )
+         {
+            A576AppEnvId = P00IN4_A576AppEnvId[0];
+            A131AppId = P00IN4_A131AppId[0];
+            A1RepId = P00IN4_A1RepId[0];
+            AV30AppEnvironment.Load(A1RepId, A131AppId, A576AppEnvId);
+            AV30AppEnvironment.gxTpr_Repid = AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid;
+            AV30AppEnvironment.gxTpr_Appid = AV39AppId;
+            Gx_msg = AV30AppEnvironment.ToJSonString(true);
+            AV30AppEnvironment.Save();
+            if ( AV30AppEnvironment.Fail() )
+            {
+               AV52GXV6 = 1;
+               AV51GXV5 = AV30AppEnvironment.GetMessages();
+               while ( AV52GXV6 <= AV51GXV5.Count )
+               {
+                  AV27Message = ((GeneXus.Utils.SdtMessages_Message)AV51GXV5.Item(AV52GXV6));
+                  AV15Error = new SdtErrorSDT(context);
+                  AV15Error.gxTpr_Code = 42;
+                  AV15Error.gxTpr_Message = context.GetMessage( "Copying Application Environments Error: ", "") + AV27Message.gxTpr_Description + " - " + Gx_msg;
+                  AV16Errors.Add(AV15Error, 0);
+                  AV52GXV6 = (int)(AV52GXV6+1);
+               }
+            }
+            pr_default.readNext(2);
+         }
+         pr_default.close(2);
+         if ( AV16Errors.Count == 0 )
+         {
+            context.CommitDataStores("gamapplicationinsert",pr_default);
+            if ( ( AV13CacheRepository.gxTpr_Enabletracing > 0 ) || ( AV25GAMApplicationInsertParSDT.gxTpr_Enabletracing > 0 ) )
+            {
+               context.StatusMessage( "GAMTrace-" + "Update App current environments...  &RepositoryId:"+StringUtil.Trim( StringUtil.Str( (decimal)(AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid), 9, 0))+context.GetMessage( "&ApplicationId:", "")+StringUtil.Trim( StringUtil.Str( (decimal)(AV39AppId), 12, 0))+"");
+            }
+            pr_default.execute(3, new Object[] {(int)AV39AppId, n641AppCurEnvId, AV40DefaultEnvironmentId, AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid, AV39AppId});
+            pr_default.close(3);
+            dsDefault.SmartCacheProvider.SetUpdated("Application") ;
+            AV9Application.gxTpr_Environment.gxTpr_Id = AV40DefaultEnvironmentId;
+            context.CommitDataStores("gamapplicationinsert",pr_default);
+         }
+      }
+
+      protected void S131( )
+      {
+         if ( ( AV13CacheRepository.gxTpr_Enabletracing > 0 ) || ( AV25GAMApplicationInsertParSDT.gxTpr_Enabletracing > 0 ) )
+         {
+            context.StatusMessage( "GAMTrace-" + "Copy App Permissions...");
+         }
+         /* Using cursor P00IN6 */
+         pr_default.execute(4, new Object[] {AV25GAMApplicationInsertParSDT.gxTpr_Copyfromrepositoryid, AV9Application.gxTpr_Id});
+         while ( (pr_default.getStatus(4) != 101) )
+         {
+            A131AppId = P00IN6_A131AppId[0];
+            A1RepId = P00IN6_A1RepId[0];
+            A596AppPrmGUID = P00IN6_A596AppPrmGUID[0];
+            AV33AppPermission.Load(A1RepId, A131AppId, A596AppPrmGUID);
+            AV33AppPermission.gxTpr_Repid = AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid;
+            AV33AppPermission.gxTpr_Appid = AV39AppId;
+            Gx_msg = AV33AppPermission.ToJSonString(true);
+            AV33AppPermission.Save();
+            if ( AV33AppPermission.Fail() )
+            {
+               AV56GXV8 = 1;
+               AV55GXV7 = AV33AppPermission.GetMessages();
+               while ( AV56GXV8 <= AV55GXV7.Count )
+               {
+                  AV27Message = ((GeneXus.Utils.SdtMessages_Message)AV55GXV7.Item(AV56GXV8));
+                  AV15Error = new SdtErrorSDT(context);
+                  AV15Error.gxTpr_Code = 42;
+                  AV15Error.gxTpr_Message = context.GetMessage( "Copying Application Permissions Error: ", "") + AV27Message.gxTpr_Description + " - " + Gx_msg;
+                  AV16Errors.Add(AV15Error, 0);
+                  AV56GXV8 = (int)(AV56GXV8+1);
+               }
+            }
+            pr_default.readNext(4);
+         }
+         pr_default.close(4);
+         if ( AV16Errors.Count == 0 )
+         {
+            context.CommitDataStores("gamapplicationinsert",pr_default);
+         }
+         /* Using cursor P00IN7 */
+         pr_default.execute(5, new Object[] {AV25GAMApplicationInsertParSDT.gxTpr_Copyfromrepositoryid, AV9Application.gxTpr_Id});
+         while ( (pr_default.getStatus(5) != 101) )
+         {
+            A131AppId = P00IN7_A131AppId[0];
+            A1RepId = P00IN7_A1RepId[0];
+            A880AppPrmTokenTypeGUID = P00IN7_A880AppPrmTokenTypeGUID[0];
+            AV35AppPrmTokenType.Load(A1RepId, A131AppId, A880AppPrmTokenTypeGUID);
+            AV35AppPrmTokenType.gxTpr_Repid = AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid;
+            AV35AppPrmTokenType.gxTpr_Appid = AV39AppId;
+            Gx_msg = AV35AppPrmTokenType.ToJSonString(true);
+            AV35AppPrmTokenType.Save();
+            if ( AV35AppPrmTokenType.Fail() )
+            {
+               AV59GXV10 = 1;
+               AV58GXV9 = AV35AppPrmTokenType.GetMessages();
+               while ( AV59GXV10 <= AV58GXV9.Count )
+               {
+                  AV27Message = ((GeneXus.Utils.SdtMessages_Message)AV58GXV9.Item(AV59GXV10));
+                  AV15Error = new SdtErrorSDT(context);
+                  AV15Error.gxTpr_Code = 42;
+                  AV15Error.gxTpr_Message = context.GetMessage( "Copying Application Permission Tokens Error: ", "") + AV27Message.gxTpr_Description + " - " + Gx_msg;
+                  AV16Errors.Add(AV15Error, 0);
+                  AV59GXV10 = (int)(AV59GXV10+1);
+               }
+            }
+            pr_default.readNext(5);
+         }
+         pr_default.close(5);
+         if ( AV16Errors.Count == 0 )
+         {
+            context.CommitDataStores("gamapplicationinsert",pr_default);
+         }
+         /* Using cursor P00IN8 */
+         pr_default.execute(6, new Object[] {AV25GAMApplicationInsertParSDT.gxTpr_Copyfromrepositoryid, AV9Application.gxTpr_Id});
+         while ( (pr_default.getStatus(6) != 101) )
+         {
+            A131AppId = P00IN8_A131AppId[0];
+            A1RepId = P00IN8_A1RepId[0];
+            A672AppPrmMemPrmChild = P00IN8_A672AppPrmMemPrmChild[0];
+            A671AppPrmMemPrmParent = P00IN8_A671AppPrmMemPrmParent[0];
+            AV34AppPrmMemPrm.Load(A1RepId, A131AppId, A671AppPrmMemPrmParent, A672AppPrmMemPrmChild);
+            AV34AppPrmMemPrm.gxTpr_Repid = AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid;
+            AV34AppPrmMemPrm.gxTpr_Appid = AV39AppId;
+            Gx_msg = AV34AppPrmMemPrm.ToJSonString(true);
+            AV34AppPrmMemPrm.Save();
+            if ( AV34AppPrmMemPrm.Fail() )
+            {
+               AV62GXV12 = 1;
+               AV61GXV11 = AV34AppPrmMemPrm.GetMessages();
+               while ( AV62GXV12 <= AV61GXV11.Count )
+               {
+                  AV27Message = ((GeneXus.Utils.SdtMessages_Message)AV61GXV11.Item(AV62GXV12));
+                  AV15Error = new SdtErrorSDT(context);
+                  AV15Error.gxTpr_Code = 42;
+                  AV15Error.gxTpr_Message = context.GetMessage( "Copying Application Permission child Error: ", "") + AV27Message.gxTpr_Description + " - " + Gx_msg;
+                  AV16Errors.Add(AV15Error, 0);
+                  AV62GXV12 = (int)(AV62GXV12+1);
+               }
+            }
+            pr_default.readNext(6);
+         }
+         pr_default.close(6);
+         if ( AV16Errors.Count == 0 )
+         {
+            context.CommitDataStores("gamapplicationinsert",pr_default);
+         }
+      }
+
+      protected void S141( )
+      {
+         if ( ( AV13CacheRepository.gxTpr_Enabletracing > 0 ) || ( AV25GAMApplicationInsertParSDT.gxTpr_Enabletracing > 0 ) )
+         {
+            context.StatusMessage( "GAMTrace-" + "Copy App Menus...");
+         }
+         /* Using cursor P00IN9 */
+         pr_default.execute(7, new Object[] {AV25GAMApplicationInsertParSDT.gxTpr_Copyfromrepositoryid, AV9Application.gxTpr_Id});
+         while ( (pr_default.getStatus(7) != 101) )
+         {
+            A131AppId = P00IN9_A131AppId[0];
+            A1RepId = P00IN9_A1RepId[0];
+            A604AppMnuId = P00IN9_A604AppMnuId[0];
+            AV31AppMenu.Load(A1RepId, A131AppId, A604AppMnuId);
+            AV31AppMenu.gxTpr_Repid = AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid;
+            AV31AppMenu.gxTpr_Appid = AV39AppId;
+            AV31AppMenu.gxTpr_Appmnuseropt = 0;
+            Gx_msg = AV31AppMenu.ToJSonString(true);
+            AV31AppMenu.Save();
+            if ( AV31AppMenu.Fail() )
+            {
+               AV65GXV14 = 1;
+               AV64GXV13 = AV31AppMenu.GetMessages();
+               while ( AV65GXV14 <= AV64GXV13.Count )
+               {
+                  AV27Message = ((GeneXus.Utils.SdtMessages_Message)AV64GXV13.Item(AV65GXV14));
+                  AV15Error = new SdtErrorSDT(context);
+                  AV15Error.gxTpr_Code = 42;
+                  AV15Error.gxTpr_Message = context.GetMessage( "Copying Application Menus Error: ", "") + AV27Message.gxTpr_Description + " - " + Gx_msg;
+                  AV16Errors.Add(AV15Error, 0);
+                  AV65GXV14 = (int)(AV65GXV14+1);
+               }
+            }
+            pr_default.readNext(7);
+         }
+         pr_default.close(7);
+         if ( AV16Errors.Count == 0 )
+         {
+            context.CommitDataStores("gamapplicationinsert",pr_default);
+         }
+         /* Using cursor P00IN10 */
+         pr_default.execute(8, new Object[] {AV25GAMApplicationInsertParSDT.gxTpr_Copyfromrepositoryid, AV9Application.gxTpr_Id});
+         while ( (pr_default.getStatus(8) != 101) )
+         {
+            A131AppId = P00IN10_A131AppId[0];
+            A1RepId = P00IN10_A1RepId[0];
+            A614AppMnuOptId = P00IN10_A614AppMnuOptId[0];
+            A604AppMnuId = P00IN10_A604AppMnuId[0];
+            AV32AppMenuOption.Load(A1RepId, A131AppId, A604AppMnuId, A614AppMnuOptId);
+            AV32AppMenuOption.gxTpr_Repid = AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid;
+            AV32AppMenuOption.gxTpr_Appid = AV39AppId;
+            AV32AppMenuOption.gxTpr_Appmnuoptrelappid = AV39AppId;
+            Gx_msg = AV32AppMenuOption.ToJSonString(true);
+            AV32AppMenuOption.Save();
+            if ( AV32AppMenuOption.Fail() )
+            {
+               AV68GXV16 = 1;
+               AV67GXV15 = AV32AppMenuOption.GetMessages();
+               while ( AV68GXV16 <= AV67GXV15.Count )
+               {
+                  AV27Message = ((GeneXus.Utils.SdtMessages_Message)AV67GXV15.Item(AV68GXV16));
+                  AV15Error = new SdtErrorSDT(context);
+                  AV15Error.gxTpr_Code = 42;
+                  AV15Error.gxTpr_Message = context.GetMessage( "Copying Application Menu Options Error: ", "") + AV27Message.gxTpr_Description + " - " + Gx_msg;
+                  AV16Errors.Add(AV15Error, 0);
+                  AV68GXV16 = (int)(AV68GXV16+1);
+               }
+            }
+            pr_default.readNext(8);
+         }
+         pr_default.close(8);
+         if ( AV16Errors.Count == 0 )
+         {
+            context.CommitDataStores("gamapplicationinsert",pr_default);
+         }
+      }
+
+      protected void S151( )
+      {
+         if ( ( AV13CacheRepository.gxTpr_Enabletracing > 0 ) || ( AV25GAMApplicationInsertParSDT.gxTpr_Enabletracing > 0 ) )
+         {
+            context.StatusMessage( "GAMTrace-" + "Copy App Roles...");
+         }
+         /* Using cursor P00IN11 */
+         pr_default.execute(9, new Object[] {AV25GAMApplicationInsertParSDT.gxTpr_Copyfromrepositoryid, AV9Application.gxTpr_Id});
+         while ( (pr_default.getStatus(9) != 101) )
+         {
+            A487AppRoleAppId = P00IN11_A487AppRoleAppId[0];
+            A1RepId = P00IN11_A1RepId[0];
+            A488AppRoleRoleId = P00IN11_A488AppRoleRoleId[0];
+            AV36AppRole.Load(A1RepId, A487AppRoleAppId, A488AppRoleRoleId);
+            AV36AppRole.gxTpr_Repid = AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid;
+            AV36AppRole.gxTpr_Approleappid = AV39AppId;
+            Gx_msg = AV36AppRole.ToJSonString(true);
+            AV36AppRole.Save();
+            if ( AV36AppRole.Fail() )
+            {
+               AV71GXV18 = 1;
+               AV70GXV17 = AV36AppRole.GetMessages();
+               while ( AV71GXV18 <= AV70GXV17.Count )
+               {
+                  AV27Message = ((GeneXus.Utils.SdtMessages_Message)AV70GXV17.Item(AV71GXV18));
+                  AV15Error = new SdtErrorSDT(context);
+                  AV15Error.gxTpr_Code = 42;
+                  AV15Error.gxTpr_Message = context.GetMessage( "Copying Application Roles Error: ", "") + AV27Message.gxTpr_Description + " - " + Gx_msg;
+                  AV16Errors.Add(AV15Error, 0);
+                  AV71GXV18 = (int)(AV71GXV18+1);
+               }
+            }
+            pr_default.readNext(9);
+         }
+         pr_default.close(9);
+         if ( AV16Errors.Count == 0 )
+         {
+            context.CommitDataStores("gamapplicationinsert",pr_default);
+         }
+      }
+
+      protected void S161( )
+      {
+         if ( AV25GAMApplicationInsertParSDT.gxTpr_Copyapplicationrolepermissions )
+         {
+            if ( ( AV13CacheRepository.gxTpr_Enabletracing > 0 ) || ( AV25GAMApplicationInsertParSDT.gxTpr_Enabletracing > 0 ) )
+            {
+               context.StatusMessage( "GAMTrace-" + "Copy App Permissions by Role...");
+            }
+            /* Using cursor P00IN12 */
+            pr_default.execute(10, new Object[] {AV25GAMApplicationInsertParSDT.gxTpr_Copyfromrepositoryid, AV9Application.gxTpr_Id});
+            while ( (pr_default.getStatus(10) != 101) )
+            {
+               A131AppId = P00IN12_A131AppId[0];
+               A1RepId = P00IN12_A1RepId[0];
+               A889RoleAppPrmToken = P00IN12_A889RoleAppPrmToken[0];
+               A596AppPrmGUID = P00IN12_A596AppPrmGUID[0];
+               A2RoleId = P00IN12_A2RoleId[0];
+               AV37RoleAppPrm.Load(A1RepId, A2RoleId, A131AppId, A596AppPrmGUID, A889RoleAppPrmToken);
+               AV37RoleAppPrm.gxTpr_Repid = AV25GAMApplicationInsertParSDT.gxTpr_Repositoryid;
+               AV37RoleAppPrm.gxTpr_Appid = AV39AppId;
+               Gx_msg = AV37RoleAppPrm.ToJSonString(true);
+               AV37RoleAppPrm.Save();
+               if ( AV37RoleAppPrm.Fail() )
+               {
+                  AV74GXV20 = 1;
+                  AV73GXV19 = AV37RoleAppPrm.GetMessages();
+                  while ( AV74GXV20 <= AV73GXV19.Count )
+                  {
+                     AV27Message = ((GeneXus.Utils.SdtMessages_Message)AV73GXV19.Item(AV74GXV20));
+                     AV15Error = new SdtErrorSDT(context);
+                     AV15Error.gxTpr_Code = 42;
+                     AV15Error.gxTpr_Message = context.GetMessage( "Copying Role-Application-Permissions Error: ", "") + AV27Message.gxTpr_Description + " - " + Gx_msg;
+                     AV16Errors.Add(AV15Error, 0);
+                     AV74GXV20 = (int)(AV74GXV20+1);
+                  }
+               }
+               pr_default.readNext(10);
+            }
+            pr_default.close(10);
+            if ( AV16Errors.Count == 0 )
+            {
+               context.CommitDataStores("gamapplicationinsert",pr_default);
+            }
+         }
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV19Now = (DateTime)(DateTime.MinValue);
+         scmdbuf = "";
+         P00IN2_A131AppId = new long[1] ;
+         P00IN2_A1RepId = new int[1] ;
+         AV10ApplicationBC = new SdtApplication(context);
+         Gx_msg = "";
+         AV45GXV1 = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus");
+         AV27Message = new GeneXus.Utils.SdtMessages_Message(context);
+         AV15Error = new SdtErrorSDT(context);
+         AV12AppType = 1;
+         GXt_dtime4 = (DateTime)(DateTime.MinValue);
+         AV14Description = new SdtDescriptionSDT(context);
+         AV17LanguageBC = new SdtApplication_Language(context);
+         AV20Property = new SdtPropertySDT(context);
+         AV21PropertyBC = new SdtApplication_Property(context);
+         GXt_char1 = "";
+         AV18Messages = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus");
+         AV24UserGUIDLoged = "";
+         A402AppUpdDate = (DateTime)(DateTime.MinValue);
+         A403AppUpdUser = "";
+         A400AppCreDate = (DateTime)(DateTime.MinValue);
+         A401AppCreUser = "";
+         P00IN4_A576AppEnvId = new long[1] ;
+         P00IN4_A131AppId = new long[1] ;
+         P00IN4_A1RepId = new int[1] ;
+         AV30AppEnvironment = new SdtAppEnvironment(context);
+         AV51GXV5 = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus");
+         P00IN6_A131AppId = new long[1] ;
+         P00IN6_A1RepId = new int[1] ;
+         P00IN6_A596AppPrmGUID = new string[] {""} ;
+         A596AppPrmGUID = "";
+         AV33AppPermission = new SdtAppPermission(context);
+         AV55GXV7 = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus");
+         P00IN7_A131AppId = new long[1] ;
+         P00IN7_A1RepId = new int[1] ;
+         P00IN7_A880AppPrmTokenTypeGUID = new string[] {""} ;
+         A880AppPrmTokenTypeGUID = "";
+         AV35AppPrmTokenType = new SdtAppPrmTokenType(context);
+         AV58GXV9 = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus");
+         P00IN8_A131AppId = new long[1] ;
+         P00IN8_A1RepId = new int[1] ;
+         P00IN8_A672AppPrmMemPrmChild = new string[] {""} ;
+         P00IN8_A671AppPrmMemPrmParent = new string[] {""} ;
+         A672AppPrmMemPrmChild = "";
+         A671AppPrmMemPrmParent = "";
+         AV34AppPrmMemPrm = new SdtAppPrmMemPrm(context);
+         AV61GXV11 = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus");
+         P00IN9_A131AppId = new long[1] ;
+         P00IN9_A1RepId = new int[1] ;
+         P00IN9_A604AppMnuId = new long[1] ;
+         AV31AppMenu = new SdtAppMenu(context);
+         AV64GXV13 = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus");
+         P00IN10_A131AppId = new long[1] ;
+         P00IN10_A1RepId = new int[1] ;
+         P00IN10_A614AppMnuOptId = new long[1] ;
+         P00IN10_A604AppMnuId = new long[1] ;
+         AV32AppMenuOption = new SdtAppMenuOption(context);
+         AV67GXV15 = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus");
+         P00IN11_A487AppRoleAppId = new long[1] ;
+         P00IN11_A1RepId = new int[1] ;
+         P00IN11_A488AppRoleRoleId = new long[1] ;
+         AV36AppRole = new SdtAppRole(context);
+         AV70GXV17 = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus");
+         P00IN12_A131AppId = new long[1] ;
+         P00IN12_A1RepId = new int[1] ;
+         P00IN12_A889RoleAppPrmToken = new string[] {""} ;
+         P00IN12_A596AppPrmGUID = new string[] {""} ;
+         P00IN12_A2RoleId = new long[1] ;
+         A889RoleAppPrmToken = "";
+         AV37RoleAppPrm = new SdtRoleAppPrm(context);
+         AV73GXV19 = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus");
+         pr_gam = new DataStoreProvider(context, new gamapplicationinsert__gam(),
+            new Object[][] {
+            }
+         );
+         pr_default = new DataStoreProvider(context, new gamapplicationinsert__default(),
+            new Object[][] {
+             new Object[] {
+            P00IN2_A131AppId, P00IN2_A1RepId
+            }
+            , new Object[] {
+            }
+            , new Object[] {
+            P00IN4_A576AppEnvId, P00IN4_A131AppId, P00IN4_A1RepId
+            }
+            , new Object[] {
+            }
+            , new Object[] {
+            P00IN6_A131AppId, P00IN6_A1RepId, P00IN6_A596AppPrmGUID
+            }
+            , new Object[] {
+            P00IN7_A131AppId, P00IN7_A1RepId, P00IN7_A880AppPrmTokenTypeGUID
+            }
+            , new Object[] {
+            P00IN8_A131AppId, P00IN8_A1RepId, P00IN8_A672AppPrmMemPrmChild, P00IN8_A671AppPrmMemPrmParent
+            }
+            , new Object[] {
+            P00IN9_A131AppId, P00IN9_A1RepId, P00IN9_A604AppMnuId
+            }
+            , new Object[] {
+            P00IN10_A131AppId, P00IN10_A1RepId, P00IN10_A614AppMnuOptId, P00IN10_A604AppMnuId
+            }
+            , new Object[] {
+            P00IN11_A487AppRoleAppId, P00IN11_A1RepId, P00IN11_A488AppRoleRoleId
+            }
+            , new Object[] {
+            P00IN12_A131AppId, P00IN12_A1RepId, P00IN12_A889RoleAppPrmToken, P00IN12_A596AppPrmGUID, P00IN12_A2RoleId
+            }
+            }
+         );
+         context.Gx_err = 0;
+      }
+
+      private short AV12AppType ;
+      private int A1RepId ;
+      private int AV46GXV2 ;
+      private int AV47GXV3 ;
+      private int AV48GXV4 ;
+      private int A573AppOrder ;
+      private int AV25GAMApplicationInsertParSDT_gxTpr_Copyfromrepositoryid ;
+      private int AV52GXV6 ;
+      private int AV56GXV8 ;
+      private int AV59GXV10 ;
+      private int AV62GXV12 ;
+      private int AV65GXV14 ;
+      private int AV68GXV16 ;
+      private int AV71GXV18 ;
+      private int AV74GXV20 ;
+      private long AV40DefaultEnvironmentId ;
+      private long A131AppId ;
+      private long AV39AppId ;
+      private long AV8AppBaseAppId ;
+      private long AV11AppParAppId ;
+      private long GXt_int2 ;
+      private long GXt_int3 ;
+      private long A641AppCurEnvId ;
+      private long AV25GAMApplicationInsertParSDT_gxTpr_Copyfromapplicationid ;
+      private long AV9Application_gxTpr_Id ;
+      private long A576AppEnvId ;
+      private long A604AppMnuId ;
+      private long A614AppMnuOptId ;
+      private long A487AppRoleAppId ;
+      private long A488AppRoleRoleId ;
+      private long A2RoleId ;
+      private string scmdbuf ;
+      private string Gx_msg ;
+      private string GXt_char1 ;
+      private string AV24UserGUIDLoged ;
+      private string A596AppPrmGUID ;
+      private string A880AppPrmTokenTypeGUID ;
+      private string A672AppPrmMemPrmChild ;
+      private string A671AppPrmMemPrmParent ;
+      private string A889RoleAppPrmToken ;
+      private DateTime AV19Now ;
+      private DateTime GXt_dtime4 ;
+      private DateTime A402AppUpdDate ;
+      private DateTime A400AppCreDate ;
+      private bool returnInSub ;
+      private bool AV23StatusBC ;
+      private bool n402AppUpdDate ;
+      private bool n403AppUpdUser ;
+      private bool n400AppCreDate ;
+      private bool n401AppCreUser ;
+      private bool n641AppCurEnvId ;
+      private string A403AppUpdUser ;
+      private string A401AppCreUser ;
+      private IGxDataStore dsGAM ;
+      private IGxDataStore dsDefault ;
+      private SdtApplicationSDT aP2_Application ;
+      private IDataStoreProvider pr_default ;
+      private long[] P00IN2_A131AppId ;
+      private int[] P00IN2_A1RepId ;
+      private long[] P00IN4_A576AppEnvId ;
+      private long[] P00IN4_A131AppId ;
+      private int[] P00IN4_A1RepId ;
+      private long[] P00IN6_A131AppId ;
+      private int[] P00IN6_A1RepId ;
+      private string[] P00IN6_A596AppPrmGUID ;
+      private long[] P00IN7_A131AppId ;
+      private int[] P00IN7_A1RepId ;
+      private string[] P00IN7_A880AppPrmTokenTypeGUID ;
+      private long[] P00IN8_A131AppId ;
+      private int[] P00IN8_A1RepId ;
+      private string[] P00IN8_A672AppPrmMemPrmChild ;
+      private string[] P00IN8_A671AppPrmMemPrmParent ;
+      private long[] P00IN9_A131AppId ;
+      private int[] P00IN9_A1RepId ;
+      private long[] P00IN9_A604AppMnuId ;
+      private long[] P00IN10_A131AppId ;
+      private int[] P00IN10_A1RepId ;
+      private long[] P00IN10_A614AppMnuOptId ;
+      private long[] P00IN10_A604AppMnuId ;
+      private long[] P00IN11_A487AppRoleAppId ;
+      private int[] P00IN11_A1RepId ;
+      private long[] P00IN11_A488AppRoleRoleId ;
+      private long[] P00IN12_A131AppId ;
+      private int[] P00IN12_A1RepId ;
+      private string[] P00IN12_A889RoleAppPrmToken ;
+      private string[] P00IN12_A596AppPrmGUID ;
+      private long[] P00IN12_A2RoleId ;
+      private GXBaseCollection<SdtErrorSDT> aP3_Errors ;
+      private IDataStoreProvider pr_gam ;
+      private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV45GXV1 ;
+      private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV18Messages ;
+      private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV51GXV5 ;
+      private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV55GXV7 ;
+      private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV58GXV9 ;
+      private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV61GXV11 ;
+      private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV64GXV13 ;
+      private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV67GXV15 ;
+      private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV70GXV17 ;
+      private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV73GXV19 ;
+      private GXBaseCollection<SdtErrorSDT> AV16Errors ;
+      private SdtApplicationSDT AV9Application ;
+      private SdtDescriptionSDT AV14Description ;
+      private SdtPropertySDT AV20Property ;
+      private SdtApplication AV10ApplicationBC ;
+      private SdtApplication_Language AV17LanguageBC ;
+      private SdtApplication_Property AV21PropertyBC ;
+      private GeneXus.Utils.SdtMessages_Message AV27Message ;
+      private SdtCacheRepository AV13CacheRepository ;
+      private SdtErrorSDT AV15Error ;
+      private SdtGAMApplicationInsertParSDT AV25GAMApplicationInsertParSDT ;
+      private SdtAppPermission AV33AppPermission ;
+      private SdtRoleAppPrm AV37RoleAppPrm ;
+      private SdtAppRole AV36AppRole ;
+      private SdtAppEnvironment AV30AppEnvironment ;
+      private SdtAppMenu AV31AppMenu ;
+      private SdtAppMenuOption AV32AppMenuOption ;
+      private SdtAppPrmMemPrm AV34AppPrmMemPrm ;
+      private SdtAppPrmTokenType AV35AppPrmTokenType ;
+   }
+
+}

@@ -1,0 +1,41 @@
+using System;
+
+using Jalnora.Security.API;
+namespace Jalnora.Security.API
+{
+	public class repositoryconnection_bc__gam : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	{
+		public GeneXus.Data.NTier.ICursor[] getCursors()
+		{
+			cursorDefinitions();
+			return new GeneXus.Data.NTier.ADO.Cursor[] {
+			};
+		}
+
+		private void cursorDefinitions()
+		{
+			if ( def== null )
+			{
+				def = new
+				 GeneXus.Data.NTier.ADO.CursorDef[] {
+				 };
+			}
+		}
+
+		public void getResults( int cursor ,  GeneXus.Data.NTier.IFieldGetter rslt ,  Object[] buf )
+		{
+		}
+
+		public void setParameters( int cursor ,  GeneXus.Data.NTier.IFieldSetter stmt ,  Object[] parms )
+		{
+		}
+
+		public string getDataStoreName( )
+		{
+			return "GAM";
+		}
+
+		static         GeneXus.Data.NTier.ADO.CursorDef[] def;
+
+	}
+}

@@ -1,0 +1,222 @@
+using GeneXus;
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Http;
+using System.Web;
+using System.Web.Services;
+using System.Xml.Serialization;
+using GeneXus.Data;
+using GeneXus.Procedure;
+namespace GeneXus.Security.API {
+	/// <summary>
+	/// apppermissionupdateredundancy
+	/// </summary>
+	public class apppermissionupdateredundancy : GXProcedure
+	{
+		public apppermissionupdateredundancy( )
+		{
+			/* Constructor for modular transactions */
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			dsGAM = context.GetDataStore("GAM");
+			dsDefault = context.GetDataStore("Gam");
+			IsMain = true;
+			context.SetDefaultTheme("Modern", false);
+		}
+
+		public apppermissionupdateredundancy( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+			dsGAM = context.GetDataStore("GAM");
+			dsDefault = context.GetDataStore("Gam");
+		}
+
+		public void execute( ref int aP0_RepId ,
+							 ref long aP1_AppId ,
+							 ref string aP2_AppPrmGUID )
+		{
+			this.A1RepId = aP0_RepId;
+			this.A131AppId = aP1_AppId;
+			this.A596AppPrmGUID = aP2_AppPrmGUID;
+			initialize();
+			executePrivate();
+			aP0_RepId=this.A1RepId;
+			aP1_AppId=this.A131AppId;
+			aP2_AppPrmGUID=this.A596AppPrmGUID;
+		}
+
+		public string executeUdp( ref int aP0_RepId ,
+								  ref long aP1_AppId )
+		{
+			execute(ref aP0_RepId, ref aP1_AppId, ref aP2_AppPrmGUID);
+			return A596AppPrmGUID ;
+		}
+
+		public void executeSubmit( ref int aP0_RepId ,
+								   ref long aP1_AppId ,
+								   ref string aP2_AppPrmGUID )
+		{
+			apppermissionupdateredundancy objapppermissionupdateredundancy;
+			objapppermissionupdateredundancy = new apppermissionupdateredundancy();
+			objapppermissionupdateredundancy.A1RepId = aP0_RepId;
+			objapppermissionupdateredundancy.A131AppId = aP1_AppId;
+			objapppermissionupdateredundancy.A596AppPrmGUID = aP2_AppPrmGUID;
+			objapppermissionupdateredundancy.context.SetSubmitInitialConfig(context);
+			objapppermissionupdateredundancy.initialize();
+			Submit( executePrivateCatch,objapppermissionupdateredundancy);
+			aP0_RepId=this.A1RepId;
+			aP1_AppId=this.A131AppId;
+			aP2_AppPrmGUID=this.A596AppPrmGUID;
+		}
+
+		void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((apppermissionupdateredundancy)stateInfo).executePrivate();
+			}
+			catch (Exception e)
+			{
+				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
+				throw;
+			}
+		}
+
+		void executePrivate( )
+		{
+			/* Using cursor APPPERMISS2 */
+			pr_default.execute(0, new Object[] {A1RepId, A131AppId, A596AppPrmGUID});
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				A599AppPrmName = APPPERMISS2_A599AppPrmName[0];
+				AV2GXV599 = A599AppPrmName;
+				/* Using cursor APPPERMISS3 */
+				pr_default.execute(1, new Object[] {AV2GXV599, A1RepId, A131AppId, A596AppPrmGUID});
+				pr_default.close(1);
+				pr_default.SmartCacheProvider.SetUpdated("RoleAppPrm");
+				/* Using cursor APPPERMISS4 */
+				pr_default.execute(2, new Object[] {AV2GXV599, A1RepId, A131AppId, A596AppPrmGUID});
+				pr_default.close(2);
+				pr_default.SmartCacheProvider.SetUpdated("UserAppPrm");
+				/* Exiting from a For First loop. */
+				if (true) break;
+			}
+			pr_default.close(0);
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			scmdbuf = "";
+			APPPERMISS2_A1RepId = new int[1] ;
+			APPPERMISS2_A131AppId = new long[1] ;
+			APPPERMISS2_A596AppPrmGUID = new string[] {""} ;
+			APPPERMISS2_A599AppPrmName = new string[] {""} ;
+			A599AppPrmName = "";
+			AV2GXV599 = "";
+			pr_default = new DataStoreProvider(context, new apppermissionupdateredundancy__default(),
+				new Object[][] {
+					new Object[] {
+					APPPERMISS2_A1RepId, APPPERMISS2_A131AppId, APPPERMISS2_A596AppPrmGUID, APPPERMISS2_A599AppPrmName
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+				}
+			);
+		}
+
+		private int A1RepId ;
+		private long A131AppId ;
+		private string A596AppPrmGUID ;
+		private string scmdbuf ;
+		private string A599AppPrmName ;
+		private string AV2GXV599 ;
+		private IGxDataStore dsGAM ;
+		private IGxDataStore dsDefault ;
+		private int aP0_RepId ;
+		private long aP1_AppId ;
+		private string aP2_AppPrmGUID ;
+		private IDataStoreProvider pr_default ;
+		private int[] APPPERMISS2_A1RepId ;
+		private long[] APPPERMISS2_A131AppId ;
+		private string[] APPPERMISS2_A596AppPrmGUID ;
+		private string[] APPPERMISS2_A599AppPrmName ;
+	}
+
+	public class apppermissionupdateredundancy__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			,new UpdateCursor(def[1])
+			,new UpdateCursor(def[2])
+			};
+		}
+
+		private static CursorDef[] def;
+
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				 def = new CursorDef[] {
+				 	new CursorDef("APPPERMISS2", "SELECT [RepId], [AppId], [AppPrmGUID], [AppPrmName] FROM gam.[AppPermission] WHERE [RepId] = @RepId and [AppId] = @AppId and [AppPrmGUID] = @AppPrmGUID ORDER BY [RepId], [AppId], [AppPrmGUID] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new ParDef("@RepId", GXType.Int32, 9, 0) ,new ParDef("@AppId", GXType.Decimal, 12, 0) ,new ParDef("@AppPrmGUID", GXType.NChar, 40, 0)}, 1, GxCacheFrequency.OFF ,true,true )
+				,new CursorDef("APPPERMISS3", "UPDATE gam.[RoleAppPrm] SET [AppPrmName]=@AppPrmName  WHERE [RepId] = @RepId and [AppId] = @AppId and [AppPrmGUID] = @AppPrmGUID", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,new Object[] {new ParDef("@AppPrmName", GXType.NChar, 254, 0) ,new ParDef("@RepId", GXType.Int32, 9, 0) ,new ParDef("@AppId", GXType.Decimal, 12, 0) ,new ParDef("@AppPrmGUID", GXType.NChar, 40, 0)})
+				,new CursorDef("APPPERMISS4", "UPDATE gam.[UserAppPrm] SET [AppPrmName]=@AppPrmName  WHERE [RepId] = @RepId and [AppId] = @AppId and [AppPrmGUID] = @AppPrmGUID", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,new Object[] {new ParDef("@AppPrmName", GXType.NChar, 254, 0) ,new ParDef("@RepId", GXType.Int32, 9, 0) ,new ParDef("@AppId", GXType.Decimal, 12, 0) ,new ParDef("@AppPrmGUID", GXType.NChar, 40, 0)})
+				};
+			}
+
+		}
+
+		public void getResults( int cursor ,
+								IFieldGetter rslt ,
+								Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 40);
+					((string[]) buf[3])[0] = rslt.getString(4, 254);
+					break;
+			}
+		}
+
+		public override string getDataStoreName( )
+		{
+			return "GAM";
+		}
+
+		void IDataStoreHelper.setParameters( int cursor ,
+											 IFieldSetter stmt ,
+											 Object[] parms )
+		{
+			base.setParameters(cursor, stmt, parms);
+		}
+
+	}
+}

@@ -1,0 +1,83 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Properties;
+using GeneXus.Utils;
+namespace GeneXus.Security.API
+{
+	public class gamconcaterrorsreverse : GXProcedure
+	{
+		public gamconcaterrorsreverse( )
+		{
+			context = new GxContext(  );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("Modern", false);
+		}
+
+		public gamconcaterrorsreverse( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void execute( ref GXBaseCollection<SdtErrorSDT> aP0_Errors ,
+							 GXBaseCollection<SdtErrorSDT> aP1_ErrorsConcat )
+		{
+			this.AV9Errors = aP0_Errors;
+			this.AV10ErrorsConcat = aP1_ErrorsConcat;
+			initialize();
+			ExecutePrivate();
+			aP0_Errors=this.AV9Errors;
+		}
+
+		public void executeSubmit( ref GXBaseCollection<SdtErrorSDT> aP0_Errors ,
+								   GXBaseCollection<SdtErrorSDT> aP1_ErrorsConcat )
+		{
+			this.AV9Errors = aP0_Errors;
+			this.AV10ErrorsConcat = aP1_ErrorsConcat;
+			SubmitImpl();
+			aP0_Errors=this.AV9Errors;
+		}
+
+		protected override void ExecutePrivate( )
+		{
+			AV11i = 1;
+			AV12GXV1 = 1;
+			while ( AV12GXV1 <= AV10ErrorsConcat.Count )
+			{
+				AV8Error = ((SdtErrorSDT)AV10ErrorsConcat.Item(AV12GXV1));
+				AV9Errors.Add(AV8Error, (int)(AV11i));
+				AV11i = (short)(AV11i+1);
+				AV12GXV1 = (int)(AV12GXV1+1);
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+			AV8Error = new SdtErrorSDT(context);
+		}
+
+		private short AV11i ;
+		private int AV12GXV1 ;
+		private GXBaseCollection<SdtErrorSDT> AV9Errors ;
+		private GXBaseCollection<SdtErrorSDT> aP0_Errors ;
+		private GXBaseCollection<SdtErrorSDT> AV10ErrorsConcat ;
+		private SdtErrorSDT AV8Error ;
+	}
+
+}

@@ -1,0 +1,278 @@
+using System;
+using System.Threading;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Reorg;
+using NpgsqlTypes;
+namespace Jalnora.Security.API
+{
+	public class gamapplicationsaveauthremotepermissions : GXProcedure
+	{
+		public gamapplicationsaveauthremotepermissions( )
+		{
+			context = new GxContext(  );
+			DataStoreUtil.LoadDataStores( context);
+			dsGAM = context.GetDataStore("GAM");
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("Modern");
+		}
+
+		public gamapplicationsaveauthremotepermissions( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+			dsGAM = context.GetDataStore("GAM");
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( SdtCacheRepository aP0_CacheRepository ,
+                             ref SdtApplicationSDT aP1_Application ,
+                             out GXBaseCollection<SdtErrorSDT> aP2_Errors )
+		{
+			this.AV10CacheRepository = aP0_CacheRepository;
+			this.AV8Application = aP1_Application;
+			this.AV11Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
+			initialize();
+			executePrivate();
+			aP1_Application=this.AV8Application;
+			aP2_Errors=this.AV11Errors;
+		}
+
+		public GXBaseCollection<SdtErrorSDT> executeUdp( SdtCacheRepository aP0_CacheRepository ,
+                                                         ref SdtApplicationSDT aP1_Application )
+		{
+			execute(aP0_CacheRepository, ref aP1_Application, out aP2_Errors);
+			return AV11Errors ;
+		}
+
+		public void executeSubmit( SdtCacheRepository aP0_CacheRepository ,
+                                   ref SdtApplicationSDT aP1_Application ,
+                                   out GXBaseCollection<SdtErrorSDT> aP2_Errors )
+		{
+			gamapplicationsaveauthremotepermissions objgamapplicationsaveauthremotepermissions;
+			objgamapplicationsaveauthremotepermissions = new gamapplicationsaveauthremotepermissions();
+			objgamapplicationsaveauthremotepermissions.AV10CacheRepository = aP0_CacheRepository;
+			objgamapplicationsaveauthremotepermissions.AV8Application = aP1_Application;
+			objgamapplicationsaveauthremotepermissions.AV11Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "jalnora.security") ;
+			objgamapplicationsaveauthremotepermissions.context.SetSubmitInitialConfig(context);
+			objgamapplicationsaveauthremotepermissions.initialize();
+			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgamapplicationsaveauthremotepermissions);
+			aP1_Application=this.AV8Application;
+			aP2_Errors=this.AV11Errors;
+		}
+
+		private void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((gamapplicationsaveauthremotepermissions)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog("GeneXus 15 U12 - Trunk", e);
+				throw;
+			}
+		}
+
+		void executePrivate( )
+		{
+			AV9ApplicationPermissionSDT = new SdtApplicationPermissionSDT(context);
+			AV9ApplicationPermissionSDT.gxTpr_Name = context.GetMessage( "gam_user_data", "");
+			AV14GXLvl4 = 0;
+			/* Using cursor P00IQ2 */
+			pr_default.execute(0, new Object[] {AV10CacheRepository.gxTpr_Id, AV8Application.gxTpr_Id, AV9ApplicationPermissionSDT.gxTpr_Name});
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				A599AppPrmName = P00IQ2_A599AppPrmName[0];
+				A131AppId = P00IQ2_A131AppId[0];
+				A1RepId = P00IQ2_A1RepId[0];
+				A596AppPrmGUID = P00IQ2_A596AppPrmGUID[0];
+				AV14GXLvl4 = 1;
+				break;
+			}
+			pr_default.close(0);
+			if ( AV14GXLvl4 == 0 )
+			{
+				new applicationpermissionapi(context ).execute(  "Insert",  AV8Application.gxTpr_Id,  AV9ApplicationPermissionSDT, out  AV11Errors) ;
+			}
+			AV9ApplicationPermissionSDT = new SdtApplicationPermissionSDT(context);
+			AV9ApplicationPermissionSDT.gxTpr_Name = context.GetMessage( "gam_user_roles", "");
+			AV15GXLvl15 = 0;
+			/* Using cursor P00IQ3 */
+			pr_default.execute(1, new Object[] {AV10CacheRepository.gxTpr_Id, AV8Application.gxTpr_Id, AV9ApplicationPermissionSDT.gxTpr_Name});
+			while ( (pr_default.getStatus(1) != 101) )
+			{
+				A599AppPrmName = P00IQ3_A599AppPrmName[0];
+				A131AppId = P00IQ3_A131AppId[0];
+				A1RepId = P00IQ3_A1RepId[0];
+				A596AppPrmGUID = P00IQ3_A596AppPrmGUID[0];
+				AV15GXLvl15 = 1;
+				break;
+			}
+			pr_default.close(1);
+			if ( AV15GXLvl15 == 0 )
+			{
+				new applicationpermissionapi(context ).execute(  "Insert",  AV8Application.gxTpr_Id,  AV9ApplicationPermissionSDT, out  AV11Errors) ;
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV9ApplicationPermissionSDT = new SdtApplicationPermissionSDT(context);
+			scmdbuf = "";
+			P00IQ2_A599AppPrmName = new string[] {""} ;
+			P00IQ2_A131AppId = new long[1] ;
+			P00IQ2_A1RepId = new int[1] ;
+			P00IQ2_A596AppPrmGUID = new string[] {""} ;
+			A599AppPrmName = "";
+			A596AppPrmGUID = "";
+			P00IQ3_A599AppPrmName = new string[] {""} ;
+			P00IQ3_A131AppId = new long[1] ;
+			P00IQ3_A1RepId = new int[1] ;
+			P00IQ3_A596AppPrmGUID = new string[] {""} ;
+			pr_default = new DataStoreProvider(context, new gamapplicationsaveauthremotepermissions__default(),
+				new Object[][] {
+					new Object[] {
+					P00IQ2_A599AppPrmName, P00IQ2_A131AppId, P00IQ2_A1RepId, P00IQ2_A596AppPrmGUID
+					}
+					, new Object[] {
+					P00IQ3_A599AppPrmName, P00IQ3_A131AppId, P00IQ3_A1RepId, P00IQ3_A596AppPrmGUID
+					}
+				}
+			);
+			context.Gx_err = 0;
+		}
+
+		private short AV14GXLvl4 ;
+		private short AV15GXLvl15 ;
+		private int A1RepId ;
+		private long A131AppId ;
+		private string scmdbuf ;
+		private string A599AppPrmName ;
+		private string A596AppPrmGUID ;
+		private IGxDataStore dsGAM ;
+		private IGxDataStore dsDefault ;
+		private SdtApplicationSDT aP1_Application ;
+		private IDataStoreProvider pr_default ;
+		private string[] P00IQ2_A599AppPrmName ;
+		private long[] P00IQ2_A131AppId ;
+		private int[] P00IQ2_A1RepId ;
+		private string[] P00IQ2_A596AppPrmGUID ;
+		private string[] P00IQ3_A599AppPrmName ;
+		private long[] P00IQ3_A131AppId ;
+		private int[] P00IQ3_A1RepId ;
+		private string[] P00IQ3_A596AppPrmGUID ;
+		private GXBaseCollection<SdtErrorSDT> aP2_Errors ;
+		private GXBaseCollection<SdtErrorSDT> AV11Errors ;
+		private SdtApplicationSDT AV8Application ;
+		private SdtApplicationPermissionSDT AV9ApplicationPermissionSDT ;
+		private SdtCacheRepository AV10CacheRepository ;
+	}
+
+	public class gamapplicationsaveauthremotepermissions__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			,new ForEachCursor(def[1])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP00IQ2 ;
+				prmP00IQ2 = new Object[] {
+				new Object[] {"AV10CacheRepository__Id",(NpgsqlDbType)8,9,0} ,
+				new Object[] {"AV8Application__Id",(NpgsqlDbType)16,12,0} ,
+				new Object[] {"AV9Appli_1Name",(NpgsqlDbType)18,254,0}
+				} ;
+				Object[] prmP00IQ3 ;
+				prmP00IQ3 = new Object[] {
+				new Object[] {"AV10CacheRepository__Id",(NpgsqlDbType)8,9,0} ,
+				new Object[] {"AV8Application__Id",(NpgsqlDbType)16,12,0} ,
+				new Object[] {"AV9Appli_1Name",(NpgsqlDbType)18,254,0}
+				} ;
+				 def = new CursorDef[] {
+					 new CursorDef("P00IQ2", "SELECT AppPrmName, AppId, RepId, AppPrmGUID FROM gam.AppPermission WHERE RepId = :AV10CacheRepository__Id and AppId = :AV8Application__Id and AppPrmName = ( :AV9Appli_1Name) ORDER BY RepId, AppId, AppPrmName ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00IQ2,1, 0 ,false,true )
+					,new CursorDef("P00IQ3", "SELECT AppPrmName, AppId, RepId, AppPrmGUID FROM gam.AppPermission WHERE RepId = :AV10CacheRepository__Id and AppId = :AV8Application__Id and AppPrmName = ( :AV9Appli_1Name) ORDER BY RepId, AppId, AppPrmName ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00IQ3,1, 0 ,false,true )
+				 };
+			 }
+		}
+
+		public void getResults( int cursor ,
+                                IFieldGetter rslt ,
+                                Object[] buf )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+						((string[]) buf[0])[0] = rslt.getString(1, 254);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((int[]) buf[2])[0] = rslt.getInt(3);
+						((string[]) buf[3])[0] = rslt.getString(4, 40);
+						return;
+					case 1 :
+						((string[]) buf[0])[0] = rslt.getString(1, 254);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((int[]) buf[2])[0] = rslt.getInt(3);
+						((string[]) buf[3])[0] = rslt.getString(4, 40);
+						return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+                                   IFieldSetter stmt ,
+                                   Object[] parms )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 1 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+			}
+		}
+
+		public String getDataStoreName( )
+		{
+			 return "GAM";
+		}
+
+	}
+
+}

@@ -1,0 +1,1905 @@
+using System;
+using System.Data;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Reorg;
+using GeneXus.Resources;
+using GeneXus.Programs;
+using GeneXus.Programs.genexussecuritycommon;
+using GeneXus.Utils;
+using GeneXus.Security;
+using GeneXus.Http.Client;
+using System.Runtime.Caching;
+namespace GeneXus.Security.API {
+	public class applicationpermissionapi : GXProcedure {
+		public applicationpermissionapi( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			dsGAM = context.GetDataStore("GAM");
+			dsDefault = context.GetDataStore("Gam");
+			IsMain = true;
+			context.SetDefaultTheme("Modern"		, false);
+		}
+
+		public applicationpermissionapi( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+			dsGAM = context.GetDataStore("GAM");
+			dsDefault = context.GetDataStore("Gam");
+		}
+
+		public void execute( string aP0_APIMode ,
+							 long aP1_ApplicationId ,
+							 SdtApplicationPermissionSDT aP2_ApplicationPermission ,
+							 out GXBaseCollection<SdtErrorSDT> aP3_Errors )
+		{
+			this.AV8APIMode = aP0_APIMode;
+			this.AV23ApplicationId = aP1_ApplicationId;
+			this.AV9ApplicationPermission = aP2_ApplicationPermission;
+			this.AV10Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "genexus.security") ;
+			initialize();
+			executePrivate();
+			aP3_Errors=this.AV10Errors;
+		}
+
+		public GXBaseCollection<SdtErrorSDT> executeUdp( string aP0_APIMode ,
+														 long aP1_ApplicationId ,
+														 SdtApplicationPermissionSDT aP2_ApplicationPermission )
+		{
+			execute(aP0_APIMode, aP1_ApplicationId, aP2_ApplicationPermission, out aP3_Errors);
+			return AV10Errors ;
+		}
+
+		public void executeSubmit( string aP0_APIMode ,
+								   long aP1_ApplicationId ,
+								   SdtApplicationPermissionSDT aP2_ApplicationPermission ,
+								   out GXBaseCollection<SdtErrorSDT> aP3_Errors )
+		{
+			applicationpermissionapi objapplicationpermissionapi;
+			objapplicationpermissionapi = new applicationpermissionapi();
+			objapplicationpermissionapi.AV8APIMode = aP0_APIMode;
+			objapplicationpermissionapi.AV23ApplicationId = aP1_ApplicationId;
+			objapplicationpermissionapi.AV9ApplicationPermission = aP2_ApplicationPermission;
+			objapplicationpermissionapi.AV10Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "genexus.security") ;
+			objapplicationpermissionapi.context.SetSubmitInitialConfig(context);
+			objapplicationpermissionapi.initialize();
+			Submit( executePrivateCatch,objapplicationpermissionapi);
+			aP3_Errors=this.AV10Errors;
+		}
+
+		void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((applicationpermissionapi)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
+				throw;
+			}
+		}
+
+		void executePrivate( )
+		{
+			new gamgetrepositoryconnection(context ).execute( ref  AV15CacheRepository, out  AV16CacheConnectionCli, out  AV10Errors) ;
+			if ( AV10Errors.Count > 0 )
+			{
+				cleanup();
+				return  ;
+			}
+			AV11StatusBC = false;
+			if ( AV15CacheRepository.gxTpr_Enabletracing > 0 )
+			{
+				context.StatusMessage( "GAMTrace-"+"==+++ApplicationPermissionAPI ====== START ---");
+				context.StatusMessage( "GAMTrace-"+"Parm1:"+AV8APIMode);
+				context.StatusMessage( "GAMTrace-"+"Parm2:"+StringUtil.Str( (decimal)(AV23ApplicationId), 12, 0));
+				context.StatusMessage( "GAMTrace-"+"Parm3:"+AV9ApplicationPermission.ToJSonString(false, true));
+				context.StatusMessage( "GAMTrace-"+"&CacheRepository:"+StringUtil.Str( (decimal)(AV15CacheRepository.gxTpr_Id), 9, 0));
+			}
+			if ( StringUtil.StrCmp(AV8APIMode, "Insert") == 0 )
+			{
+				AV14AppPermissionBC.gxTpr_Repid = AV15CacheRepository.gxTpr_Id;
+				AV14AppPermissionBC.gxTpr_Appid = AV23ApplicationId;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( AV9ApplicationPermission.gxTpr_Guid)) )
+				{
+					GXt_char1 = "";
+					new gamgenerateguid(context ).execute( out  GXt_char1) ;
+					AV9ApplicationPermission.gxTpr_Guid = GXt_char1;
+				}
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( AV9ApplicationPermission.gxTpr_Accesstype)) )
+				{
+					AV9ApplicationPermission.gxTpr_Accesstype = "R";
+				}
+				AV9ApplicationPermission.gxTpr_Name = StringUtil.Trim( AV9ApplicationPermission.gxTpr_Name);
+				AV14AppPermissionBC.gxTpr_Appprmguid = AV9ApplicationPermission.gxTpr_Guid;
+				AV14AppPermissionBC.gxTpr_Appprmcurenvid = AV9ApplicationPermission.gxTpr_Environment.gxTpr_Id;
+				AV14AppPermissionBC.gxTpr_Appprmname = AV9ApplicationPermission.gxTpr_Name;
+				AV14AppPermissionBC.gxTpr_Appprmdsc = AV9ApplicationPermission.gxTpr_Description;
+				AV14AppPermissionBC.gxTpr_Appprmpgmname = StringUtil.Trim( AV9ApplicationPermission.gxTpr_Resource);
+				AV14AppPermissionBC.gxTpr_Appprmpgmpar = StringUtil.Trim( AV9ApplicationPermission.gxTpr_Resourceparameters);
+				AV14AppPermissionBC.gxTpr_Appprmdeftype = AV9ApplicationPermission.gxTpr_Accesstype;
+				AV14AppPermissionBC.gxTpr_Appprmtokentypeguid = AV9ApplicationPermission.gxTpr_Token.gxTpr_Guid;
+				AV14AppPermissionBC.gxTpr_Appprmisgxauto = false;
+				AV37GXV1 = 1;
+				while ( AV37GXV1 <= AV9ApplicationPermission.gxTpr_Descriptions.Count )
+				{
+					AV22Description = ((SdtDescriptionSDT)AV9ApplicationPermission.gxTpr_Descriptions.Item(AV37GXV1));
+					AV20AppPermissionLngBC = new SdtAppPermission_Language(context);
+					AV20AppPermissionLngBC.gxTpr_Appprmlngid = AV22Description.gxTpr_Language;
+					AV20AppPermissionLngBC.gxTpr_Appprmnamelng = AV22Description.gxTpr_Name;
+					AV20AppPermissionLngBC.gxTpr_Appprmdsclng = AV22Description.gxTpr_Text;
+					AV14AppPermissionBC.gxTpr_Lng.Add(AV20AppPermissionLngBC, 0);
+					AV37GXV1 = (int)(AV37GXV1+1);
+				}
+				AV38GXV2 = 1;
+				while ( AV38GXV2 <= AV9ApplicationPermission.gxTpr_Properties.Count )
+				{
+					AV36Property = ((SdtPropertySDT)AV9ApplicationPermission.gxTpr_Properties.Item(AV38GXV2));
+					if ( String.IsNullOrEmpty(StringUtil.RTrim( AV36Property.gxTpr_Token)) )
+					{
+						AV36Property.gxTpr_Token = "*";
+					}
+					AV17AppPermissionPropBC = new SdtAppPermission_Property(context);
+					AV17AppPermissionPropBC.gxTpr_Appprmpropid = AV36Property.gxTpr_Id;
+					AV17AppPermissionPropBC.gxTpr_Appprmproptoken = AV36Property.gxTpr_Token;
+					AV17AppPermissionPropBC.gxTpr_Appprmpropvalue = AV36Property.gxTpr_Value;
+					AV14AppPermissionBC.gxTpr_Prop.Add(AV17AppPermissionPropBC, 0);
+					AV38GXV2 = (int)(AV38GXV2+1);
+				}
+				S111( ) ;
+				if (returnInSub)
+				{
+					cleanup();
+					return;
+				}
+				if ( AV10Errors.Count == 0 )
+				{
+					GXt_char1 = "Insert";
+					new apppermissionbc(context ).execute( ref  AV14AppPermissionBC, ref  GXt_char1, ref  AV13Messages, out  AV11StatusBC) ;
+					if ( AV11StatusBC )
+					{
+						AV9ApplicationPermission.gxTpr_Datecreated = AV14AppPermissionBC.gxTpr_Appprmcredate;
+						AV9ApplicationPermission.gxTpr_Usercreated = AV14AppPermissionBC.gxTpr_Appprmcreuser;
+						AV9ApplicationPermission.gxTpr_Dateupdated = AV14AppPermissionBC.gxTpr_Appprmupddate;
+						AV9ApplicationPermission.gxTpr_Userupdated = AV14AppPermissionBC.gxTpr_Appprmupduser;
+					}
+				}
+			}
+			else
+			{
+				if ( StringUtil.StrCmp(AV8APIMode, "Update") == 0 )
+				{
+					AV31UpdatePermissionNameRedundant = false;
+					S121( ) ;
+					if (returnInSub)
+					{
+						cleanup();
+						return;
+					}
+					if ( AV10Errors.Count == 0 )
+					{
+						AV29Now = DateTimeUtil.Now( context);
+						AV9ApplicationPermission.gxTpr_Name = StringUtil.Trim( AV9ApplicationPermission.gxTpr_Name);
+						pr_default.execute(0, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+						while ( (pr_default.getStatus(0) != 101) )
+						{
+							A596AppPrmGUID = P007Y2_A596AppPrmGUID[0];
+							A131AppId = P007Y2_A131AppId[0];
+							A1RepId = P007Y2_A1RepId[0];
+							A599AppPrmName = P007Y2_A599AppPrmName[0];
+							A877AppPrmDefType = P007Y2_A877AppPrmDefType[0];
+							A876AppPrmDsc = P007Y2_A876AppPrmDsc[0];
+							n876AppPrmDsc = P007Y2_n876AppPrmDsc[0];
+							A1026AppPrmIsGXAuto = P007Y2_A1026AppPrmIsGXAuto[0];
+							A875AppPrmPgmName = P007Y2_A875AppPrmPgmName[0];
+							n875AppPrmPgmName = P007Y2_n875AppPrmPgmName[0];
+							A896AppPrmPgmPar = P007Y2_A896AppPrmPgmPar[0];
+							n896AppPrmPgmPar = P007Y2_n896AppPrmPgmPar[0];
+							A880AppPrmTokenTypeGUID = P007Y2_A880AppPrmTokenTypeGUID[0];
+							n880AppPrmTokenTypeGUID = P007Y2_n880AppPrmTokenTypeGUID[0];
+							A415AppPrmUpdUser = P007Y2_A415AppPrmUpdUser[0];
+							n415AppPrmUpdUser = P007Y2_n415AppPrmUpdUser[0];
+							A414AppPrmUpdDate = P007Y2_A414AppPrmUpdDate[0];
+							n414AppPrmUpdDate = P007Y2_n414AppPrmUpdDate[0];
+							A412AppPrmCreDate = P007Y2_A412AppPrmCreDate[0];
+							n412AppPrmCreDate = P007Y2_n412AppPrmCreDate[0];
+							A413AppPrmCreUser = P007Y2_A413AppPrmCreUser[0];
+							n413AppPrmCreUser = P007Y2_n413AppPrmCreUser[0];
+							AV35OLD_AppPrmName = A599AppPrmName;
+							A877AppPrmDefType = AV9ApplicationPermission.gxTpr_Accesstype;
+							A876AppPrmDsc = AV9ApplicationPermission.gxTpr_Description;
+							n876AppPrmDsc = false;
+							if ( ! A1026AppPrmIsGXAuto )
+							{
+								S111( ) ;
+								if (returnInSub)
+								{
+									pr_default.close(0);
+									cleanup();
+									return;
+								}
+								if ( StringUtil.StrCmp(A599AppPrmName, AV9ApplicationPermission.gxTpr_Name) != 0 )
+								{
+									AV31UpdatePermissionNameRedundant = true;
+								}
+								A599AppPrmName = AV9ApplicationPermission.gxTpr_Name;
+								A875AppPrmPgmName = StringUtil.Trim( AV9ApplicationPermission.gxTpr_Resource);
+								n875AppPrmPgmName = false;
+							}
+							A896AppPrmPgmPar = StringUtil.Trim( AV9ApplicationPermission.gxTpr_Resourceparameters);
+							n896AppPrmPgmPar = false;
+							A880AppPrmTokenTypeGUID = AV9ApplicationPermission.gxTpr_Token.gxTpr_Guid;
+							n880AppPrmTokenTypeGUID = false;
+							GXt_char1 = A415AppPrmUpdUser;
+							new getuserguidloged(context ).execute( out  GXt_char1) ;
+							A415AppPrmUpdUser = GXt_char1;
+							n415AppPrmUpdUser = false;
+							A414AppPrmUpdDate = AV29Now;
+							n414AppPrmUpdDate = false;
+							AV9ApplicationPermission.gxTpr_Datecreated = A412AppPrmCreDate;
+							AV9ApplicationPermission.gxTpr_Usercreated = A413AppPrmCreUser;
+							AV9ApplicationPermission.gxTpr_Dateupdated = A414AppPrmUpdDate;
+							AV9ApplicationPermission.gxTpr_Userupdated = A415AppPrmUpdUser;
+							context.Gx_err = 0;
+							/* Using cursor P007Y3 */
+							pr_default.execute(1, new Object[] {A599AppPrmName, A877AppPrmDefType, n876AppPrmDsc, A876AppPrmDsc, n875AppPrmPgmName, A875AppPrmPgmName, n896AppPrmPgmPar, A896AppPrmPgmPar, n880AppPrmTokenTypeGUID, A880AppPrmTokenTypeGUID, n415AppPrmUpdUser, A415AppPrmUpdUser, n414AppPrmUpdDate, A414AppPrmUpdDate, A1RepId, A131AppId, A596AppPrmGUID});
+							if ( (pr_default.getStatus(1) == 1) )
+							{
+								context.Gx_err = 1;
+							}
+							pr_default.close(1);
+							pr_default.SmartCacheProvider.SetUpdated("AppPermission") ;
+							if ( context.Gx_err == 1 )
+							{
+								Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+								AV12Error = new SdtErrorSDT(context);
+								AV12Error.gxTpr_Code = 154;
+								AV12Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV12Error.gxTpr_Code);
+								AV10Errors.Add(AV12Error, 0);
+							}
+							if (true) break;
+						}
+						pr_default.close(0);
+						if ( AV31UpdatePermissionNameRedundant )
+						{
+							/* Using cursor P007Y4 */
+							pr_default.execute(2, new Object[] {AV9ApplicationPermission.gxTpr_Name, AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+							pr_default.close(2);
+							pr_default.SmartCacheProvider.SetUpdated("RoleAppPrm") ;
+							/* Using cursor P007Y5 */
+							pr_default.execute(3, new Object[] {AV9ApplicationPermission.gxTpr_Name, AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+							pr_default.close(3);
+							pr_default.SmartCacheProvider.SetUpdated("UserAppPrm") ;
+						}
+						if ( AV10Errors.Count == 0 )
+						{
+							/* Using cursor P007Y6 */
+							pr_default.execute(4, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+							pr_default.close(4);
+							pr_default.SmartCacheProvider.SetUpdated("AppPermissionLng") ;
+							AV43GXV3 = 1;
+							while ( AV43GXV3 <= AV9ApplicationPermission.gxTpr_Descriptions.Count )
+							{
+								AV22Description = ((SdtDescriptionSDT)AV9ApplicationPermission.gxTpr_Descriptions.Item(AV43GXV3));
+								A1RepId = AV15CacheRepository.gxTpr_Id;
+								A131AppId = AV23ApplicationId;
+								A596AppPrmGUID = AV9ApplicationPermission.gxTpr_Guid;
+								A878AppPrmLngId = AV22Description.gxTpr_Language;
+								A1024AppPrmNameLng = AV22Description.gxTpr_Name;
+								A879AppPrmDscLng = AV22Description.gxTpr_Text;
+								/* Using cursor P007Y7 */
+								pr_default.execute(5, new Object[] {A1RepId, A131AppId, A596AppPrmGUID, A878AppPrmLngId, A879AppPrmDscLng, A1024AppPrmNameLng});
+								pr_default.close(5);
+								pr_default.SmartCacheProvider.SetUpdated("AppPermissionLng") ;
+								if ( (pr_default.getStatus(5) == 1) )
+								{
+									context.Gx_err = 1;
+									Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+								}
+								else
+								{
+									context.Gx_err = 0;
+									Gx_emsg = "";
+								}
+								AV43GXV3 = (int)(AV43GXV3+1);
+							}
+							/* Using cursor P007Y8 */
+							pr_default.execute(6, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+							pr_default.close(6);
+							pr_default.SmartCacheProvider.SetUpdated("AppPermissionProp") ;
+							AV45GXV4 = 1;
+							while ( AV45GXV4 <= AV9ApplicationPermission.gxTpr_Properties.Count )
+							{
+								AV36Property = ((SdtPropertySDT)AV9ApplicationPermission.gxTpr_Properties.Item(AV45GXV4));
+								if ( String.IsNullOrEmpty(StringUtil.RTrim( AV36Property.gxTpr_Token)) )
+								{
+									AV36Property.gxTpr_Token = "*";
+								}
+								A1RepId = AV15CacheRepository.gxTpr_Id;
+								A131AppId = AV23ApplicationId;
+								A596AppPrmGUID = AV9ApplicationPermission.gxTpr_Guid;
+								A708AppPrmPropId = AV36Property.gxTpr_Id;
+								A709AppPrmPropToken = AV36Property.gxTpr_Token;
+								A710AppPrmPropValue = AV36Property.gxTpr_Value;
+								/* Using cursor P007Y9 */
+								pr_default.execute(7, new Object[] {A1RepId, A131AppId, A596AppPrmGUID, A708AppPrmPropId, A709AppPrmPropToken, A710AppPrmPropValue});
+								pr_default.close(7);
+								pr_default.SmartCacheProvider.SetUpdated("AppPermissionProp") ;
+								if ( (pr_default.getStatus(7) == 1) )
+								{
+									context.Gx_err = 1;
+									Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+								}
+								else
+								{
+									context.Gx_err = 0;
+									Gx_emsg = "";
+								}
+								AV45GXV4 = (int)(AV45GXV4+1);
+							}
+							AV32GAMCacheKey = "AppId:" + StringUtil.Trim( StringUtil.Str( (decimal)(AV23ApplicationId), 12, 0)) + "-Prm:" + StringUtil.Trim( AV35OLD_AppPrmName);
+							new gamremovecache(context ).execute(  AV15CacheRepository,  "com.genexus.gam.apppermission",  AV34GAMChacheAdditionalName,  AV32GAMCacheKey) ;
+							new gamdeleteapppermissioncache(context ).execute(  AV15CacheRepository,  AV23ApplicationId,  AV9ApplicationPermission.gxTpr_Guid) ;
+							new gamdeleteuserapppermissioncache(context ).execute(  AV15CacheRepository,  AV33UserGUID,  AV23ApplicationId,  AV9ApplicationPermission.gxTpr_Guid,  true) ;
+						}
+					}
+				}
+				else
+				{
+					if ( StringUtil.StrCmp(AV8APIMode, "Display") == 0 )
+					{
+						if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV9ApplicationPermission.gxTpr_Guid)) )
+						{
+							AV14AppPermissionBC.gxTpr_Repid = AV15CacheRepository.gxTpr_Id;
+							AV14AppPermissionBC.gxTpr_Appid = AV23ApplicationId;
+							AV14AppPermissionBC.gxTpr_Appprmguid = AV9ApplicationPermission.gxTpr_Guid;
+							GXt_char1 = "Display";
+							new apppermissionbc(context ).execute( ref  AV14AppPermissionBC, ref  GXt_char1, ref  AV13Messages, out  AV11StatusBC) ;
+							if ( AV11StatusBC )
+							{
+								AV9ApplicationPermission.gxTpr_Guid = AV14AppPermissionBC.gxTpr_Appprmguid;
+								AV9ApplicationPermission.gxTpr_Name = AV14AppPermissionBC.gxTpr_Appprmname;
+								AV9ApplicationPermission.gxTpr_Description = AV14AppPermissionBC.gxTpr_Appprmdsc;
+								AV9ApplicationPermission.gxTpr_Resource = StringUtil.Trim( AV14AppPermissionBC.gxTpr_Appprmpgmname);
+								AV9ApplicationPermission.gxTpr_Resourceparameters = StringUtil.Trim( AV14AppPermissionBC.gxTpr_Appprmpgmpar);
+								AV9ApplicationPermission.gxTpr_Accesstype = AV14AppPermissionBC.gxTpr_Appprmdeftype;
+								AV9ApplicationPermission.gxTpr_Isautomaticpermission = AV14AppPermissionBC.gxTpr_Appprmisgxauto;
+								AV9ApplicationPermission.gxTpr_Token.gxTpr_Guid = AV14AppPermissionBC.gxTpr_Appprmtokentypeguid;
+								AV9ApplicationPermission.gxTpr_Environment.gxTpr_Id = AV14AppPermissionBC.gxTpr_Appprmcurenvid;
+								AV9ApplicationPermission.gxTpr_Datecreated = AV14AppPermissionBC.gxTpr_Appprmcredate;
+								AV9ApplicationPermission.gxTpr_Usercreated = AV14AppPermissionBC.gxTpr_Appprmcreuser;
+								AV9ApplicationPermission.gxTpr_Dateupdated = AV14AppPermissionBC.gxTpr_Appprmupddate;
+								AV9ApplicationPermission.gxTpr_Userupdated = AV14AppPermissionBC.gxTpr_Appprmupduser;
+								pr_default.execute(8, new Object[] {AV14AppPermissionBC.gxTpr_Appprmguid});
+								while ( (pr_default.getStatus(8) != 101) )
+								{
+									A671AppPrmMemPrmParent = P007Y10_A671AppPrmMemPrmParent[0];
+									A1RepId = P007Y10_A1RepId[0];
+									A131AppId = P007Y10_A131AppId[0];
+									A672AppPrmMemPrmChild = P007Y10_A672AppPrmMemPrmChild[0];
+									AV9ApplicationPermission.gxTpr_Isparent = true;
+									if (true) break;
+								}
+								pr_default.close(8);
+								AV9ApplicationPermission.gxTpr_Descriptions.Clear();
+								AV47GXV5 = 1;
+								while ( AV47GXV5 <= AV14AppPermissionBC.gxTpr_Lng.Count )
+								{
+									AV20AppPermissionLngBC = ((SdtAppPermission_Language)AV14AppPermissionBC.gxTpr_Lng.Item(AV47GXV5));
+									AV22Description = new SdtDescriptionSDT(context);
+									AV22Description.gxTpr_Language = AV20AppPermissionLngBC.gxTpr_Appprmlngid;
+									AV22Description.gxTpr_Name = AV20AppPermissionLngBC.gxTpr_Appprmnamelng;
+									AV22Description.gxTpr_Text = AV20AppPermissionLngBC.gxTpr_Appprmdsclng;
+									AV9ApplicationPermission.gxTpr_Descriptions.Add(AV22Description, 0);
+									AV47GXV5 = (int)(AV47GXV5+1);
+								}
+								AV9ApplicationPermission.gxTpr_Properties.Clear();
+								AV48GXV6 = 1;
+								while ( AV48GXV6 <= AV14AppPermissionBC.gxTpr_Prop.Count )
+								{
+									AV17AppPermissionPropBC = ((SdtAppPermission_Property)AV14AppPermissionBC.gxTpr_Prop.Item(AV48GXV6));
+									AV36Property = new SdtPropertySDT(context);
+									AV36Property.gxTpr_Id = AV17AppPermissionPropBC.gxTpr_Appprmpropid;
+									AV36Property.gxTpr_Token = AV17AppPermissionPropBC.gxTpr_Appprmproptoken;
+									AV36Property.gxTpr_Value = AV17AppPermissionPropBC.gxTpr_Appprmpropvalue;
+									AV9ApplicationPermission.gxTpr_Properties.Add(AV36Property, 0);
+									AV48GXV6 = (int)(AV48GXV6+1);
+								}
+							}
+						}
+						else
+						{
+							if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV9ApplicationPermission.gxTpr_Name)) )
+							{
+								AV49GXLvl219 = 0;
+								/* Using cursor P007Y11 */
+								pr_default.execute(9, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Name});
+								while ( (pr_default.getStatus(9) != 101) )
+								{
+									A599AppPrmName = P007Y11_A599AppPrmName[0];
+									A131AppId = P007Y11_A131AppId[0];
+									A1RepId = P007Y11_A1RepId[0];
+									A596AppPrmGUID = P007Y11_A596AppPrmGUID[0];
+									A876AppPrmDsc = P007Y11_A876AppPrmDsc[0];
+									n876AppPrmDsc = P007Y11_n876AppPrmDsc[0];
+									A875AppPrmPgmName = P007Y11_A875AppPrmPgmName[0];
+									n875AppPrmPgmName = P007Y11_n875AppPrmPgmName[0];
+									A896AppPrmPgmPar = P007Y11_A896AppPrmPgmPar[0];
+									n896AppPrmPgmPar = P007Y11_n896AppPrmPgmPar[0];
+									A877AppPrmDefType = P007Y11_A877AppPrmDefType[0];
+									A1026AppPrmIsGXAuto = P007Y11_A1026AppPrmIsGXAuto[0];
+									A880AppPrmTokenTypeGUID = P007Y11_A880AppPrmTokenTypeGUID[0];
+									n880AppPrmTokenTypeGUID = P007Y11_n880AppPrmTokenTypeGUID[0];
+									A890AppPrmCurEnvId = P007Y11_A890AppPrmCurEnvId[0];
+									n890AppPrmCurEnvId = P007Y11_n890AppPrmCurEnvId[0];
+									A412AppPrmCreDate = P007Y11_A412AppPrmCreDate[0];
+									n412AppPrmCreDate = P007Y11_n412AppPrmCreDate[0];
+									A413AppPrmCreUser = P007Y11_A413AppPrmCreUser[0];
+									n413AppPrmCreUser = P007Y11_n413AppPrmCreUser[0];
+									A414AppPrmUpdDate = P007Y11_A414AppPrmUpdDate[0];
+									n414AppPrmUpdDate = P007Y11_n414AppPrmUpdDate[0];
+									A415AppPrmUpdUser = P007Y11_A415AppPrmUpdUser[0];
+									n415AppPrmUpdUser = P007Y11_n415AppPrmUpdUser[0];
+									AV49GXLvl219 = 1;
+									AV9ApplicationPermission.gxTpr_Guid = A596AppPrmGUID;
+									AV9ApplicationPermission.gxTpr_Name = A599AppPrmName;
+									AV9ApplicationPermission.gxTpr_Description = A876AppPrmDsc;
+									AV9ApplicationPermission.gxTpr_Resource = A875AppPrmPgmName;
+									AV9ApplicationPermission.gxTpr_Resourceparameters = A896AppPrmPgmPar;
+									AV9ApplicationPermission.gxTpr_Accesstype = A877AppPrmDefType;
+									AV9ApplicationPermission.gxTpr_Isautomaticpermission = A1026AppPrmIsGXAuto;
+									AV9ApplicationPermission.gxTpr_Token.gxTpr_Guid = A880AppPrmTokenTypeGUID;
+									AV9ApplicationPermission.gxTpr_Environment.gxTpr_Id = A890AppPrmCurEnvId;
+									AV9ApplicationPermission.gxTpr_Datecreated = A412AppPrmCreDate;
+									AV9ApplicationPermission.gxTpr_Usercreated = A413AppPrmCreUser;
+									AV9ApplicationPermission.gxTpr_Dateupdated = A414AppPrmUpdDate;
+									AV9ApplicationPermission.gxTpr_Userupdated = A415AppPrmUpdUser;
+									AV11StatusBC = true;
+									if (true) break;
+								}
+								pr_default.close(9);
+								if ( AV49GXLvl219 == 0 )
+								{
+									AV12Error = new SdtErrorSDT(context);
+									AV12Error.gxTpr_Code = 153;
+									AV12Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV12Error.gxTpr_Code);
+									AV10Errors.Add(AV12Error, 0);
+								}
+								if ( AV11StatusBC )
+								{
+									AV9ApplicationPermission.gxTpr_Properties.Clear();
+									/* Using cursor P007Y12 */
+									pr_default.execute(10, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+									while ( (pr_default.getStatus(10) != 101) )
+									{
+										A596AppPrmGUID = P007Y12_A596AppPrmGUID[0];
+										A131AppId = P007Y12_A131AppId[0];
+										A1RepId = P007Y12_A1RepId[0];
+										A708AppPrmPropId = P007Y12_A708AppPrmPropId[0];
+										A709AppPrmPropToken = P007Y12_A709AppPrmPropToken[0];
+										A710AppPrmPropValue = P007Y12_A710AppPrmPropValue[0];
+										AV36Property = new SdtPropertySDT(context);
+										AV36Property.gxTpr_Id = A708AppPrmPropId;
+										AV36Property.gxTpr_Token = A709AppPrmPropToken;
+										AV36Property.gxTpr_Value = A710AppPrmPropValue;
+										AV9ApplicationPermission.gxTpr_Properties.Add(AV36Property, 0);
+										pr_default.readNext(10);
+									}
+									pr_default.close(10);
+									AV9ApplicationPermission.gxTpr_Descriptions.Clear();
+									/* Using cursor P007Y13 */
+									pr_default.execute(11, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+									while ( (pr_default.getStatus(11) != 101) )
+									{
+										A596AppPrmGUID = P007Y13_A596AppPrmGUID[0];
+										A131AppId = P007Y13_A131AppId[0];
+										A1RepId = P007Y13_A1RepId[0];
+										A878AppPrmLngId = P007Y13_A878AppPrmLngId[0];
+										A1024AppPrmNameLng = P007Y13_A1024AppPrmNameLng[0];
+										A879AppPrmDscLng = P007Y13_A879AppPrmDscLng[0];
+										AV22Description = new SdtDescriptionSDT(context);
+										AV22Description.gxTpr_Language = A878AppPrmLngId;
+										AV22Description.gxTpr_Name = A1024AppPrmNameLng;
+										AV22Description.gxTpr_Text = A879AppPrmDscLng;
+										AV9ApplicationPermission.gxTpr_Descriptions.Add(AV22Description, 0);
+										pr_default.readNext(11);
+									}
+									pr_default.close(11);
+								}
+							}
+						}
+						if ( AV11StatusBC )
+						{
+							if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV9ApplicationPermission.gxTpr_Token.gxTpr_Guid)) )
+							{
+								/* Using cursor P007Y14 */
+								pr_default.execute(12, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Token.gxTpr_Guid});
+								while ( (pr_default.getStatus(12) != 101) )
+								{
+									A880AppPrmTokenTypeGUID = P007Y14_A880AppPrmTokenTypeGUID[0];
+									n880AppPrmTokenTypeGUID = P007Y14_n880AppPrmTokenTypeGUID[0];
+									A131AppId = P007Y14_A131AppId[0];
+									A1RepId = P007Y14_A1RepId[0];
+									A881AppPrmTokenTypeName = P007Y14_A881AppPrmTokenTypeName[0];
+									A882AppPrmTokenTypeDsc = P007Y14_A882AppPrmTokenTypeDsc[0];
+									n882AppPrmTokenTypeDsc = P007Y14_n882AppPrmTokenTypeDsc[0];
+									AV9ApplicationPermission.gxTpr_Token.gxTpr_Name = A881AppPrmTokenTypeName;
+									AV9ApplicationPermission.gxTpr_Token.gxTpr_Description = A882AppPrmTokenTypeDsc;
+									AV9ApplicationPermission.gxTpr_Token.gxTpr_Elements.Clear();
+									/* Using cursor P007Y15 */
+									pr_default.execute(13, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Token.gxTpr_Guid});
+									while ( (pr_default.getStatus(13) != 101) )
+									{
+										A880AppPrmTokenTypeGUID = P007Y15_A880AppPrmTokenTypeGUID[0];
+										n880AppPrmTokenTypeGUID = P007Y15_n880AppPrmTokenTypeGUID[0];
+										A131AppId = P007Y15_A131AppId[0];
+										A1RepId = P007Y15_A1RepId[0];
+										A894AppPrmTokenEleName = P007Y15_A894AppPrmTokenEleName[0];
+										A895AppPrmTokenEleDsc = P007Y15_A895AppPrmTokenEleDsc[0];
+										A887AppPrmTokenEleWSHost = P007Y15_A887AppPrmTokenEleWSHost[0];
+										A888AppPrmTokenELWSName = P007Y15_A888AppPrmTokenELWSName[0];
+										A1000AppPrmTokenEleOrder = P007Y15_A1000AppPrmTokenEleOrder[0];
+										AV21Element = new SdtApplicationTokenElementSDT(context);
+										AV21Element.gxTpr_Name = A894AppPrmTokenEleName;
+										AV21Element.gxTpr_Description = A895AppPrmTokenEleDsc;
+										AV21Element.gxTpr_Order = (short)(A1000AppPrmTokenEleOrder);
+										AV21Element.gxTpr_Webservicehost = A887AppPrmTokenEleWSHost;
+										AV21Element.gxTpr_Webservicename = A888AppPrmTokenELWSName;
+										AV9ApplicationPermission.gxTpr_Token.gxTpr_Elements.Add(AV21Element, 0);
+										pr_default.readNext(13);
+									}
+									pr_default.close(13);
+									AV9ApplicationPermission.gxTpr_Token.gxTpr_Descriptions.Clear();
+									/* Using cursor P007Y16 */
+									pr_default.execute(14, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Token.gxTpr_Guid});
+									while ( (pr_default.getStatus(14) != 101) )
+									{
+										A880AppPrmTokenTypeGUID = P007Y16_A880AppPrmTokenTypeGUID[0];
+										n880AppPrmTokenTypeGUID = P007Y16_n880AppPrmTokenTypeGUID[0];
+										A131AppId = P007Y16_A131AppId[0];
+										A1RepId = P007Y16_A1RepId[0];
+										A884AppPrmTokenTypeNameLng = P007Y16_A884AppPrmTokenTypeNameLng[0];
+										A883AppPrmTokenTypeLngId = P007Y16_A883AppPrmTokenTypeLngId[0];
+										A885AppPrmTokenTypeDscLng = P007Y16_A885AppPrmTokenTypeDscLng[0];
+										n885AppPrmTokenTypeDscLng = P007Y16_n885AppPrmTokenTypeDscLng[0];
+										AV22Description = new SdtDescriptionSDT(context);
+										AV22Description.gxTpr_Name = A884AppPrmTokenTypeNameLng;
+										AV22Description.gxTpr_Language = A883AppPrmTokenTypeLngId;
+										AV22Description.gxTpr_Text = A885AppPrmTokenTypeDscLng;
+										AV9ApplicationPermission.gxTpr_Token.gxTpr_Descriptions.Add(AV22Description, 0);
+										pr_default.readNext(14);
+									}
+									pr_default.close(14);
+									if (true) break;
+								}
+								pr_default.close(12);
+								if ( AV9ApplicationPermission.gxTpr_Environment.gxTpr_Id != 0 )
+								{
+									/* Using cursor P007Y17 */
+									pr_default.execute(15, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Environment.gxTpr_Id});
+									while ( (pr_default.getStatus(15) != 101) )
+									{
+										A576AppEnvId = P007Y17_A576AppEnvId[0];
+										A131AppId = P007Y17_A131AppId[0];
+										A1RepId = P007Y17_A1RepId[0];
+										A577AppEnvGUID = P007Y17_A577AppEnvGUID[0];
+										A578AppEnvSrvHost = P007Y17_A578AppEnvSrvHost[0];
+										A715AppEnvName = P007Y17_A715AppEnvName[0];
+										n715AppEnvName = P007Y17_n715AppEnvName[0];
+										A584AppEnvOrder = P007Y17_A584AppEnvOrder[0];
+										A579AppEnvSrvPort = P007Y17_A579AppEnvSrvPort[0];
+										n579AppEnvSrvPort = P007Y17_n579AppEnvSrvPort[0];
+										A583AppEnvSrvPgmExt = P007Y17_A583AppEnvSrvPgmExt[0];
+										n583AppEnvSrvPgmExt = P007Y17_n583AppEnvSrvPgmExt[0];
+										A581AppEnvSrvHttps = P007Y17_A581AppEnvSrvHttps[0];
+										A580AppEnvSrvVirDir = P007Y17_A580AppEnvSrvVirDir[0];
+										n580AppEnvSrvVirDir = P007Y17_n580AppEnvSrvVirDir[0];
+										A623AppEnvCreUser = P007Y17_A623AppEnvCreUser[0];
+										n623AppEnvCreUser = P007Y17_n623AppEnvCreUser[0];
+										A625AppEnvUpdUser = P007Y17_A625AppEnvUpdUser[0];
+										n625AppEnvUpdUser = P007Y17_n625AppEnvUpdUser[0];
+										A622AppEnvCreDate = P007Y17_A622AppEnvCreDate[0];
+										n622AppEnvCreDate = P007Y17_n622AppEnvCreDate[0];
+										A624AppEnvUpdDate = P007Y17_A624AppEnvUpdDate[0];
+										n624AppEnvUpdDate = P007Y17_n624AppEnvUpdDate[0];
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Id = A576AppEnvId;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Guid = A577AppEnvGUID;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Host = A578AppEnvSrvHost;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Applicationid = A131AppId;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Name = A715AppEnvName;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Order = A584AppEnvOrder;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Port = A579AppEnvSrvPort;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Programextension = A583AppEnvSrvPgmExt;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Programpackage = A583AppEnvSrvPgmExt;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Secureprotocol = A581AppEnvSrvHttps;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Virtualdirectory = A580AppEnvSrvVirDir;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Usercreated = A623AppEnvCreUser;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Userupdated = A625AppEnvUpdUser;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Datecreated = A622AppEnvCreDate;
+										AV9ApplicationPermission.gxTpr_Environment.gxTpr_Dateupdated = A624AppEnvUpdDate;
+										/* Using cursor P007Y18 */
+										pr_default.execute(16, new Object[] {A1RepId, A131AppId, A576AppEnvId});
+										while ( (pr_default.getStatus(16) != 101) )
+										{
+											A716AppEnvLngId = P007Y18_A716AppEnvLngId[0];
+											A717AppEnvNameLng = P007Y18_A717AppEnvNameLng[0];
+											n717AppEnvNameLng = P007Y18_n717AppEnvNameLng[0];
+											A743AppEnvDscLng = P007Y18_A743AppEnvDscLng[0];
+											n743AppEnvDscLng = P007Y18_n743AppEnvDscLng[0];
+											AV22Description = new SdtDescriptionSDT(context);
+											AV22Description.gxTpr_Language = A716AppEnvLngId;
+											AV22Description.gxTpr_Name = A717AppEnvNameLng;
+											AV22Description.gxTpr_Text = A743AppEnvDscLng;
+											AV9ApplicationPermission.gxTpr_Environment.gxTpr_Descriptions.Add(AV22Description, 0);
+											pr_default.readNext(16);
+										}
+										pr_default.close(16);
+										if (true) break;
+									}
+									pr_default.close(15);
+								}
+								/* Using cursor P007Y19 */
+								pr_default.execute(17, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+								while ( (pr_default.getStatus(17) != 101) )
+								{
+									A671AppPrmMemPrmParent = P007Y19_A671AppPrmMemPrmParent[0];
+									A131AppId = P007Y19_A131AppId[0];
+									A1RepId = P007Y19_A1RepId[0];
+									A672AppPrmMemPrmChild = P007Y19_A672AppPrmMemPrmChild[0];
+									AV9ApplicationPermission.gxTpr_Isparent = true;
+									if (true) break;
+								}
+								pr_default.close(17);
+							}
+						}
+					}
+					else if ( StringUtil.StrCmp(AV8APIMode, "Delete") == 0 )
+					{
+						AV14AppPermissionBC.gxTpr_Repid = AV15CacheRepository.gxTpr_Id;
+						AV14AppPermissionBC.gxTpr_Appid = AV23ApplicationId;
+						AV14AppPermissionBC.gxTpr_Appprmguid = AV9ApplicationPermission.gxTpr_Guid;
+						GXt_char1 = "Display";
+						new apppermissionbc(context ).execute( ref  AV14AppPermissionBC, ref  GXt_char1, ref  AV13Messages, out  AV11StatusBC) ;
+						if ( AV11StatusBC )
+						{
+							/* Using cursor P007Y20 */
+							pr_default.execute(18, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+							pr_default.close(18);
+							pr_default.SmartCacheProvider.SetUpdated("AppPrmMemPrm") ;
+							/* Using cursor P007Y21 */
+							pr_default.execute(19, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+							pr_default.close(19);
+							pr_default.SmartCacheProvider.SetUpdated("AppPrmMemPrm") ;
+							/* Using cursor P007Y22 */
+							pr_default.execute(20, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+							while ( (pr_default.getStatus(20) != 101) )
+							{
+								A889RoleAppPrmToken = P007Y22_A889RoleAppPrmToken[0];
+								A596AppPrmGUID = P007Y22_A596AppPrmGUID[0];
+								A131AppId = P007Y22_A131AppId[0];
+								A2RoleId = P007Y22_A2RoleId[0];
+								A1RepId = P007Y22_A1RepId[0];
+								/* Using cursor P007Y23 */
+								pr_default.execute(21, new Object[] {A1RepId, A2RoleId, A131AppId, A596AppPrmGUID, A889RoleAppPrmToken});
+								pr_default.close(21);
+								pr_default.SmartCacheProvider.SetUpdated("RoleAppPrmProp") ;
+								/* Using cursor P007Y24 */
+								pr_default.execute(22, new Object[] {A1RepId, A2RoleId, A131AppId, A596AppPrmGUID, A889RoleAppPrmToken});
+								pr_default.close(22);
+								pr_default.SmartCacheProvider.SetUpdated("RoleAppPrm") ;
+								pr_default.readNext(20);
+							}
+							pr_default.close(20);
+							/* Using cursor P007Y25 */
+							pr_default.execute(23, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+							while ( (pr_default.getStatus(23) != 101) )
+							{
+								A1005UserAppPrmToken = P007Y25_A1005UserAppPrmToken[0];
+								A596AppPrmGUID = P007Y25_A596AppPrmGUID[0];
+								A131AppId = P007Y25_A131AppId[0];
+								A286UserGUID = P007Y25_A286UserGUID[0];
+								A1RepId = P007Y25_A1RepId[0];
+								/* Using cursor P007Y26 */
+								pr_default.execute(24, new Object[] {A1RepId, A286UserGUID, A131AppId, A596AppPrmGUID, A1005UserAppPrmToken});
+								pr_default.close(24);
+								pr_default.SmartCacheProvider.SetUpdated("UserAppPrmProp") ;
+								/* Using cursor P007Y27 */
+								pr_default.execute(25, new Object[] {A1RepId, A286UserGUID, A131AppId, A596AppPrmGUID, A1005UserAppPrmToken});
+								pr_default.close(25);
+								pr_default.SmartCacheProvider.SetUpdated("UserAppPrm") ;
+								pr_default.readNext(23);
+							}
+							pr_default.close(23);
+							/* Using cursor P007Y28 */
+							pr_default.execute(26, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+							pr_default.close(26);
+							pr_default.SmartCacheProvider.SetUpdated("OauthGrantUserApp") ;
+							/* Using cursor P007Y29 */
+							pr_default.execute(27, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+							pr_default.close(27);
+							pr_default.SmartCacheProvider.SetUpdated("AppAuthReq") ;
+							/* Using cursor P007Y30 */
+							pr_default.execute(28, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Guid});
+							while ( (pr_default.getStatus(28) != 101) )
+							{
+								A614AppMnuOptId = P007Y30_A614AppMnuOptId[0];
+								A604AppMnuId = P007Y30_A604AppMnuId[0];
+								A131AppId = P007Y30_A131AppId[0];
+								A1RepId = P007Y30_A1RepId[0];
+								A939AppMnuOptRelPrmGUID = P007Y30_A939AppMnuOptRelPrmGUID[0];
+								n939AppMnuOptRelPrmGUID = P007Y30_n939AppMnuOptRelPrmGUID[0];
+								/* Using cursor P007Y31 */
+								pr_default.execute(29, new Object[] {A1RepId, A131AppId, A604AppMnuId, A614AppMnuOptId});
+								pr_default.close(29);
+								pr_default.SmartCacheProvider.SetUpdated("AppMenuOptionLng") ;
+								/* Using cursor P007Y32 */
+								pr_default.execute(30, new Object[] {A1RepId, A131AppId, A604AppMnuId, A614AppMnuOptId});
+								pr_default.close(30);
+								pr_default.SmartCacheProvider.SetUpdated("AppMenuOptionProp") ;
+								/* Using cursor P007Y33 */
+								pr_default.execute(31, new Object[] {A1RepId, A131AppId, A604AppMnuId, A614AppMnuOptId});
+								pr_default.close(31);
+								pr_default.SmartCacheProvider.SetUpdated("AppMenuOption") ;
+								pr_default.readNext(28);
+							}
+							pr_default.close(28);
+							GXt_char1 = "Delete";
+							new apppermissionbc(context ).execute( ref  AV14AppPermissionBC, ref  GXt_char1, ref  AV13Messages, out  AV11StatusBC) ;
+							if ( AV11StatusBC )
+							{
+								AV32GAMCacheKey = "AppId:" + StringUtil.Trim( StringUtil.Str( (decimal)(AV23ApplicationId), 12, 0)) + "-Prm:" + StringUtil.Trim( AV9ApplicationPermission.gxTpr_Name);
+								new gamremovecache(context ).execute(  AV15CacheRepository,  "com.genexus.gam.apppermission",  AV34GAMChacheAdditionalName,  AV32GAMCacheKey) ;
+								new gamdeleteapppermissioncache(context ).execute(  AV15CacheRepository,  AV23ApplicationId,  AV9ApplicationPermission.gxTpr_Guid) ;
+								new gamdeleteuserapppermissioncache(context ).execute(  AV15CacheRepository,  AV33UserGUID,  AV23ApplicationId,  AV9ApplicationPermission.gxTpr_Guid,  false) ;
+							}
+						}
+					}
+					else
+					{
+						AV12Error = new SdtErrorSDT(context);
+						AV12Error.gxTpr_Code = 48;
+						AV12Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV12Error.gxTpr_Code);
+						AV10Errors.Add(AV12Error, 0);
+					}
+				}
+			}
+			if ( ! AV11StatusBC )
+			{
+				new gamconcaterrorsmessagesbc(context ).execute( ref  AV10Errors,  AV13Messages) ;
+			}
+			if ( AV15CacheRepository.gxTpr_Enabletracing > 0 )
+			{
+				context.StatusMessage( "GAMTrace-"+"&ApplicationPermission:"+AV9ApplicationPermission.ToJSonString(false, true));
+				context.StatusMessage( "GAMTrace-"+"&Errors:"+AV10Errors.ToJSonString(false));
+				context.StatusMessage( "GAMTrace-"+"==++-ApplicationPermissionAPI ====== END !!!");
+			}
+			cleanup();
+		}
+
+		protected void S111( )
+		{
+			returnInSub = false;
+			if ( String.IsNullOrEmpty(StringUtil.RTrim( AV9ApplicationPermission.gxTpr_Name)) )
+			{
+				AV12Error = new SdtErrorSDT(context);
+				AV12Error.gxTpr_Code = 152;
+				AV12Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV12Error.gxTpr_Code);
+				AV10Errors.Add(AV12Error, 0);
+			}
+			else
+			{
+				if ( ! GxRegex.IsMatch(AV9ApplicationPermission.gxTpr_Name,"^[a-zA-Z][a-zA-Z0-9_]*$") )
+				{
+					AV12Error = new SdtErrorSDT(context);
+					AV12Error.gxTpr_Code = 152;
+					AV12Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV12Error.gxTpr_Code);
+					AV10Errors.Add(AV12Error, 0);
+				}
+			}
+		}
+
+		protected void S121( )
+		{
+			returnInSub = false;
+			if ( String.IsNullOrEmpty(StringUtil.RTrim( AV9ApplicationPermission.gxTpr_Guid)) )
+			{
+				/* Using cursor P007Y34 */
+				pr_default.execute(32, new Object[] {AV15CacheRepository.gxTpr_Id, AV23ApplicationId, AV9ApplicationPermission.gxTpr_Name});
+				while ( (pr_default.getStatus(32) != 101) )
+				{
+					A599AppPrmName = P007Y34_A599AppPrmName[0];
+					A131AppId = P007Y34_A131AppId[0];
+					A1RepId = P007Y34_A1RepId[0];
+					A596AppPrmGUID = P007Y34_A596AppPrmGUID[0];
+					AV9ApplicationPermission.gxTpr_Guid = A596AppPrmGUID;
+					if (true) break;
+				}
+				pr_default.close(32);
+			}
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV10Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "genexus.security");
+			AV15CacheRepository = new SdtCacheRepository(context);
+			AV16CacheConnectionCli = new SdtCacheConnectionCli(context);
+			AV14AppPermissionBC = new SdtAppPermission(context);
+			AV22Description = new SdtDescriptionSDT(context);
+			AV20AppPermissionLngBC = new SdtAppPermission_Language(context);
+			AV36Property = new SdtPropertySDT(context);
+			AV17AppPermissionPropBC = new SdtAppPermission_Property(context);
+			AV13Messages = new GXBaseCollection<GeneXus.Utils.SdtMessages_Message>( context, "Message", "GeneXus");
+			AV29Now = (DateTime)(DateTime.MinValue);
+			scmdbuf = "";
+			P007Y2_A596AppPrmGUID = new string[] {""} ;
+			P007Y2_A131AppId = new long[1] ;
+			P007Y2_A1RepId = new int[1] ;
+			P007Y2_A599AppPrmName = new string[] {""} ;
+			P007Y2_A877AppPrmDefType = new string[] {""} ;
+			P007Y2_A876AppPrmDsc = new string[] {""} ;
+			P007Y2_n876AppPrmDsc = new bool[] {false} ;
+			P007Y2_A1026AppPrmIsGXAuto = new bool[] {false} ;
+			P007Y2_A875AppPrmPgmName = new string[] {""} ;
+			P007Y2_n875AppPrmPgmName = new bool[] {false} ;
+			P007Y2_A896AppPrmPgmPar = new string[] {""} ;
+			P007Y2_n896AppPrmPgmPar = new bool[] {false} ;
+			P007Y2_A880AppPrmTokenTypeGUID = new string[] {""} ;
+			P007Y2_n880AppPrmTokenTypeGUID = new bool[] {false} ;
+			P007Y2_A415AppPrmUpdUser = new string[] {""} ;
+			P007Y2_n415AppPrmUpdUser = new bool[] {false} ;
+			P007Y2_A414AppPrmUpdDate = new DateTime[] {DateTime.MinValue} ;
+			P007Y2_n414AppPrmUpdDate = new bool[] {false} ;
+			P007Y2_A412AppPrmCreDate = new DateTime[] {DateTime.MinValue} ;
+			P007Y2_n412AppPrmCreDate = new bool[] {false} ;
+			P007Y2_A413AppPrmCreUser = new string[] {""} ;
+			P007Y2_n413AppPrmCreUser = new bool[] {false} ;
+			A596AppPrmGUID = "";
+			A599AppPrmName = "";
+			A877AppPrmDefType = "";
+			A876AppPrmDsc = "";
+			A875AppPrmPgmName = "";
+			A896AppPrmPgmPar = "";
+			A880AppPrmTokenTypeGUID = "";
+			A415AppPrmUpdUser = "";
+			A414AppPrmUpdDate = (DateTime)(DateTime.MinValue);
+			A412AppPrmCreDate = (DateTime)(DateTime.MinValue);
+			A413AppPrmCreUser = "";
+			AV35OLD_AppPrmName = "";
+			Gx_emsg = "";
+			AV12Error = new SdtErrorSDT(context);
+			A878AppPrmLngId = "";
+			A1024AppPrmNameLng = "";
+			A879AppPrmDscLng = "";
+			A708AppPrmPropId = "";
+			A709AppPrmPropToken = "";
+			A710AppPrmPropValue = "";
+			AV32GAMCacheKey = "";
+			AV34GAMChacheAdditionalName = "";
+			AV33UserGUID = "";
+			P007Y10_A671AppPrmMemPrmParent = new string[] {""} ;
+			P007Y10_A1RepId = new int[1] ;
+			P007Y10_A131AppId = new long[1] ;
+			P007Y10_A672AppPrmMemPrmChild = new string[] {""} ;
+			A671AppPrmMemPrmParent = "";
+			A672AppPrmMemPrmChild = "";
+			P007Y11_A599AppPrmName = new string[] {""} ;
+			P007Y11_A131AppId = new long[1] ;
+			P007Y11_A1RepId = new int[1] ;
+			P007Y11_A596AppPrmGUID = new string[] {""} ;
+			P007Y11_A876AppPrmDsc = new string[] {""} ;
+			P007Y11_n876AppPrmDsc = new bool[] {false} ;
+			P007Y11_A875AppPrmPgmName = new string[] {""} ;
+			P007Y11_n875AppPrmPgmName = new bool[] {false} ;
+			P007Y11_A896AppPrmPgmPar = new string[] {""} ;
+			P007Y11_n896AppPrmPgmPar = new bool[] {false} ;
+			P007Y11_A877AppPrmDefType = new string[] {""} ;
+			P007Y11_A1026AppPrmIsGXAuto = new bool[] {false} ;
+			P007Y11_A880AppPrmTokenTypeGUID = new string[] {""} ;
+			P007Y11_n880AppPrmTokenTypeGUID = new bool[] {false} ;
+			P007Y11_A890AppPrmCurEnvId = new long[1] ;
+			P007Y11_n890AppPrmCurEnvId = new bool[] {false} ;
+			P007Y11_A412AppPrmCreDate = new DateTime[] {DateTime.MinValue} ;
+			P007Y11_n412AppPrmCreDate = new bool[] {false} ;
+			P007Y11_A413AppPrmCreUser = new string[] {""} ;
+			P007Y11_n413AppPrmCreUser = new bool[] {false} ;
+			P007Y11_A414AppPrmUpdDate = new DateTime[] {DateTime.MinValue} ;
+			P007Y11_n414AppPrmUpdDate = new bool[] {false} ;
+			P007Y11_A415AppPrmUpdUser = new string[] {""} ;
+			P007Y11_n415AppPrmUpdUser = new bool[] {false} ;
+			P007Y12_A596AppPrmGUID = new string[] {""} ;
+			P007Y12_A131AppId = new long[1] ;
+			P007Y12_A1RepId = new int[1] ;
+			P007Y12_A708AppPrmPropId = new string[] {""} ;
+			P007Y12_A709AppPrmPropToken = new string[] {""} ;
+			P007Y12_A710AppPrmPropValue = new string[] {""} ;
+			P007Y13_A596AppPrmGUID = new string[] {""} ;
+			P007Y13_A131AppId = new long[1] ;
+			P007Y13_A1RepId = new int[1] ;
+			P007Y13_A878AppPrmLngId = new string[] {""} ;
+			P007Y13_A1024AppPrmNameLng = new string[] {""} ;
+			P007Y13_A879AppPrmDscLng = new string[] {""} ;
+			P007Y14_A880AppPrmTokenTypeGUID = new string[] {""} ;
+			P007Y14_n880AppPrmTokenTypeGUID = new bool[] {false} ;
+			P007Y14_A131AppId = new long[1] ;
+			P007Y14_A1RepId = new int[1] ;
+			P007Y14_A881AppPrmTokenTypeName = new string[] {""} ;
+			P007Y14_A882AppPrmTokenTypeDsc = new string[] {""} ;
+			P007Y14_n882AppPrmTokenTypeDsc = new bool[] {false} ;
+			A881AppPrmTokenTypeName = "";
+			A882AppPrmTokenTypeDsc = "";
+			P007Y15_A880AppPrmTokenTypeGUID = new string[] {""} ;
+			P007Y15_n880AppPrmTokenTypeGUID = new bool[] {false} ;
+			P007Y15_A131AppId = new long[1] ;
+			P007Y15_A1RepId = new int[1] ;
+			P007Y15_A894AppPrmTokenEleName = new string[] {""} ;
+			P007Y15_A895AppPrmTokenEleDsc = new string[] {""} ;
+			P007Y15_A887AppPrmTokenEleWSHost = new string[] {""} ;
+			P007Y15_A888AppPrmTokenELWSName = new string[] {""} ;
+			P007Y15_A1000AppPrmTokenEleOrder = new int[1] ;
+			A894AppPrmTokenEleName = "";
+			A895AppPrmTokenEleDsc = "";
+			A887AppPrmTokenEleWSHost = "";
+			A888AppPrmTokenELWSName = "";
+			AV21Element = new SdtApplicationTokenElementSDT(context);
+			P007Y16_A880AppPrmTokenTypeGUID = new string[] {""} ;
+			P007Y16_n880AppPrmTokenTypeGUID = new bool[] {false} ;
+			P007Y16_A131AppId = new long[1] ;
+			P007Y16_A1RepId = new int[1] ;
+			P007Y16_A884AppPrmTokenTypeNameLng = new string[] {""} ;
+			P007Y16_A883AppPrmTokenTypeLngId = new string[] {""} ;
+			P007Y16_A885AppPrmTokenTypeDscLng = new string[] {""} ;
+			P007Y16_n885AppPrmTokenTypeDscLng = new bool[] {false} ;
+			A884AppPrmTokenTypeNameLng = "";
+			A883AppPrmTokenTypeLngId = "";
+			A885AppPrmTokenTypeDscLng = "";
+			P007Y17_A576AppEnvId = new long[1] ;
+			P007Y17_A131AppId = new long[1] ;
+			P007Y17_A1RepId = new int[1] ;
+			P007Y17_A577AppEnvGUID = new string[] {""} ;
+			P007Y17_A578AppEnvSrvHost = new string[] {""} ;
+			P007Y17_A715AppEnvName = new string[] {""} ;
+			P007Y17_n715AppEnvName = new bool[] {false} ;
+			P007Y17_A584AppEnvOrder = new int[1] ;
+			P007Y17_A579AppEnvSrvPort = new int[1] ;
+			P007Y17_n579AppEnvSrvPort = new bool[] {false} ;
+			P007Y17_A583AppEnvSrvPgmExt = new string[] {""} ;
+			P007Y17_n583AppEnvSrvPgmExt = new bool[] {false} ;
+			P007Y17_A581AppEnvSrvHttps = new bool[] {false} ;
+			P007Y17_A580AppEnvSrvVirDir = new string[] {""} ;
+			P007Y17_n580AppEnvSrvVirDir = new bool[] {false} ;
+			P007Y17_A623AppEnvCreUser = new string[] {""} ;
+			P007Y17_n623AppEnvCreUser = new bool[] {false} ;
+			P007Y17_A625AppEnvUpdUser = new string[] {""} ;
+			P007Y17_n625AppEnvUpdUser = new bool[] {false} ;
+			P007Y17_A622AppEnvCreDate = new DateTime[] {DateTime.MinValue} ;
+			P007Y17_n622AppEnvCreDate = new bool[] {false} ;
+			P007Y17_A624AppEnvUpdDate = new DateTime[] {DateTime.MinValue} ;
+			P007Y17_n624AppEnvUpdDate = new bool[] {false} ;
+			A577AppEnvGUID = "";
+			A578AppEnvSrvHost = "";
+			A715AppEnvName = "";
+			A583AppEnvSrvPgmExt = "";
+			A580AppEnvSrvVirDir = "";
+			A623AppEnvCreUser = "";
+			A625AppEnvUpdUser = "";
+			A622AppEnvCreDate = (DateTime)(DateTime.MinValue);
+			A624AppEnvUpdDate = (DateTime)(DateTime.MinValue);
+			P007Y18_A1RepId = new int[1] ;
+			P007Y18_A131AppId = new long[1] ;
+			P007Y18_A576AppEnvId = new long[1] ;
+			P007Y18_A716AppEnvLngId = new string[] {""} ;
+			P007Y18_A717AppEnvNameLng = new string[] {""} ;
+			P007Y18_n717AppEnvNameLng = new bool[] {false} ;
+			P007Y18_A743AppEnvDscLng = new string[] {""} ;
+			P007Y18_n743AppEnvDscLng = new bool[] {false} ;
+			A716AppEnvLngId = "";
+			A717AppEnvNameLng = "";
+			A743AppEnvDscLng = "";
+			P007Y19_A671AppPrmMemPrmParent = new string[] {""} ;
+			P007Y19_A131AppId = new long[1] ;
+			P007Y19_A1RepId = new int[1] ;
+			P007Y19_A672AppPrmMemPrmChild = new string[] {""} ;
+			P007Y22_A889RoleAppPrmToken = new string[] {""} ;
+			P007Y22_A596AppPrmGUID = new string[] {""} ;
+			P007Y22_A131AppId = new long[1] ;
+			P007Y22_A2RoleId = new long[1] ;
+			P007Y22_A1RepId = new int[1] ;
+			A889RoleAppPrmToken = "";
+			P007Y25_A1005UserAppPrmToken = new string[] {""} ;
+			P007Y25_A596AppPrmGUID = new string[] {""} ;
+			P007Y25_A131AppId = new long[1] ;
+			P007Y25_A286UserGUID = new string[] {""} ;
+			P007Y25_A1RepId = new int[1] ;
+			A1005UserAppPrmToken = "";
+			A286UserGUID = "";
+			P007Y30_A614AppMnuOptId = new long[1] ;
+			P007Y30_A604AppMnuId = new long[1] ;
+			P007Y30_A131AppId = new long[1] ;
+			P007Y30_A1RepId = new int[1] ;
+			P007Y30_A939AppMnuOptRelPrmGUID = new string[] {""} ;
+			P007Y30_n939AppMnuOptRelPrmGUID = new bool[] {false} ;
+			A939AppMnuOptRelPrmGUID = "";
+			GXt_char1 = "";
+			P007Y34_A599AppPrmName = new string[] {""} ;
+			P007Y34_A131AppId = new long[1] ;
+			P007Y34_A1RepId = new int[1] ;
+			P007Y34_A596AppPrmGUID = new string[] {""} ;
+			pr_default = new DataStoreProvider(context, new applicationpermissionapi__default(),
+				new Object[][] {
+					new Object[] {
+					P007Y2_A596AppPrmGUID, P007Y2_A131AppId, P007Y2_A1RepId, P007Y2_A599AppPrmName, P007Y2_A877AppPrmDefType, P007Y2_A876AppPrmDsc, P007Y2_n876AppPrmDsc, P007Y2_A1026AppPrmIsGXAuto, P007Y2_A875AppPrmPgmName, P007Y2_n875AppPrmPgmName,
+					P007Y2_A896AppPrmPgmPar, P007Y2_n896AppPrmPgmPar, P007Y2_A880AppPrmTokenTypeGUID, P007Y2_n880AppPrmTokenTypeGUID, P007Y2_A415AppPrmUpdUser, P007Y2_n415AppPrmUpdUser, P007Y2_A414AppPrmUpdDate, P007Y2_n414AppPrmUpdDate, P007Y2_A412AppPrmCreDate, P007Y2_n412AppPrmCreDate,
+					P007Y2_A413AppPrmCreUser, P007Y2_n413AppPrmCreUser
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					P007Y10_A671AppPrmMemPrmParent, P007Y10_A1RepId, P007Y10_A131AppId, P007Y10_A672AppPrmMemPrmChild
+					}
+					, new Object[] {
+					P007Y11_A599AppPrmName, P007Y11_A131AppId, P007Y11_A1RepId, P007Y11_A596AppPrmGUID, P007Y11_A876AppPrmDsc, P007Y11_n876AppPrmDsc, P007Y11_A875AppPrmPgmName, P007Y11_n875AppPrmPgmName, P007Y11_A896AppPrmPgmPar, P007Y11_n896AppPrmPgmPar,
+					P007Y11_A877AppPrmDefType, P007Y11_A1026AppPrmIsGXAuto, P007Y11_A880AppPrmTokenTypeGUID, P007Y11_n880AppPrmTokenTypeGUID, P007Y11_A890AppPrmCurEnvId, P007Y11_n890AppPrmCurEnvId, P007Y11_A412AppPrmCreDate, P007Y11_n412AppPrmCreDate, P007Y11_A413AppPrmCreUser, P007Y11_n413AppPrmCreUser,
+					P007Y11_A414AppPrmUpdDate, P007Y11_n414AppPrmUpdDate, P007Y11_A415AppPrmUpdUser, P007Y11_n415AppPrmUpdUser
+					}
+					, new Object[] {
+					P007Y12_A596AppPrmGUID, P007Y12_A131AppId, P007Y12_A1RepId, P007Y12_A708AppPrmPropId, P007Y12_A709AppPrmPropToken, P007Y12_A710AppPrmPropValue
+					}
+					, new Object[] {
+					P007Y13_A596AppPrmGUID, P007Y13_A131AppId, P007Y13_A1RepId, P007Y13_A878AppPrmLngId, P007Y13_A1024AppPrmNameLng, P007Y13_A879AppPrmDscLng
+					}
+					, new Object[] {
+					P007Y14_A880AppPrmTokenTypeGUID, P007Y14_A131AppId, P007Y14_A1RepId, P007Y14_A881AppPrmTokenTypeName, P007Y14_A882AppPrmTokenTypeDsc, P007Y14_n882AppPrmTokenTypeDsc
+					}
+					, new Object[] {
+					P007Y15_A880AppPrmTokenTypeGUID, P007Y15_A131AppId, P007Y15_A1RepId, P007Y15_A894AppPrmTokenEleName, P007Y15_A895AppPrmTokenEleDsc, P007Y15_A887AppPrmTokenEleWSHost, P007Y15_A888AppPrmTokenELWSName, P007Y15_A1000AppPrmTokenEleOrder
+					}
+					, new Object[] {
+					P007Y16_A880AppPrmTokenTypeGUID, P007Y16_A131AppId, P007Y16_A1RepId, P007Y16_A884AppPrmTokenTypeNameLng, P007Y16_A883AppPrmTokenTypeLngId, P007Y16_A885AppPrmTokenTypeDscLng, P007Y16_n885AppPrmTokenTypeDscLng
+					}
+					, new Object[] {
+					P007Y17_A576AppEnvId, P007Y17_A131AppId, P007Y17_A1RepId, P007Y17_A577AppEnvGUID, P007Y17_A578AppEnvSrvHost, P007Y17_A715AppEnvName, P007Y17_n715AppEnvName, P007Y17_A584AppEnvOrder, P007Y17_A579AppEnvSrvPort, P007Y17_n579AppEnvSrvPort,
+					P007Y17_A583AppEnvSrvPgmExt, P007Y17_n583AppEnvSrvPgmExt, P007Y17_A581AppEnvSrvHttps, P007Y17_A580AppEnvSrvVirDir, P007Y17_n580AppEnvSrvVirDir, P007Y17_A623AppEnvCreUser, P007Y17_n623AppEnvCreUser, P007Y17_A625AppEnvUpdUser, P007Y17_n625AppEnvUpdUser, P007Y17_A622AppEnvCreDate,
+					P007Y17_n622AppEnvCreDate, P007Y17_A624AppEnvUpdDate, P007Y17_n624AppEnvUpdDate
+					}
+					, new Object[] {
+					P007Y18_A1RepId, P007Y18_A131AppId, P007Y18_A576AppEnvId, P007Y18_A716AppEnvLngId, P007Y18_A717AppEnvNameLng, P007Y18_n717AppEnvNameLng, P007Y18_A743AppEnvDscLng, P007Y18_n743AppEnvDscLng
+					}
+					, new Object[] {
+					P007Y19_A671AppPrmMemPrmParent, P007Y19_A131AppId, P007Y19_A1RepId, P007Y19_A672AppPrmMemPrmChild
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					P007Y22_A889RoleAppPrmToken, P007Y22_A596AppPrmGUID, P007Y22_A131AppId, P007Y22_A2RoleId, P007Y22_A1RepId
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					P007Y25_A1005UserAppPrmToken, P007Y25_A596AppPrmGUID, P007Y25_A131AppId, P007Y25_A286UserGUID, P007Y25_A1RepId
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					P007Y30_A614AppMnuOptId, P007Y30_A604AppMnuId, P007Y30_A131AppId, P007Y30_A1RepId, P007Y30_A939AppMnuOptRelPrmGUID, P007Y30_n939AppMnuOptRelPrmGUID
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					P007Y34_A599AppPrmName, P007Y34_A131AppId, P007Y34_A1RepId, P007Y34_A596AppPrmGUID
+					}
+				}
+			);
+		}
+
+		private short AV49GXLvl219 ;
+		private int AV37GXV1 ;
+		private int AV38GXV2 ;
+		private int A1RepId ;
+		private int AV43GXV3 ;
+		private int GX_INS165 ;
+		private int AV45GXV4 ;
+		private int GX_INS172 ;
+		private int AV47GXV5 ;
+		private int AV48GXV6 ;
+		private int A1000AppPrmTokenEleOrder ;
+		private int A584AppEnvOrder ;
+		private int A579AppEnvSrvPort ;
+		private long AV23ApplicationId ;
+		private long A131AppId ;
+		private long A890AppPrmCurEnvId ;
+		private long A576AppEnvId ;
+		private long A2RoleId ;
+		private long A614AppMnuOptId ;
+		private long A604AppMnuId ;
+		private string AV8APIMode ;
+		private string scmdbuf ;
+		private string A596AppPrmGUID ;
+		private string A599AppPrmName ;
+		private string A877AppPrmDefType ;
+		private string A876AppPrmDsc ;
+		private string A875AppPrmPgmName ;
+		private string A896AppPrmPgmPar ;
+		private string A880AppPrmTokenTypeGUID ;
+		private string AV35OLD_AppPrmName ;
+		private string Gx_emsg ;
+		private string A878AppPrmLngId ;
+		private string A1024AppPrmNameLng ;
+		private string A879AppPrmDscLng ;
+		private string A708AppPrmPropId ;
+		private string A709AppPrmPropToken ;
+		private string AV32GAMCacheKey ;
+		private string AV33UserGUID ;
+		private string A671AppPrmMemPrmParent ;
+		private string A672AppPrmMemPrmChild ;
+		private string A881AppPrmTokenTypeName ;
+		private string A882AppPrmTokenTypeDsc ;
+		private string A894AppPrmTokenEleName ;
+		private string A895AppPrmTokenEleDsc ;
+		private string A887AppPrmTokenEleWSHost ;
+		private string A888AppPrmTokenELWSName ;
+		private string A884AppPrmTokenTypeNameLng ;
+		private string A883AppPrmTokenTypeLngId ;
+		private string A885AppPrmTokenTypeDscLng ;
+		private string A577AppEnvGUID ;
+		private string A578AppEnvSrvHost ;
+		private string A715AppEnvName ;
+		private string A583AppEnvSrvPgmExt ;
+		private string A580AppEnvSrvVirDir ;
+		private string A716AppEnvLngId ;
+		private string A717AppEnvNameLng ;
+		private string A743AppEnvDscLng ;
+		private string A889RoleAppPrmToken ;
+		private string A1005UserAppPrmToken ;
+		private string A286UserGUID ;
+		private string A939AppMnuOptRelPrmGUID ;
+		private string GXt_char1 ;
+		private DateTime AV29Now ;
+		private DateTime A414AppPrmUpdDate ;
+		private DateTime A412AppPrmCreDate ;
+		private DateTime A622AppEnvCreDate ;
+		private DateTime A624AppEnvUpdDate ;
+		private bool AV11StatusBC ;
+		private bool returnInSub ;
+		private bool AV31UpdatePermissionNameRedundant ;
+		private bool n876AppPrmDsc ;
+		private bool A1026AppPrmIsGXAuto ;
+		private bool n875AppPrmPgmName ;
+		private bool n896AppPrmPgmPar ;
+		private bool n880AppPrmTokenTypeGUID ;
+		private bool n415AppPrmUpdUser ;
+		private bool n414AppPrmUpdDate ;
+		private bool n412AppPrmCreDate ;
+		private bool n413AppPrmCreUser ;
+		private bool n890AppPrmCurEnvId ;
+		private bool n882AppPrmTokenTypeDsc ;
+		private bool n885AppPrmTokenTypeDscLng ;
+		private bool n715AppEnvName ;
+		private bool n579AppEnvSrvPort ;
+		private bool n583AppEnvSrvPgmExt ;
+		private bool A581AppEnvSrvHttps ;
+		private bool n580AppEnvSrvVirDir ;
+		private bool n623AppEnvCreUser ;
+		private bool n625AppEnvUpdUser ;
+		private bool n622AppEnvCreDate ;
+		private bool n624AppEnvUpdDate ;
+		private bool n717AppEnvNameLng ;
+		private bool n743AppEnvDscLng ;
+		private bool n939AppMnuOptRelPrmGUID ;
+		private string A415AppPrmUpdUser ;
+		private string A413AppPrmCreUser ;
+		private string A710AppPrmPropValue ;
+		private string AV34GAMChacheAdditionalName ;
+		private string A623AppEnvCreUser ;
+		private string A625AppEnvUpdUser ;
+		private IGxDataStore dsGAM ;
+		private IGxDataStore dsDefault ;
+		private IDataStoreProvider pr_default ;
+		private string[] P007Y2_A596AppPrmGUID ;
+		private long[] P007Y2_A131AppId ;
+		private int[] P007Y2_A1RepId ;
+		private string[] P007Y2_A599AppPrmName ;
+		private string[] P007Y2_A877AppPrmDefType ;
+		private string[] P007Y2_A876AppPrmDsc ;
+		private bool[] P007Y2_n876AppPrmDsc ;
+		private bool[] P007Y2_A1026AppPrmIsGXAuto ;
+		private string[] P007Y2_A875AppPrmPgmName ;
+		private bool[] P007Y2_n875AppPrmPgmName ;
+		private string[] P007Y2_A896AppPrmPgmPar ;
+		private bool[] P007Y2_n896AppPrmPgmPar ;
+		private string[] P007Y2_A880AppPrmTokenTypeGUID ;
+		private bool[] P007Y2_n880AppPrmTokenTypeGUID ;
+		private string[] P007Y2_A415AppPrmUpdUser ;
+		private bool[] P007Y2_n415AppPrmUpdUser ;
+		private DateTime[] P007Y2_A414AppPrmUpdDate ;
+		private bool[] P007Y2_n414AppPrmUpdDate ;
+		private DateTime[] P007Y2_A412AppPrmCreDate ;
+		private bool[] P007Y2_n412AppPrmCreDate ;
+		private string[] P007Y2_A413AppPrmCreUser ;
+		private bool[] P007Y2_n413AppPrmCreUser ;
+		private string[] P007Y10_A671AppPrmMemPrmParent ;
+		private int[] P007Y10_A1RepId ;
+		private long[] P007Y10_A131AppId ;
+		private string[] P007Y10_A672AppPrmMemPrmChild ;
+		private string[] P007Y11_A599AppPrmName ;
+		private long[] P007Y11_A131AppId ;
+		private int[] P007Y11_A1RepId ;
+		private string[] P007Y11_A596AppPrmGUID ;
+		private string[] P007Y11_A876AppPrmDsc ;
+		private bool[] P007Y11_n876AppPrmDsc ;
+		private string[] P007Y11_A875AppPrmPgmName ;
+		private bool[] P007Y11_n875AppPrmPgmName ;
+		private string[] P007Y11_A896AppPrmPgmPar ;
+		private bool[] P007Y11_n896AppPrmPgmPar ;
+		private string[] P007Y11_A877AppPrmDefType ;
+		private bool[] P007Y11_A1026AppPrmIsGXAuto ;
+		private string[] P007Y11_A880AppPrmTokenTypeGUID ;
+		private bool[] P007Y11_n880AppPrmTokenTypeGUID ;
+		private long[] P007Y11_A890AppPrmCurEnvId ;
+		private bool[] P007Y11_n890AppPrmCurEnvId ;
+		private DateTime[] P007Y11_A412AppPrmCreDate ;
+		private bool[] P007Y11_n412AppPrmCreDate ;
+		private string[] P007Y11_A413AppPrmCreUser ;
+		private bool[] P007Y11_n413AppPrmCreUser ;
+		private DateTime[] P007Y11_A414AppPrmUpdDate ;
+		private bool[] P007Y11_n414AppPrmUpdDate ;
+		private string[] P007Y11_A415AppPrmUpdUser ;
+		private bool[] P007Y11_n415AppPrmUpdUser ;
+		private string[] P007Y12_A596AppPrmGUID ;
+		private long[] P007Y12_A131AppId ;
+		private int[] P007Y12_A1RepId ;
+		private string[] P007Y12_A708AppPrmPropId ;
+		private string[] P007Y12_A709AppPrmPropToken ;
+		private string[] P007Y12_A710AppPrmPropValue ;
+		private string[] P007Y13_A596AppPrmGUID ;
+		private long[] P007Y13_A131AppId ;
+		private int[] P007Y13_A1RepId ;
+		private string[] P007Y13_A878AppPrmLngId ;
+		private string[] P007Y13_A1024AppPrmNameLng ;
+		private string[] P007Y13_A879AppPrmDscLng ;
+		private string[] P007Y14_A880AppPrmTokenTypeGUID ;
+		private bool[] P007Y14_n880AppPrmTokenTypeGUID ;
+		private long[] P007Y14_A131AppId ;
+		private int[] P007Y14_A1RepId ;
+		private string[] P007Y14_A881AppPrmTokenTypeName ;
+		private string[] P007Y14_A882AppPrmTokenTypeDsc ;
+		private bool[] P007Y14_n882AppPrmTokenTypeDsc ;
+		private string[] P007Y15_A880AppPrmTokenTypeGUID ;
+		private bool[] P007Y15_n880AppPrmTokenTypeGUID ;
+		private long[] P007Y15_A131AppId ;
+		private int[] P007Y15_A1RepId ;
+		private string[] P007Y15_A894AppPrmTokenEleName ;
+		private string[] P007Y15_A895AppPrmTokenEleDsc ;
+		private string[] P007Y15_A887AppPrmTokenEleWSHost ;
+		private string[] P007Y15_A888AppPrmTokenELWSName ;
+		private int[] P007Y15_A1000AppPrmTokenEleOrder ;
+		private string[] P007Y16_A880AppPrmTokenTypeGUID ;
+		private bool[] P007Y16_n880AppPrmTokenTypeGUID ;
+		private long[] P007Y16_A131AppId ;
+		private int[] P007Y16_A1RepId ;
+		private string[] P007Y16_A884AppPrmTokenTypeNameLng ;
+		private string[] P007Y16_A883AppPrmTokenTypeLngId ;
+		private string[] P007Y16_A885AppPrmTokenTypeDscLng ;
+		private bool[] P007Y16_n885AppPrmTokenTypeDscLng ;
+		private long[] P007Y17_A576AppEnvId ;
+		private long[] P007Y17_A131AppId ;
+		private int[] P007Y17_A1RepId ;
+		private string[] P007Y17_A577AppEnvGUID ;
+		private string[] P007Y17_A578AppEnvSrvHost ;
+		private string[] P007Y17_A715AppEnvName ;
+		private bool[] P007Y17_n715AppEnvName ;
+		private int[] P007Y17_A584AppEnvOrder ;
+		private int[] P007Y17_A579AppEnvSrvPort ;
+		private bool[] P007Y17_n579AppEnvSrvPort ;
+		private string[] P007Y17_A583AppEnvSrvPgmExt ;
+		private bool[] P007Y17_n583AppEnvSrvPgmExt ;
+		private bool[] P007Y17_A581AppEnvSrvHttps ;
+		private string[] P007Y17_A580AppEnvSrvVirDir ;
+		private bool[] P007Y17_n580AppEnvSrvVirDir ;
+		private string[] P007Y17_A623AppEnvCreUser ;
+		private bool[] P007Y17_n623AppEnvCreUser ;
+		private string[] P007Y17_A625AppEnvUpdUser ;
+		private bool[] P007Y17_n625AppEnvUpdUser ;
+		private DateTime[] P007Y17_A622AppEnvCreDate ;
+		private bool[] P007Y17_n622AppEnvCreDate ;
+		private DateTime[] P007Y17_A624AppEnvUpdDate ;
+		private bool[] P007Y17_n624AppEnvUpdDate ;
+		private int[] P007Y18_A1RepId ;
+		private long[] P007Y18_A131AppId ;
+		private long[] P007Y18_A576AppEnvId ;
+		private string[] P007Y18_A716AppEnvLngId ;
+		private string[] P007Y18_A717AppEnvNameLng ;
+		private bool[] P007Y18_n717AppEnvNameLng ;
+		private string[] P007Y18_A743AppEnvDscLng ;
+		private bool[] P007Y18_n743AppEnvDscLng ;
+		private string[] P007Y19_A671AppPrmMemPrmParent ;
+		private long[] P007Y19_A131AppId ;
+		private int[] P007Y19_A1RepId ;
+		private string[] P007Y19_A672AppPrmMemPrmChild ;
+		private string[] P007Y22_A889RoleAppPrmToken ;
+		private string[] P007Y22_A596AppPrmGUID ;
+		private long[] P007Y22_A131AppId ;
+		private long[] P007Y22_A2RoleId ;
+		private int[] P007Y22_A1RepId ;
+		private string[] P007Y25_A1005UserAppPrmToken ;
+		private string[] P007Y25_A596AppPrmGUID ;
+		private long[] P007Y25_A131AppId ;
+		private string[] P007Y25_A286UserGUID ;
+		private int[] P007Y25_A1RepId ;
+		private long[] P007Y30_A614AppMnuOptId ;
+		private long[] P007Y30_A604AppMnuId ;
+		private long[] P007Y30_A131AppId ;
+		private int[] P007Y30_A1RepId ;
+		private string[] P007Y30_A939AppMnuOptRelPrmGUID ;
+		private bool[] P007Y30_n939AppMnuOptRelPrmGUID ;
+		private string[] P007Y34_A599AppPrmName ;
+		private long[] P007Y34_A131AppId ;
+		private int[] P007Y34_A1RepId ;
+		private string[] P007Y34_A596AppPrmGUID ;
+		private GXBaseCollection<SdtErrorSDT> aP3_Errors ;
+		private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV13Messages ;
+		private GXBaseCollection<SdtErrorSDT> AV10Errors ;
+		private SdtApplicationPermissionSDT AV9ApplicationPermission ;
+		private SdtDescriptionSDT AV22Description ;
+		private SdtApplicationTokenElementSDT AV21Element ;
+		private SdtPropertySDT AV36Property ;
+		private SdtAppPermission AV14AppPermissionBC ;
+		private SdtAppPermission_Language AV20AppPermissionLngBC ;
+		private SdtAppPermission_Property AV17AppPermissionPropBC ;
+		private SdtCacheConnectionCli AV16CacheConnectionCli ;
+		private SdtCacheRepository AV15CacheRepository ;
+		private SdtErrorSDT AV12Error ;
+	}
+
+	public class applicationpermissionapi__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+				 new ForEachCursor(def[0])
+				,new UpdateCursor(def[1])
+				,new UpdateCursor(def[2])
+				,new UpdateCursor(def[3])
+				,new UpdateCursor(def[4])
+				,new UpdateCursor(def[5])
+				,new UpdateCursor(def[6])
+				,new UpdateCursor(def[7])
+				,new ForEachCursor(def[8])
+				,new ForEachCursor(def[9])
+				,new ForEachCursor(def[10])
+				,new ForEachCursor(def[11])
+				,new ForEachCursor(def[12])
+				,new ForEachCursor(def[13])
+				,new ForEachCursor(def[14])
+				,new ForEachCursor(def[15])
+				,new ForEachCursor(def[16])
+				,new ForEachCursor(def[17])
+				,new UpdateCursor(def[18])
+				,new UpdateCursor(def[19])
+				,new ForEachCursor(def[20])
+				,new UpdateCursor(def[21])
+				,new UpdateCursor(def[22])
+				,new ForEachCursor(def[23])
+				,new UpdateCursor(def[24])
+				,new UpdateCursor(def[25])
+				,new UpdateCursor(def[26])
+				,new UpdateCursor(def[27])
+				,new ForEachCursor(def[28])
+				,new UpdateCursor(def[29])
+				,new UpdateCursor(def[30])
+				,new UpdateCursor(def[31])
+				,new ForEachCursor(def[32])
+			 };
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				 def = new CursorDef[] {
+					 new CursorDef("P007Y2", "SELECT [AppPrmGUID], [AppId], [RepId], [AppPrmName], [AppPrmDefType], [AppPrmDsc], [AppPrmIsGXAuto], [AppPrmPgmName], [AppPrmPgmPar], [AppPrmTokenTypeGUID], [AppPrmUpdUser], [AppPrmUpdDate], [AppPrmCreDate], [AppPrmCreUser] FROM [AppPermission] WHERE ([RepId] = ( ?) AND [AppId] = ( ?) AND [AppPrmGUID] = ( ?)) ORDER BY [AppPrmName] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y3", "UPDATE [AppPermission] SET [AppPrmName]=?, [AppPrmDefType]=?, [AppPrmDsc]=?, [AppPrmPgmName]=?, [AppPrmPgmPar]=?, [AppPrmTokenTypeGUID]=?, [AppPrmUpdUser]=?, [AppPrmUpdDate]=?  WHERE [RepId] = ? AND [AppId] = ? AND [AppPrmGUID] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y4", "UPDATE [RoleAppPrm] SET [AppPrmName]=?  WHERE [RepId] = ? AND [AppId] = ? AND [AppPrmGUID] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y5", "UPDATE [UserAppPrm] SET [AppPrmName]=?  WHERE [RepId] = ? AND [AppId] = ? AND [AppPrmGUID] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y6", "DELETE FROM [AppPermissionLng]  WHERE [RepId] = ? AND [AppId] = ? AND [AppPrmGUID] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y7", "INSERT INTO [AppPermissionLng] ([RepId], [AppId], [AppPrmGUID], [AppPrmLngId], [AppPrmDscLng], [AppPrmNameLng]) VALUES (?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y8", "DELETE FROM [AppPermissionProp]  WHERE [RepId] = ? AND [AppId] = ? AND [AppPrmGUID] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y9", "INSERT INTO [AppPermissionProp] ([RepId], [AppId], [AppPrmGUID], [AppPrmPropId], [AppPrmPropToken], [AppPrmPropValue]) VALUES (?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y10", "SELECT [AppPrmMemPrmParent], [RepId], [AppId], [AppPrmMemPrmChild] FROM [AppPrmMemPrm] WHERE [AppPrmMemPrmParent] = ( ?) ORDER BY [AppPrmMemPrmParent] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y11", "SELECT [AppPrmName], [AppId], [RepId], [AppPrmGUID], [AppPrmDsc], [AppPrmPgmName], [AppPrmPgmPar], [AppPrmDefType], [AppPrmIsGXAuto], [AppPrmTokenTypeGUID], [AppPrmCurEnvId], [AppPrmCreDate], [AppPrmCreUser], [AppPrmUpdDate], [AppPrmUpdUser] FROM [AppPermission] WHERE ([RepId] = ( ?) AND [AppId] = ( ?) AND [AppPrmName] = ( ?)) ORDER BY [AppPrmName] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y12", "SELECT [AppPrmGUID], [AppId], [RepId], [AppPrmPropId], [AppPrmPropToken], [AppPrmPropValue] FROM [AppPermissionProp] WHERE [RepId] = ( ?) AND [AppId] = ( ?) AND [AppPrmGUID] = ( ?) ORDER BY [AppPrmPropId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y13", "SELECT [AppPrmGUID], [AppId], [RepId], [AppPrmLngId], [AppPrmNameLng], [AppPrmDscLng] FROM [AppPermissionLng] WHERE [RepId] = ( ?) AND [AppId] = ( ?) AND [AppPrmGUID] = ( ?) ORDER BY [AppPrmLngId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y14", "SELECT [AppPrmTokenTypeGUID], [AppId], [RepId], [AppPrmTokenTypeName], [AppPrmTokenTypeDsc] FROM [AppPrmTokenType] WHERE [RepId] = ( ?) AND [AppId] = ( ?) AND [AppPrmTokenTypeGUID] = ( ?) ORDER BY [AppPrmTokenTypeGUID] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y15", "SELECT [AppPrmTokenTypeGUID], [AppId], [RepId], [AppPrmTokenEleName], [AppPrmTokenEleDsc], [AppPrmTokenEleWSHost], [AppPrmTokenELWSName], [AppPrmTokenEleOrder] FROM [AppPrmTokenElement] WHERE [RepId] = ( ?) AND [AppId] = ( ?) AND [AppPrmTokenTypeGUID] = ( ?) ORDER BY [AppPrmTokenTypeGUID], [AppPrmTokenEleOrder] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y16", "SELECT [AppPrmTokenTypeGUID], [AppId], [RepId], [AppPrmTokenTypeNameLng], [AppPrmTokenTypeLngId], [AppPrmTokenTypeDscLng] FROM [AppPrmTokenTypeLng] WHERE ([RepId] = ( ?) AND [AppId] = ( ?) AND [AppPrmTokenTypeGUID] = ( ?)) ORDER BY [AppPrmTokenTypeGUID], [AppPrmTokenTypeLngId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y17", "SELECT [AppEnvId], [AppId], [RepId], [AppEnvGUID], [AppEnvSrvHost], [AppEnvName], [AppEnvOrder], [AppEnvSrvPort], [AppEnvSrvPgmExt], [AppEnvSrvHttps], [AppEnvSrvVirDir], [AppEnvCreUser], [AppEnvUpdUser], [AppEnvCreDate], [AppEnvUpdDate] FROM [AppEnv] WHERE ([RepId] = ( ?) AND [AppId] = ( ?) AND [AppEnvId] = ( ?)) ORDER BY [AppEnvId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y18", "SELECT [RepId], [AppId], [AppEnvId], [AppEnvLngId], [AppEnvNameLng], [AppEnvDscLng] FROM [AppEnvLng] WHERE ([RepId] = ( ?) AND [AppId] = ( ?) AND [AppEnvId] = ( ?)) ORDER BY [AppEnvLngId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y19", "SELECT [AppPrmMemPrmParent], [AppId], [RepId], [AppPrmMemPrmChild] FROM [AppPrmMemPrm] WHERE ([RepId] = ( ?) AND [AppId] = ( ?) AND [AppPrmMemPrmChild] = ( ?)) ORDER BY [AppPrmMemPrmChild] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y20", "DELETE FROM [AppPrmMemPrm]  WHERE [RepId] = ? AND [AppId] = ? AND [AppPrmMemPrmParent] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y21", "DELETE FROM [AppPrmMemPrm]  WHERE [RepId] = ? AND [AppId] = ? AND [AppPrmMemPrmChild] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y22", "SELECT [RoleAppPrmToken], [AppPrmGUID], [AppId], [RoleId], [RepId] FROM [RoleAppPrm] WHERE [RepId] = ( ?) AND [AppId] = ( ?) AND [AppPrmGUID] = ( ?) ORDER BY [RoleId], [RepId], [AppId], [AppPrmGUID], [RoleAppPrmToken] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y23", "DELETE FROM [RoleAppPrmProp]  WHERE [RepId] = ? AND [RoleId] = ? AND [AppId] = ? AND [AppPrmGUID] = ? AND [RoleAppPrmToken] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y24", "DELETE FROM [RoleAppPrm]  WHERE [RepId] = ? AND [RoleId] = ? AND [AppId] = ? AND [AppPrmGUID] = ? AND [RoleAppPrmToken] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y25", "SELECT [UserAppPrmToken], [AppPrmGUID], [AppId], [UserGUID], [RepId] FROM [UserAppPrm] WHERE [RepId] = ( ?) AND [AppId] = ( ?) AND [AppPrmGUID] = ( ?) ORDER BY [UserGUID], [RepId], [AppId], [AppPrmGUID], [UserAppPrmToken] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y26", "DELETE FROM [UserAppPrmProp]  WHERE [RepId] = ? AND [UserGUID] = ? AND [AppId] = ? AND [AppPrmGUID] = ? AND [UserAppPrmToken] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y27", "DELETE FROM [UserAppPrm]  WHERE [RepId] = ? AND [UserGUID] = ? AND [AppId] = ? AND [AppPrmGUID] = ? AND [UserAppPrmToken] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y28", "DELETE FROM [OauthGrantUserApp]  WHERE [RepId] = ? AND [AppId] = ? AND [AppPrmGUID] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y29", "DELETE FROM [AppAuthReq]  WHERE [RepId] = ? AND [AppId] = ? AND [AppPrmGUID] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y30", "SELECT [AppMnuOptId], [AppMnuId], [AppId], [RepId], [AppMnuOptRelPrmGUID] FROM [AppMenuOption] WHERE [RepId] = ( ?) AND [AppId] = ( ?) AND [AppMnuOptRelPrmGUID] = ( ?) ORDER BY [AppMnuId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+					,new CursorDef("P007Y31", "DELETE FROM [AppMenuOptionLng]  WHERE [RepId] = ? AND [AppId] = ? AND [AppMnuId] = ? AND [AppMnuOptId] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y32", "DELETE FROM [AppMenuOptionProp]  WHERE [RepId] = ? AND [AppId] = ? AND [AppMnuId] = ? AND [AppMnuOptId] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y33", "DELETE FROM [AppMenuOption]  WHERE [RepId] = ? AND [AppId] = ? AND [AppMnuId] = ? AND [AppMnuOptId] = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
+					,new CursorDef("P007Y34", "SELECT [AppPrmName], [AppId], [RepId], [AppPrmGUID] FROM [AppPermission] WHERE ([RepId] = ( ?) AND [AppId] = ( ?) AND [AppPrmName] = ( ?)) ORDER BY [AppPrmName] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKMAXSEVERITY, false, this)
+				 };
+			}
+		}
+
+		public void getResults( int cursor ,
+								IFieldGetter rslt ,
+								Object[] buf )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+						((string[]) buf[0])[0] = rslt.getString(1, 40);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((int[]) buf[2])[0] = rslt.getInt(3);
+						((string[]) buf[3])[0] = rslt.getVarchar(4);
+						((string[]) buf[4])[0] = rslt.getString(5, 1);
+						((string[]) buf[5])[0] = rslt.getVarchar(6);
+						((bool[]) buf[6])[0] = rslt.wasNull(6);
+						((bool[]) buf[7])[0] = rslt.getBool(7);
+						((string[]) buf[8])[0] = rslt.getVarchar(8);
+						((bool[]) buf[9])[0] = rslt.wasNull(8);
+						((string[]) buf[10])[0] = rslt.getVarchar(9);
+						((bool[]) buf[11])[0] = rslt.wasNull(9);
+						((string[]) buf[12])[0] = rslt.getString(10, 40);
+						((bool[]) buf[13])[0] = rslt.wasNull(10);
+						((string[]) buf[14])[0] = rslt.getVarchar(11);
+						((bool[]) buf[15])[0] = rslt.wasNull(11);
+						((DateTime[]) buf[16])[0] = rslt.getGXDateTime(12);
+						((bool[]) buf[17])[0] = rslt.wasNull(12);
+						((DateTime[]) buf[18])[0] = rslt.getGXDateTime(13);
+						((bool[]) buf[19])[0] = rslt.wasNull(13);
+						((string[]) buf[20])[0] = rslt.getVarchar(14);
+						((bool[]) buf[21])[0] = rslt.wasNull(14);
+						return;
+					case 8 :
+						((string[]) buf[0])[0] = rslt.getString(1, 40);
+						((int[]) buf[1])[0] = rslt.getInt(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((string[]) buf[3])[0] = rslt.getString(4, 40);
+						return;
+					case 9 :
+						((string[]) buf[0])[0] = rslt.getVarchar(1);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((int[]) buf[2])[0] = rslt.getInt(3);
+						((string[]) buf[3])[0] = rslt.getString(4, 40);
+						((string[]) buf[4])[0] = rslt.getVarchar(5);
+						((bool[]) buf[5])[0] = rslt.wasNull(5);
+						((string[]) buf[6])[0] = rslt.getVarchar(6);
+						((bool[]) buf[7])[0] = rslt.wasNull(6);
+						((string[]) buf[8])[0] = rslt.getVarchar(7);
+						((bool[]) buf[9])[0] = rslt.wasNull(7);
+						((string[]) buf[10])[0] = rslt.getString(8, 1);
+						((bool[]) buf[11])[0] = rslt.getBool(9);
+						((string[]) buf[12])[0] = rslt.getString(10, 40);
+						((bool[]) buf[13])[0] = rslt.wasNull(10);
+						((long[]) buf[14])[0] = rslt.getLong(11);
+						((bool[]) buf[15])[0] = rslt.wasNull(11);
+						((DateTime[]) buf[16])[0] = rslt.getGXDateTime(12);
+						((bool[]) buf[17])[0] = rslt.wasNull(12);
+						((string[]) buf[18])[0] = rslt.getVarchar(13);
+						((bool[]) buf[19])[0] = rslt.wasNull(13);
+						((DateTime[]) buf[20])[0] = rslt.getGXDateTime(14);
+						((bool[]) buf[21])[0] = rslt.wasNull(14);
+						((string[]) buf[22])[0] = rslt.getVarchar(15);
+						((bool[]) buf[23])[0] = rslt.wasNull(15);
+						return;
+					case 10 :
+						((string[]) buf[0])[0] = rslt.getString(1, 40);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((int[]) buf[2])[0] = rslt.getInt(3);
+						((string[]) buf[3])[0] = rslt.getString(4, 40);
+						((string[]) buf[4])[0] = rslt.getVarchar(5);
+						((string[]) buf[5])[0] = rslt.getString(6, 255);
+						return;
+					case 11 :
+						((string[]) buf[0])[0] = rslt.getString(1, 40);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((int[]) buf[2])[0] = rslt.getInt(3);
+						((string[]) buf[3])[0] = rslt.getString(4, 6);
+						((string[]) buf[4])[0] = rslt.getVarchar(5);
+						((string[]) buf[5])[0] = rslt.getVarchar(6);
+						return;
+					case 12 :
+						((string[]) buf[0])[0] = rslt.getString(1, 40);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((int[]) buf[2])[0] = rslt.getInt(3);
+						((string[]) buf[3])[0] = rslt.getVarchar(4);
+						((string[]) buf[4])[0] = rslt.getVarchar(5);
+						((bool[]) buf[5])[0] = rslt.wasNull(5);
+						return;
+					case 13 :
+						((string[]) buf[0])[0] = rslt.getString(1, 40);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((int[]) buf[2])[0] = rslt.getInt(3);
+						((string[]) buf[3])[0] = rslt.getVarchar(4);
+						((string[]) buf[4])[0] = rslt.getVarchar(5);
+						((string[]) buf[5])[0] = rslt.getVarchar(6);
+						((string[]) buf[6])[0] = rslt.getVarchar(7);
+						((int[]) buf[7])[0] = rslt.getInt(8);
+						return;
+					case 14 :
+						((string[]) buf[0])[0] = rslt.getString(1, 40);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((int[]) buf[2])[0] = rslt.getInt(3);
+						((string[]) buf[3])[0] = rslt.getVarchar(4);
+						((string[]) buf[4])[0] = rslt.getString(5, 6);
+						((string[]) buf[5])[0] = rslt.getVarchar(6);
+						((bool[]) buf[6])[0] = rslt.wasNull(6);
+						return;
+					case 15 :
+						((long[]) buf[0])[0] = rslt.getLong(1);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((int[]) buf[2])[0] = rslt.getInt(3);
+						((string[]) buf[3])[0] = rslt.getString(4, 40);
+						((string[]) buf[4])[0] = rslt.getVarchar(5);
+						((string[]) buf[5])[0] = rslt.getVarchar(6);
+						((bool[]) buf[6])[0] = rslt.wasNull(6);
+						((int[]) buf[7])[0] = rslt.getInt(7);
+						((int[]) buf[8])[0] = rslt.getInt(8);
+						((bool[]) buf[9])[0] = rslt.wasNull(8);
+						((string[]) buf[10])[0] = rslt.getVarchar(9);
+						((bool[]) buf[11])[0] = rslt.wasNull(9);
+						((bool[]) buf[12])[0] = rslt.getBool(10);
+						((string[]) buf[13])[0] = rslt.getVarchar(11);
+						((bool[]) buf[14])[0] = rslt.wasNull(11);
+						((string[]) buf[15])[0] = rslt.getVarchar(12);
+						((bool[]) buf[16])[0] = rslt.wasNull(12);
+						((string[]) buf[17])[0] = rslt.getVarchar(13);
+						((bool[]) buf[18])[0] = rslt.wasNull(13);
+						((DateTime[]) buf[19])[0] = rslt.getGXDateTime(14);
+						((bool[]) buf[20])[0] = rslt.wasNull(14);
+						((DateTime[]) buf[21])[0] = rslt.getGXDateTime(15);
+						((bool[]) buf[22])[0] = rslt.wasNull(15);
+						return;
+					case 16 :
+						((int[]) buf[0])[0] = rslt.getInt(1);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((string[]) buf[3])[0] = rslt.getString(4, 6);
+						((string[]) buf[4])[0] = rslt.getVarchar(5);
+						((bool[]) buf[5])[0] = rslt.wasNull(5);
+						((string[]) buf[6])[0] = rslt.getVarchar(6);
+						((bool[]) buf[7])[0] = rslt.wasNull(6);
+						return;
+					case 17 :
+						((string[]) buf[0])[0] = rslt.getString(1, 40);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((int[]) buf[2])[0] = rslt.getInt(3);
+						((string[]) buf[3])[0] = rslt.getString(4, 40);
+						return;
+					case 20 :
+						((string[]) buf[0])[0] = rslt.getString(1, 40);
+						((string[]) buf[1])[0] = rslt.getString(2, 40);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((long[]) buf[3])[0] = rslt.getLong(4);
+						((int[]) buf[4])[0] = rslt.getInt(5);
+						return;
+					case 23 :
+						((string[]) buf[0])[0] = rslt.getString(1, 40);
+						((string[]) buf[1])[0] = rslt.getString(2, 40);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((string[]) buf[3])[0] = rslt.getString(4, 40);
+						((int[]) buf[4])[0] = rslt.getInt(5);
+						return;
+					case 28 :
+						((long[]) buf[0])[0] = rslt.getLong(1);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((int[]) buf[3])[0] = rslt.getInt(4);
+						((string[]) buf[4])[0] = rslt.getString(5, 40);
+						((bool[]) buf[5])[0] = rslt.wasNull(5);
+						return;
+					case 32 :
+						((string[]) buf[0])[0] = rslt.getString(1, 40);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((int[]) buf[2])[0] = rslt.getInt(3);
+						((string[]) buf[3])[0] = rslt.getString(4, 40);
+						return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+								   IFieldSetter stmt ,
+								   Object[] parms )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 1 :
+						stmt.SetParameter(1, (string)parms[0]);
+						stmt.SetParameter(2, (string)parms[1]);
+						if ( (bool)parms[2] )
+						{
+							stmt.setNull( 3 , SqlDbType.VarChar );
+						}
+						else
+						{
+							stmt.SetParameter(3, (string)parms[3]);
+						}
+						if ( (bool)parms[4] )
+						{
+							stmt.setNull( 4 , SqlDbType.VarChar );
+						}
+						else
+						{
+							stmt.SetParameter(4, (string)parms[5]);
+						}
+						if ( (bool)parms[6] )
+						{
+							stmt.setNull( 5 , SqlDbType.VarChar );
+						}
+						else
+						{
+							stmt.SetParameter(5, (string)parms[7]);
+						}
+						if ( (bool)parms[8] )
+						{
+							stmt.setNull( 6 , SqlDbType.NChar );
+						}
+						else
+						{
+							stmt.SetParameter(6, (string)parms[9]);
+						}
+						if ( (bool)parms[10] )
+						{
+							stmt.setNull( 7 , SqlDbType.VarChar );
+						}
+						else
+						{
+							stmt.SetParameter(7, (string)parms[11]);
+						}
+						if ( (bool)parms[12] )
+						{
+							stmt.setNull( 8 , SqlDbType.DateTime );
+						}
+						else
+						{
+							stmt.SetParameterDatetime(8, (DateTime)parms[13]);
+						}
+						stmt.SetParameter(9, (int)parms[14]);
+						stmt.SetParameter(10, (long)parms[15]);
+						stmt.SetParameter(11, (string)parms[16]);
+						return;
+					case 2 :
+						stmt.SetParameter(1, (string)parms[0]);
+						stmt.SetParameter(2, (int)parms[1]);
+						stmt.SetParameter(3, (long)parms[2]);
+						stmt.SetParameter(4, (string)parms[3]);
+						return;
+					case 3 :
+						stmt.SetParameter(1, (string)parms[0]);
+						stmt.SetParameter(2, (int)parms[1]);
+						stmt.SetParameter(3, (long)parms[2]);
+						stmt.SetParameter(4, (string)parms[3]);
+						return;
+					case 4 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 5 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						stmt.SetParameter(4, (string)parms[3]);
+						stmt.SetParameter(5, (string)parms[4]);
+						stmt.SetParameter(6, (string)parms[5]);
+						return;
+					case 6 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 7 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						stmt.SetParameter(4, (string)parms[3]);
+						stmt.SetParameter(5, (string)parms[4]);
+						stmt.SetParameter(6, (string)parms[5]);
+						return;
+					case 8 :
+						stmt.SetParameter(1, (string)parms[0]);
+						return;
+					case 9 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 10 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 11 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 12 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 13 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 14 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 15 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (long)parms[2]);
+						return;
+					case 16 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (long)parms[2]);
+						return;
+					case 17 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 18 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 19 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 20 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 21 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (long)parms[2]);
+						stmt.SetParameter(4, (string)parms[3]);
+						stmt.SetParameter(5, (string)parms[4]);
+						return;
+					case 22 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (long)parms[2]);
+						stmt.SetParameter(4, (string)parms[3]);
+						stmt.SetParameter(5, (string)parms[4]);
+						return;
+					case 23 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 24 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (string)parms[1]);
+						stmt.SetParameter(3, (long)parms[2]);
+						stmt.SetParameter(4, (string)parms[3]);
+						stmt.SetParameter(5, (string)parms[4]);
+						return;
+					case 25 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (string)parms[1]);
+						stmt.SetParameter(3, (long)parms[2]);
+						stmt.SetParameter(4, (string)parms[3]);
+						stmt.SetParameter(5, (string)parms[4]);
+						return;
+					case 26 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 27 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 28 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 29 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (long)parms[2]);
+						stmt.SetParameter(4, (long)parms[3]);
+						return;
+					case 30 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (long)parms[2]);
+						stmt.SetParameter(4, (long)parms[3]);
+						return;
+					case 31 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (long)parms[2]);
+						stmt.SetParameter(4, (long)parms[3]);
+						return;
+					case 32 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+			}
+		}
+
+	}
+
+}
