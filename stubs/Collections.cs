@@ -228,6 +228,11 @@ namespace GeneXus.Utils
 			RemoveAt(i - 1);
 		}
 
+		public void RemoveElement(int i)
+		{
+			RemoveAt(i - 1);
+		}
+
 		public string ToJSonString(bool includeState)
 		{
 			return ToJson(includeState).ToString(Formatting.None);
