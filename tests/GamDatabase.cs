@@ -40,5 +40,16 @@ namespace GeneXus.Security.API.Tests
 				}
 			}
 		}
+
+		// Rows a test starts from (e.g. the parent rows of what it saves), written on the program's own connection.
+		protected void Exec(string sql)
+		{
+			using (var cmd = ((GeneXus.Data.IGxDataStore)context.GetDataStore("GAM")).Connection.CreateCommand())
+			{
+				cmd.CommandText = sql;
+				cmd.ExecuteNonQuery();
+			}
+			context.CommitDataStores("test");
+		}
 	}
 }
