@@ -1,30 +1,32 @@
 -- The GAM database (GeneXus Access Manager): every table and column that the SQL of the built files uses.
 -- SQLite reads it when it makes a new database; keys are those the UPDATE and DELETE statements look rows up by.
 CREATE TABLE "AppEnvironment" (
-  AppEnvGUID TEXT,
-  AppId INTEGER,
-  RepId INTEGER,
-  AppEnvSrvHost TEXT,
-  AppEnvId INTEGER,
   AppEnvSrvVirDir TEXT,
   AppEnvName TEXT,
+  AppEnvId INTEGER,
+  RepId INTEGER,
   AppEnvSrvHttps INTEGER,
+  AppEnvSrvHost TEXT,
   AppEnvSrvPort INTEGER,
   AppEnvSrvPgmPac TEXT,
   AppEnvSrvPgmExt TEXT,
-  AppEnvUpdUser TEXT,
   AppEnvCreUser TEXT,
+  AppId INTEGER,
+  AppEnvUpdUser TEXT,
+  AppEnvGUID TEXT,
   AppEnvOrder INTEGER,
   AppEnvCreDate TEXT,
   AppEnvUpdDate TEXT,
+  AppEnvCreDateAux,
+  AppEnvUpdDateAux,
   PRIMARY KEY (RepId, AppId, AppEnvId)
 );
 CREATE TABLE "AppMenu" (
-  AppMnuName,
-  AppMnuGUID TEXT,
-  RepId INTEGER,
-  AppId INTEGER,
   AppMnuId INTEGER,
+  AppId INTEGER,
+  RepId INTEGER,
+  AppMnuGUID TEXT,
+  AppMnuName,
   PRIMARY KEY (RepId, AppId, AppMnuId)
 );
 CREATE TABLE "AppMenuLng" (
@@ -34,12 +36,12 @@ CREATE TABLE "AppMenuLng" (
   PRIMARY KEY (RepId, AppId, AppMnuId)
 );
 CREATE TABLE "AppMenuOption" (
+  AppMnuOptId INTEGER,
   AppMnuId INTEGER,
   AppId INTEGER,
   RepId INTEGER,
   AppMnuOptName,
   AppMnuOptGUID TEXT,
-  AppMnuOptId INTEGER,
   PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId)
 );
 CREATE TABLE "AppMenuOptionLng" (
@@ -144,6 +146,7 @@ CREATE TABLE "AppRole" (
 CREATE TABLE "Application" (
   AppId INTEGER,
   RepId INTEGER,
+  AppCurEnvId INTEGER,
   AppAccessReqPrm INTEGER,
   AppCliId TEXT,
   AppName TEXT,
@@ -168,7 +171,6 @@ CREATE TABLE "Application" (
   AppTypeId,
   AppParAppId,
   AppCopyright TEXT,
-  AppCurEnvId INTEGER,
   AppBaseAppId,
   AppCliImageURL TEXT,
   AppCliSiteURL TEXT,
@@ -185,7 +187,8 @@ CREATE TABLE "ApplicationNum" (
   AppId INTEGER,
   AppNumId TEXT,
   AppNumLast INTEGER,
-  AppNumDate TEXT
+  AppNumDate TEXT,
+  AppNumDateAux
 );
 CREATE TABLE "ApplicationProp" (
   RepId INTEGER,
@@ -196,14 +199,70 @@ CREATE TABLE "ApplicationProp" (
   PRIMARY KEY (RepId, AppId, AppPropId, AppPropToken)
 );
 CREATE TABLE "AuthenticationType" (
+  AutTypeName TEXT,
+  RepId INTEGER,
+  AutTypeType TEXT,
   AutTypeUpdUser TEXT,
   AutTypeCreUser TEXT
 );
+CREATE TABLE "AuthenticationTypeProp" (
+  RepId INTEGER,
+  AutTypeName TEXT,
+  AutTypePropId TEXT,
+  AutTypePropToken TEXT,
+  AutTypePropValue
+);
 CREATE TABLE "Repository" (
+  RepId INTEGER,
   RepGUID TEXT,
-  RepId,
   RepUpdUser TEXT,
-  RepCreUser TEXT
+  RepCreUser TEXT,
+  RepNameSpace TEXT,
+  RepDsc TEXT,
+  RepCreDate TEXT,
+  RepVer TEXT,
+  RepUpg TEXT,
+  RepDefAutTypeName TEXT,
+  RepUserActType TEXT,
+  RepUserActTimeOut INTEGER,
+  RepGenAud TEXT,
+  RepUserRemMeTimeOut INTEGER,
+  RepGenSesSta TEXT,
+  RepUserChrMinLog INTEGER,
+  RepCanRegUser INTEGER,
+  RepUserRemMeType TEXT,
+  RepGiveAnoSes INTEGER,
+  RepUpdDate TEXT,
+  RepUserRecPwdKeyTimeOut INTEGER,
+  RepUserReqPwd INTEGER,
+  RepUserReqEmail INTEGER,
+  RepUserReqFirstName INTEGER,
+  RepUserReqLastName INTEGER,
+  RepUserReqBir INTEGER,
+  RepUserReqGen INTEGER,
+  RepUserReqPhone INTEGER,
+  RepUserReqAddress INTEGER,
+  RepUserReqCity INTEGER,
+  RepUserReqState INTEGER,
+  RepUserReqCountry INTEGER,
+  RepUserReqPostCode INTEGER,
+  RepUserReqLng INTEGER,
+  RepUserReqTimeZone INTEGER,
+  RepUserReqPhoto INTEGER,
+  RepUserAttLogLockUser INTEGER,
+  RepUserAttLogLockSession INTEGER,
+  RepUserTimeToUnblock INTEGER,
+  RepName TEXT,
+  RepUserEmailUnique INTEGER,
+  RepAllowOauthAccess INTEGER,
+  RepUserIdentification TEXT,
+  RepKeepSesOnlyOriIP INTEGER,
+  RepUserSessionCacheTimeout INTEGER,
+  RepDefSecPolId,
+  RepAnoUserGUID TEXT,
+  RepDefRoleId,
+  RepUserEmailSecAdm TEXT,
+  RepAnoUserSDRoleId
 );
 CREATE TABLE "RepositoryConnAdd" (
   RepConName TEXT,
@@ -230,6 +289,12 @@ CREATE TABLE "RepositoryConnection" (
   RepId INTEGER,
   PRIMARY KEY (RepId, RepConName)
 );
+CREATE TABLE "RepositoryProp" (
+  RepId INTEGER,
+  RepPropId TEXT,
+  RepPropToken TEXT,
+  RepPropVal
+);
 CREATE TABLE "Role" (
   RoleExtId TEXT,
   RoleId INTEGER,
@@ -237,6 +302,7 @@ CREATE TABLE "Role" (
   RoleName,
   RoleCreUser TEXT,
   RoleUpdUser TEXT,
+  RoleGUID TEXT,
   PRIMARY KEY (RepId, RoleId)
 );
 CREATE TABLE "RoleAppPrm" (
@@ -268,6 +334,11 @@ CREATE TABLE "RoleAppPrmProp" (
   RoleAppPrmPropUpdUser TEXT,
   RoleAppPrmPropValue TEXT,
   PRIMARY KEY (RepId, RoleId, AppId, AppPrmGUID, RoleAppPrmToken, RoleAppPrmPropId, RoleAppPrmPropToken)
+);
+CREATE TABLE "RoleMemRole" (
+  RepId INTEGER,
+  RoleMemRoleChild INTEGER,
+  RoleMemRoleParent INTEGER
 );
 CREATE TABLE "SecurityPolicy" (
   SecPolName,

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -481,11 +482,13 @@ namespace GeneXus.Data.NTier
 			var names = new List<string>();
 			if (setter.Values.Count > 0)
 			{
-				for (int i = 0; i < def.Parms.Length; i++)
+				// The older generator's helpers may set positional values with no parameter list in the CursorDef.
+				int count = Math.Max(def.Parms.Length, setter.Values.Keys.Max());
+				for (int i = 0; i < count; i++)
 				{
 					object v;
 					setter.Values.TryGetValue(i + 1, out v);
-					names.Add(ParameterName(def.Parms[i]));
+					names.Add(i < def.Parms.Length ? ParameterName(def.Parms[i]) : null);
 					values.Add(v);
 				}
 			}

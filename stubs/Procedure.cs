@@ -64,6 +64,11 @@ namespace GeneXus.Procedure
 		{
 		}
 
+		// The older generator's name for the same end.
+		protected void exitApplication()
+		{
+		}
+
 		protected void CloseCursors()
 		{
 		}

@@ -6,8 +6,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using Jalnora.Security.API;
-namespace Jalnora.Security.API
+using GeneXus.Security.API;
+namespace GeneXus.Security.API
 {
 	public class gammigra306to400 : GXProcedure
 	{
@@ -136,7 +136,7 @@ namespace Jalnora.Security.API
 			while ( AV42GXV1 <= AV35RepIds.Count )
 			{
 				AV24RepId = AV35RepIds.GetNumeric(AV42GXV1);
-				new createappgam(context ).execute( AV36Application, AV24RepId, AV37UserGUIDLoged) ;
+				new createappgam(context ).executeUdp( ref AV36Application, AV24RepId, AV37UserGUIDLoged) ;
 				AV42GXV1 = (int)(AV42GXV1+1);
 			}
 			/* Using cursor P00FQ4 */

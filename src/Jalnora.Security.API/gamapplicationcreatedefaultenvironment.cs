@@ -5,7 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http.Server;
 using System;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
 	public class gamapplicationcreatedefaultenvironment : GXProcedure
 	{

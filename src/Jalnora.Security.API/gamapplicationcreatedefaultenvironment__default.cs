@@ -5,7 +5,7 @@ using System;
 using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
 	public class gamapplicationcreatedefaultenvironment__default : DataStoreHelperBase, IDataStoreHelper
 	{

@@ -12,7 +12,7 @@ using GeneXus.Reorg;
 using GeneXus.Metadata;
 using Npgsql;
 using NpgsqlTypes;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
 	public class gammigra303to304__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -117,8 +117,8 @@ namespace Jalnora.Security.API
 			IlorlerenQC objlorlerenQC = null;
 			try
 			{
-				System.Runtime.InteropServices.Marshal.BindToMoniker("new:Jalnora.Security.API.lorlerenQC");
-				objlorlerenQC = (IlorlerenQC)System.Runtime.InteropServices.Marshal.BindToMoniker("queue:/new:Jalnora.Security.API.lorlerenQC");
+				System.Runtime.InteropServices.Marshal.BindToMoniker("new:GeneXus.Security.API.lorlerenQC");
+				objlorlerenQC = (IlorlerenQC)System.Runtime.InteropServices.Marshal.BindToMoniker("queue:/new:GeneXus.Security.API.lorlerenQC");
 				objlorlerenQC.execute( aP0_GAMDevEnvMethod, aP1_InputParmsFileName, aP2_OutputParmsFileName);
 			}
 			finally
@@ -133,7 +133,7 @@ namespace Jalnora.Security.API
 		void executePrivate( )
 		{
 			args = new Object[] {AV2GAMDevEnvMethod, AV3InputParmsFileName, AV4OutputParmsFileName} ;
-			ClassLoader.Execute("lorleren","Jalnora.Security.API","lorleren", new Object[] {context }, "execute", args);
+			ClassLoader.Execute("lorleren","GeneXus.Security.API","lorleren", new Object[] {context }, "execute", args);
 			cleanup();
 		}
 

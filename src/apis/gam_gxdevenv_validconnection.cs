@@ -9,7 +9,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using NpgsqlTypes;
-namespace Jalnora.Security.API
+using GeneXus.Programs.genexussecuritycommon;
+namespace GeneXus.Security.API
 {
 	public class gam_gxdevenv_validconnection : GXProcedure
 	{

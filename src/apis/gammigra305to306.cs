@@ -9,7 +9,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using NpgsqlTypes;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
 	public class gammigra305to306 : GXProcedure
 	{

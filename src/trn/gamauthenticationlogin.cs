@@ -11,7 +11,7 @@ using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
    public partial class gamauthenticationlogin : GXProcedure
    {
@@ -46,7 +46,7 @@ namespace Jalnora.Security.API
             {
                context.StatusMessage( "GAMTrace-&Session:" + AV53Session.ToJSonString(false));
             }
-            if ( ((System.Collections.Generic.List<Jalnora.Security.API.SdtErrorSDT>)AV111ErrorsSes).Count == 0 )
+            if ( ((System.Collections.Generic.List<GeneXus.Security.API.SdtErrorSDT>)AV111ErrorsSes).Count == 0 )
             {
                if ( AV53Session.gxTpr_User.gxTpr_Isautoregistereduser )
                {
@@ -96,7 +96,7 @@ namespace Jalnora.Security.API
             if ( AV65UserMemRoleBC.Fail() )
             {
                AV65UserMemRoleBC.GetMessages();
-               new Jalnora.Security.API.gamconcaterrorsmessagesbc(context ).execute( ref  AV22Errors,  AV65UserMemRoleBC.GetMessages());
+               new GeneXus.Security.API.gamconcaterrorsmessagesbc(context ).execute( ref  AV22Errors,  AV65UserMemRoleBC.GetMessages());
                AV98ValidRequiredData = false;
             }
             pr_default.readNext(22);
@@ -132,11 +132,11 @@ namespace Jalnora.Security.API
       protected void S141( )
       {
          /* 'VALIDUSERONCHANGEPASSWORDFLAG' Routine */
-         if ( ((System.Collections.Generic.List<Jalnora.Security.API.SdtErrorSDT>)AV22Errors).Count == 0 || AV98ValidRequiredData )
+         if ( ((System.Collections.Generic.List<GeneXus.Security.API.SdtErrorSDT>)AV22Errors).Count == 0 || AV98ValidRequiredData )
          {
             if ( ! AV97UserDataReqComplete )
             {
-               AV21Error = new Jalnora.Security.API.SdtErrorSDT(context);
+               AV21Error = new GeneXus.Security.API.SdtErrorSDT(context);
                AV21Error.gxTpr_Code = 161;
                AV21Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV21Error.gxTpr_Code);
                AV22Errors.Add(AV21Error, 1);
@@ -152,13 +152,13 @@ namespace Jalnora.Security.API
             context.StatusMessage( "GAMTrace-==ValidRequiredDataRepository ++++++");
          }
          AV98ValidRequiredData = false;
-         if ( ((System.Collections.Generic.List<Jalnora.Security.API.SdtErrorSDT>)AV22Errors).Count == 0 || ( ((System.Collections.Generic.List<Jalnora.Security.API.SdtErrorSDT>)AV22Errors).Count == 1 ) && ( AV21Error.gxTpr_Code == 63 ) )
+         if ( ((System.Collections.Generic.List<GeneXus.Security.API.SdtErrorSDT>)AV22Errors).Count == 0 || ( ((System.Collections.Generic.List<GeneXus.Security.API.SdtErrorSDT>)AV22Errors).Count == 1 ) && ( AV21Error.gxTpr_Code == 63 ) )
          {
             AV22Errors.Clear();
             AV98ValidRequiredData = true;
             AV192ValidRequiredDataPar.gxTpr_Userauttypetype = AV11AuthenticationType.gxTpr_Type;
             GXt_boolean1 = AV97UserDataReqComplete;
-            new Jalnora.Security.API.gamuservalidrequireddatarepository(context ).execute(  AV14CacheRepository,  AV192ValidRequiredDataPar, out  AV22Errors, out  GXt_boolean1) ;
+            new GeneXus.Security.API.gamuservalidrequireddatarepository(context ).execute(  AV14CacheRepository,  AV192ValidRequiredDataPar, out  AV22Errors, out  GXt_boolean1) ;
             AV97UserDataReqComplete = GXt_boolean1;
          }
       }

@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Data.Common;
 using GeneXus.Security.API;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
 	public class gamrepositorynewinternal__gam : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{

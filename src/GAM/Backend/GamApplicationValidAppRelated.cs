@@ -1,4 +1,4 @@
-namespace Jalnora.Security.API {
+namespace GeneXus.Security.API {
    using System;
    using GeneXus.Application;
    using GeneXus.Data;
@@ -13,6 +13,7 @@ namespace Jalnora.Security.API {
    using Npgsql;
    using NpgsqlTypes;
    using GeneXus.Programs;
+   using GeneXus.Programs.genexussecuritycommon;
    public class gamapplicationvalidapprelated : GXProcedure
    {
       public gamapplicationvalidapprelated( )
@@ -258,7 +259,7 @@ namespace Jalnora.Security.API {
          P00IS3_A131AppId = new long[1] ;
          P00IS3_A1RepId = new int[1] ;
          P00IS3_A748AppIsBaseApplication = new bool[] {false} ;
-         pr_default = new DataStoreProvider(context, new Jalnora.Security.API.gamapplicationvalidapprelated__default(),
+         pr_default = new DataStoreProvider(context, new GeneXus.Security.API.gamapplicationvalidapprelated__default(),
             new Object[][] {
                 new Object[] {
                P00IS2_A897AppType, P00IS2_A131AppId, P00IS2_A1RepId

@@ -6,7 +6,7 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Threading;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
    public class gamapplicationsaveattinproperties : GXProcedure
    {

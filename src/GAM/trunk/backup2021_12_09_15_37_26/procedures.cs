@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Reorg;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
 	public class gamconcaterrors : GXProcedure
 	{

@@ -6,7 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
 	public class gammigra400to401internal : GXProcedure
 	{

@@ -12,7 +12,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Encryption;
 using NpgsqlTypes;
 using System.Threading;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
    public class gammigra302to303 : GXProcedure
    {

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 using NpgsqlTypes;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
 	public class gammigra403to404 : GXProcedure
 	{

@@ -3,8 +3,9 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using GeneXus.Programs.genexussecuritycommon;
 
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
 	public class gamrepositorynewinternal : GeneXus.Procedure.GXProcedure
    {
