@@ -36,10 +36,15 @@ CREATE TABLE "AppMenuLng" (
   PRIMARY KEY (RepId, AppId, AppMnuId)
 );
 CREATE TABLE "AppMenuOption" (
-  AppMnuOptId INTEGER,
-  AppMnuId INTEGER,
-  AppId INTEGER,
   RepId INTEGER,
+  AppMnuOptRelAppId,
+  AppMnuOptRelPrmGUID,
+  AppMnuOptType,
+  AppMnuOptResource TEXT,
+  AppMnuOptRelPrmPar TEXT,
+  AppId INTEGER,
+  AppMnuId INTEGER,
+  AppMnuOptId INTEGER,
   AppMnuOptName,
   AppMnuOptGUID TEXT,
   PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId)
@@ -103,7 +108,7 @@ CREATE TABLE "AppPrmMemPrm" (
   AppPrmMemPrmCreUser TEXT,
   AppPrmMemPrmUpdDate TEXT,
   AppPrmMemPrmUpdUser TEXT,
-  PRIMARY KEY (RepId, AppId)
+  PRIMARY KEY (RepId, AppId, AppPrmMemPrmParent, AppPrmMemPrmChild)
 );
 CREATE TABLE "AppPrmTokenType" (
   AppPrmTokenTypeGUID TEXT,
@@ -188,7 +193,8 @@ CREATE TABLE "ApplicationNum" (
   AppNumId TEXT,
   AppNumLast INTEGER,
   AppNumDate TEXT,
-  AppNumDateAux
+  AppNumDateAux,
+  PRIMARY KEY (RepId, AppId, AppNumId)
 );
 CREATE TABLE "ApplicationProp" (
   RepId INTEGER,
@@ -341,11 +347,11 @@ CREATE TABLE "RoleMemRole" (
   RoleMemRoleParent INTEGER
 );
 CREATE TABLE "SecurityPolicy" (
+  SecPolId INTEGER,
+  RepId INTEGER,
   SecPolName,
   SecPolCreUser TEXT,
   SecPolUpdUser TEXT,
-  RepId INTEGER,
-  SecPolId INTEGER,
   PRIMARY KEY (RepId, SecPolId)
 );
 CREATE TABLE "SysPar" (
@@ -404,6 +410,13 @@ CREATE TABLE "UserMemRole" (
   UserGUID TEXT,
   RepId INTEGER,
   PRIMARY KEY (UserGUID, RepId, UserMemRoleRoleId)
+);
+CREATE TABLE "UserProp" (
+  UserGUID TEXT,
+  UserPropID TEXT,
+  UserPropToken TEXT,
+  UserPropValue,
+  PRIMARY KEY (UserGUID, UserPropID, UserPropToken)
 );
 CREATE TABLE "UserRepository" (
   RepId INTEGER,

@@ -20,5 +20,37 @@ namespace GeneXus.Security.API.Tests
 			Assert.Equal("GAMButtonFacebookSmall", Scalar("SELECT AutTypePropValue FROM AuthenticationTypeProp WHERE RepId = 1 AND AutTypeName = 'facebook' AND AutTypePropId = 'SmallImageName'"));
 			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM AuthenticationTypeProp"));
 		}
+
+		[Fact]
+		public void MigrationsThatOnlyRaiseTheVersionUpdateItOrInsertItWhereMissing()
+		{
+			Exec("INSERT INTO SysPar (SysParId, SysParVal) VALUES ('GAMVersion', '3.0.1')");
+			new gammigra301to302(context).execute();
+			Assert.Equal("3.0.2", Version());
+			Exec("DELETE FROM SysPar");
+			new gammigra405to406(context).execute();
+			Assert.Equal("4.0.6", Version());
+			new gammigra406to407(context).execute();
+			Assert.Equal("4.0.7", Version());
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM SysPar"));
+		}
+
+		[Fact]
+		public void Migra402to403GivesPermissionMenuOptionsTheirProgramAndTheGamBackendItsHome()
+		{
+			Exec("INSERT INTO SysPar (SysParId, SysParVal) VALUES ('GAMVersion', '4.0.2')");
+			Exec("INSERT INTO AppPermission (RepId, AppId, AppPrmGUID, AppPrmPgmName, AppPrmPgmPar) VALUES (1, 1, 'prm1', 'gam_wwusers', 'p=1')");
+			Exec("INSERT INTO AppMenuOption (RepId, AppId, AppMnuId, AppMnuOptId, AppMnuOptType, AppMnuOptRelAppId, AppMnuOptRelPrmGUID, AppMnuOptResource) VALUES (1, 1, 1, 1, 'S', 1, 'prm1', ''), (1, 1, 1, 2, 'M', NULL, NULL, 'kept')");
+			Exec("INSERT INTO Application (RepId, AppId, AppGUID) VALUES (1, 1, '8d9934db-05db-4d64-adba-5e0466c3a56f'), (2, 1, '8d9934db-05db-4d64-adba-5e0466c3a56f'), (1, 2, 'other')");
+			Exec("INSERT INTO ApplicationProp (RepId, AppId, AppPropId, AppPropToken, AppPropValue) VALUES (1, 1, 'HomeObject', '*', 'gamhome')");
+			new gammigra402to403(context).execute();
+			Assert.Equal("4.0.3", Version());
+			Assert.Equal("gam_wwusers", Scalar("SELECT AppMnuOptResource FROM AppMenuOption WHERE AppMnuOptId = 1"));
+			Assert.Equal("p=1", Scalar("SELECT AppMnuOptRelPrmPar FROM AppMenuOption WHERE AppMnuOptId = 1"));
+			Assert.Equal("kept", Scalar("SELECT AppMnuOptResource FROM AppMenuOption WHERE AppMnuOptId = 2"));
+			Assert.Equal("gam_dashboard", Scalar("SELECT AppPropValue FROM ApplicationProp WHERE RepId = 1 AND AppId = 1"));
+			Assert.Equal("gam_dashboard", Scalar("SELECT AppPropValue FROM ApplicationProp WHERE RepId = 2 AND AppId = 1 AND AppPropId = 'HomeObject' AND AppPropToken = '*'"));
+			Assert.Equal(2L, Scalar("SELECT COUNT(*) FROM ApplicationProp"));
+		}
 	}
 }

@@ -1,0 +1,215 @@
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using System;
+
+namespace GeneXus.Security.API
+{
+	public class gammigra301to302 : GXProcedure
+	{
+		public gammigra301to302( )
+		{
+			DisconnectAtCleanup = true;
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			dsGAM = context.GetDataStore("GAM");
+			dsDefault = context.GetDataStore("Gam");
+			IsMain = true;
+			context.SetDefaultTheme("Modern", false);
+		}
+
+		public gammigra301to302( IGxContext context )
+		{
+			DisconnectAtCleanup = true;
+			context = context.UtlClone();
+			this.context = context;
+			IsMain = false;
+			dsGAM = context.GetDataStore("GAM");
+			dsDefault = context.GetDataStore("Gam");
+		}
+
+		public void execute( )
+		{
+			initialize();
+			executePrivate();
+		}
+
+		public void executeSubmit( )
+		{
+			gammigra301to302 objgammigra301to302;
+			objgammigra301to302 = new gammigra301to302();
+			objgammigra301to302.context.SetSubmitInitialConfig(context);
+			objgammigra301to302.initialize();
+			Submit( executePrivateCatch,objgammigra301to302);
+		}
+
+		void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((gammigra301to302)(stateInfo)).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk", e);
+				throw;
+			}
+		}
+
+		void executePrivate( )
+		{
+			AV9IsOk = true;
+			context.StatusMessage( context.GetMessage( "Data migration from 3.0.1 to 3.0.2", "") );
+			if ( AV9IsOk )
+			{
+				AV10GXLvl7 = 0;
+				/* Using cursor P00982 */
+				pr_default.execute(0);
+				if ( (pr_default.getStatus(0) != 101) )
+				{
+					AV10GXLvl7 = 1;
+				}
+				pr_default.close(0);
+				pr_default.SmartCacheProvider.SetUpdated("SysPar");
+				if ( AV10GXLvl7 == 0 )
+				{
+					A36SysParId = "GAMVersion";
+					A37SysParVal = "3.0.2";
+					/* Using cursor P00983 */
+					pr_default.execute(1, new Object[] {A36SysParId, A37SysParVal});
+					pr_default.close(1);
+					pr_default.SmartCacheProvider.SetUpdated("SysPar");
+					if ( (pr_default.getStatus(1) == 1) )
+					{
+						context.Gx_err = 1;
+						Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+					}
+					else
+					{
+						context.Gx_err = 0;
+						Gx_emsg = "";
+					}
+				}
+			}
+			context.CommitDataStores( "gammigra301to302",pr_default);
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			context.CommitDataStores( "gammigra301to302",pr_default);
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			A36SysParId = "";
+			A37SysParVal = "";
+			Gx_emsg = "";
+			pr_gam = new DataStoreProvider(context, new gammigra301to302__gam(),
+				new Object[][] {});
+			pr_default = new DataStoreProvider(context, new gammigra301to302__default(),
+				new Object[][] {new Object[] {}, new Object[] {}});
+		}
+
+		private short AV10GXLvl7 ;
+		private string A36SysParId ;
+		private string A37SysParVal ;
+		private string Gx_emsg ;
+		private bool AV9IsOk ;
+		private IGxDataStore dsGAM ;
+		private IGxDataStore dsDefault ;
+		private IDataStoreProvider pr_default ;
+		private IDataStoreProvider pr_gam ;
+	}
+
+	public class gammigra301to302__gam : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 };
+		}
+
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				def = new CursorDef[] {
+			 };
+			}
+		}
+
+		public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+		{
+		}
+
+		public override string getDataStoreName( )
+		{
+			return "GAM";
+		}
+
+		static CursorDef[] def;
+	}
+
+	public class gammigra301to302__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new UpdateCursor(def[0])
+			,new UpdateCursor(def[1])
+			};
+		}
+
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP00982;
+				prmP00982 = new Object[] {
+				};
+				Object[] prmP00983;
+				prmP00983 = new Object[] {
+				new ParDef("@SysParId", GXType.VarChar, 30, 0) ,
+				new ParDef("@SysParVal", GXType.VarChar, 254, 0)
+				};
+				def = new CursorDef[] {
+					 new CursorDef("P00982", "UPDATE gam.[SysPar] SET [SysParVal]='3.0.2'  WHERE [SysParId] = 'GAMVersion'", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00982)
+					,new CursorDef("P00983", "INSERT INTO gam.[SysPar]([SysParId], [SysParVal]) VALUES(@SysParId, @SysParVal)", GxErrorMask.GX_NOMASK, prmP00983)
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+		{
+		}
+
+		public override string getDataStoreName( )
+		{
+			return "GAM";
+		}
+
+		static CursorDef[] def;
+	}
+
+}
