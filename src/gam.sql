@@ -25,6 +25,7 @@ CREATE TABLE "AppMenu" (
   RepId INTEGER,
   AppId INTEGER,
   AppMnuId INTEGER,
+  AppMnuSerOpt INTEGER,
   PRIMARY KEY (RepId, AppId, AppMnuId)
 );
 CREATE TABLE "AppMenuLng" (
@@ -229,6 +230,13 @@ CREATE TABLE "RepositoryConnection" (
   RepConUpdUser TEXT,
   RepId INTEGER,
   PRIMARY KEY (RepId, RepConName)
+);
+CREATE TABLE "RepositoryNum" (
+  RepNumId TEXT,
+  RepId INTEGER,
+  RepNumLast INTEGER,
+  RepNumDate TEXT,
+  PRIMARY KEY (RepId, RepNumId)
 );
 CREATE TABLE "Role" (
   RoleExtId TEXT,
