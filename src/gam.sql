@@ -27,6 +27,7 @@ CREATE TABLE "AppMenu" (
   RepId INTEGER,
   AppMnuGUID TEXT,
   AppMnuName,
+  AppMnuSerOpt INTEGER,
   PRIMARY KEY (RepId, AppId, AppMnuId)
 );
 CREATE TABLE "AppMenuLng" (
@@ -294,6 +295,13 @@ CREATE TABLE "RepositoryConnection" (
   RepConUpdUser TEXT,
   RepId INTEGER,
   PRIMARY KEY (RepId, RepConName)
+);
+CREATE TABLE "RepositoryNum" (
+  RepNumId TEXT,
+  RepId INTEGER,
+  RepNumLast INTEGER,
+  RepNumDate TEXT,
+  PRIMARY KEY (RepId, RepNumId)
 );
 CREATE TABLE "RepositoryProp" (
   RepId INTEGER,
