@@ -367,13 +367,13 @@ CREATE TABLE "SysPar" (
   SysParId TEXT
 );
 CREATE TABLE "User" (
+  UserAutTypeName TEXT,
   UserPwdEncryption TEXT,
   UserPwd TEXT,
   UserIsDevice INTEGER,
   UserName TEXT,
   UserGUID TEXT,
   UserIsDlt INTEGER,
-  UserAutTypeName TEXT,
   UserNameSpace TEXT,
   UserUpdUser,
   UserCreUser,

@@ -52,5 +52,26 @@ namespace GeneXus.Security.API.Tests
 			Assert.Equal("gam_dashboard", Scalar("SELECT AppPropValue FROM ApplicationProp WHERE RepId = 2 AND AppId = 1 AND AppPropId = 'HomeObject' AND AppPropToken = '*'"));
 			Assert.Equal(2L, Scalar("SELECT COUNT(*) FROM ApplicationProp"));
 		}
+
+		[Fact]
+		public void Migra303to304WritesUsersAuthenticationTypeNamesInLowerCaseWithoutBlanks()
+		{
+			Exec("INSERT INTO SysPar (SysParId, SysParVal) VALUES ('GAMVersion', '3.0.3')");
+			Exec("INSERT INTO \"User\" (UserGUID, UserAutTypeName) VALUES ('u1', ' Local '), ('u2', 'Facebook')");
+			SdtRepositoryCreateSDT repositoryCreate = new SdtRepositoryCreateSDT(context);
+			new gammigra303to304(context).execute(ref repositoryCreate);
+			Assert.Equal("3.0.4", Version());
+			Assert.Equal("local", Scalar("SELECT UserAutTypeName FROM \"User\" WHERE UserGUID = 'u1'"));
+			Assert.Equal("facebook", Scalar("SELECT UserAutTypeName FROM \"User\" WHERE UserGUID = 'u2'"));
+		}
+
+		[Fact]
+		public void Migra305to306RaisesTheVersion()
+		{
+			Exec("INSERT INTO SysPar (SysParId, SysParVal) VALUES ('GAMVersion', '3.0.5')");
+			SdtRepositoryCreateSDT repositoryCreate = new SdtRepositoryCreateSDT(context);
+			new gammigra305to306(context).execute(ref repositoryCreate);
+			Assert.Equal("3.0.6", Version());
+		}
 	}
 }
