@@ -17,7 +17,7 @@ using GeneXus.Programs;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Security;
-namespace Jalnora.Security.API {
+namespace GeneXus.Security.API {
    public partial class repository_bc : GXHttpHandler, IGxSilentTrn
    {
       public void RowToVars30( SdtRepository obj30 ,
@@ -285,7 +285,7 @@ namespace Jalnora.Security.API {
             Z1RepId = A1RepId;
             O1RepId = A1RepId;
          }
-         ZM0J30( -46) ;
+         ZM0J30( -47) ;
          OnLoadActions0J30( ) ;
          AddRow0J30( ) ;
          bcRepository.gxTpr_Lng.ClearCollection();
@@ -297,7 +297,7 @@ namespace Jalnora.Security.API {
             {
                Z1RepId = A1RepId;
                Z680RepLngId = A680RepLngId;
-               ZM0J124( -52) ;
+               ZM0J124( -53) ;
                OnLoadActions0J124( ) ;
                nRcdExists_124 = 1;
                nIsMod_124 = 0;
@@ -317,7 +317,7 @@ namespace Jalnora.Security.API {
                Z1RepId = A1RepId;
                Z226RepPropId = A226RepPropId;
                Z700RepPropToken = A700RepPropToken;
-               ZM0J139( -53) ;
+               ZM0J139( -54) ;
                OnLoadActions0J139( ) ;
                nRcdExists_139 = 1;
                nIsMod_139 = 0;
@@ -336,7 +336,7 @@ namespace Jalnora.Security.API {
             {
                Z1RepId = A1RepId;
                Z363RepNumId = A363RepNumId;
-               ZM0J76( -54) ;
+               ZM0J76( -55) ;
                OnLoadActions0J76( ) ;
                nRcdExists_76 = 1;
                nIsMod_76 = 0;
@@ -373,7 +373,7 @@ namespace Jalnora.Security.API {
             Z1RepId = A1RepId;
             O1RepId = A1RepId;
          }
-         ZM0J30( -46) ;
+         ZM0J30( -47) ;
          OnLoadActions0J30( ) ;
          AddRow0J30( ) ;
          bcRepository.gxTpr_Lng.ClearCollection();
@@ -385,7 +385,7 @@ namespace Jalnora.Security.API {
             {
                Z1RepId = A1RepId;
                Z680RepLngId = A680RepLngId;
-               ZM0J124( -52) ;
+               ZM0J124( -53) ;
                OnLoadActions0J124( ) ;
                nRcdExists_124 = 1;
                nIsMod_124 = 0;
@@ -405,7 +405,7 @@ namespace Jalnora.Security.API {
                Z1RepId = A1RepId;
                Z226RepPropId = A226RepPropId;
                Z700RepPropToken = A700RepPropToken;
-               ZM0J139( -53) ;
+               ZM0J139( -54) ;
                OnLoadActions0J139( ) ;
                nRcdExists_139 = 1;
                nIsMod_139 = 0;
@@ -424,7 +424,7 @@ namespace Jalnora.Security.API {
             {
                Z1RepId = A1RepId;
                Z363RepNumId = A363RepNumId;
-               ZM0J76( -54) ;
+               ZM0J76( -55) ;
                OnLoadActions0J76( ) ;
                nRcdExists_76 = 1;
                nIsMod_76 = 0;

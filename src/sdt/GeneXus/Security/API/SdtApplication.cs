@@ -367,27 +367,27 @@ namespace GeneXus.Security.API
          SetDirty("AppCliAllowGetUserRoles");
       }
 
-      [SoapElement(ElementName = "AppCliAllowGetUserAdditionalDa" )]
-      [XmlElement(ElementName = "AppCliAllowGetUserAdditionalDa" )]
-      public bool gxTpr_Appcliallowgetuseradditionalda
+      [SoapElement(ElementName = "AppCliAllowGetUserAdditionalData" )]
+      [XmlElement(ElementName = "AppCliAllowGetUserAdditionalData" )]
+      public bool gxTpr_Appcliallowgetuseradditionaldata
       {
          get {
-            return gxTv_SdtApplication_Appcliallowgetuseradditionalda ;
+            return gxTv_SdtApplication_Appcliallowgetuseradditionaldata ;
          }
 
          set {
-            gxTv_SdtApplication_Appcliallowgetuseradditionalda_N = 0;
-            gxTv_SdtApplication_Appcliallowgetuseradditionalda = value;
-            SetDirty("AppCliAllowGetUserAdditionalDa");
+            gxTv_SdtApplication_Appcliallowgetuseradditionaldata_N = 0;
+            gxTv_SdtApplication_Appcliallowgetuseradditionaldata = value;
+            SetDirty("AppCliAllowGetUserAdditionalData");
          }
 
       }
 
-      public void gxTv_SdtApplication_Appcliallowgetuseradditionalda_SetNull( )
+      public void gxTv_SdtApplication_Appcliallowgetuseradditionaldata_SetNull( )
       {
-         gxTv_SdtApplication_Appcliallowgetuseradditionalda_N = 1;
-         gxTv_SdtApplication_Appcliallowgetuseradditionalda = false;
-         SetDirty("AppCliAllowGetUserAdditionalDa");
+         gxTv_SdtApplication_Appcliallowgetuseradditionaldata_N = 1;
+         gxTv_SdtApplication_Appcliallowgetuseradditionaldata = false;
+         SetDirty("AppCliAllowGetUserAdditionalData");
       }
 
       [SoapElement(ElementName = "AppCliLocalLoginURL" )]
@@ -1075,16 +1075,16 @@ namespace GeneXus.Security.API
 
       }
 
-      [SoapElement(ElementName = "AppCliAllowGetUserAdditionalDa_Z" )]
-      [XmlElement(ElementName = "AppCliAllowGetUserAdditionalDa_Z" )]
-      public bool gxTpr_Appcliallowgetuseradditionalda_Z
+      [SoapElement(ElementName = "AppCliAllowGetUserAdditionalData_Z" )]
+      [XmlElement(ElementName = "AppCliAllowGetUserAdditionalData_Z" )]
+      public bool gxTpr_Appcliallowgetuseradditionaldata_Z
       {
          get {
-            return gxTv_SdtApplication_Appcliallowgetuseradditionalda_Z ;
+            return gxTv_SdtApplication_Appcliallowgetuseradditionaldata_Z ;
          }
 
          set {
-            gxTv_SdtApplication_Appcliallowgetuseradditionalda_Z = value;
+            gxTv_SdtApplication_Appcliallowgetuseradditionaldata_Z = value;
          }
 
       }
@@ -1537,16 +1537,16 @@ namespace GeneXus.Security.API
 
       }
 
-      [SoapElement(ElementName = "AppCliAllowGetUserAdditionalDa_N" )]
-      [XmlElement(ElementName = "AppCliAllowGetUserAdditionalDa_N" )]
-      public short gxTpr_Appcliallowgetuseradditionalda_N
+      [SoapElement(ElementName = "AppCliAllowGetUserAdditionalData_N" )]
+      [XmlElement(ElementName = "AppCliAllowGetUserAdditionalData_N" )]
+      public short gxTpr_Appcliallowgetuseradditionaldata_N
       {
          get {
-            return gxTv_SdtApplication_Appcliallowgetuseradditionalda_N ;
+            return gxTv_SdtApplication_Appcliallowgetuseradditionaldata_N ;
          }
 
          set {
-            gxTv_SdtApplication_Appcliallowgetuseradditionalda_N = value;
+            gxTv_SdtApplication_Appcliallowgetuseradditionaldata_N = value;
          }
 
       }
@@ -1769,7 +1769,7 @@ namespace GeneXus.Security.API
       protected DateTime gxTv_SdtApplication_Appclirevoked ;
       protected bool gxTv_SdtApplication_Appcliallowremoteauth ;
       protected bool gxTv_SdtApplication_Appcliallowgetuserroles ;
-      protected bool gxTv_SdtApplication_Appcliallowgetuseradditionalda ;
+      protected bool gxTv_SdtApplication_Appcliallowgetuseradditionaldata ;
       protected string gxTv_SdtApplication_Appclilocalloginurl ;
       protected string gxTv_SdtApplication_Appclisitedomain ;
       protected string gxTv_SdtApplication_Appclisiteurl ;
@@ -1811,7 +1811,7 @@ namespace GeneXus.Security.API
       protected DateTime gxTv_SdtApplication_Appclirevoked_Z ;
       protected bool gxTv_SdtApplication_Appcliallowremoteauth_Z ;
       protected bool gxTv_SdtApplication_Appcliallowgetuserroles_Z ;
-      protected bool gxTv_SdtApplication_Appcliallowgetuseradditionalda_Z ;
+      protected bool gxTv_SdtApplication_Appcliallowgetuseradditionaldata_Z ;
       protected string gxTv_SdtApplication_Appclilocalloginurl_Z ;
       protected string gxTv_SdtApplication_Appclisitedomain_Z ;
       protected string gxTv_SdtApplication_Appclisiteurl_Z ;
@@ -1844,7 +1844,7 @@ namespace GeneXus.Security.API
       protected short gxTv_SdtApplication_Appclirevoked_N ;
       protected short gxTv_SdtApplication_Appcliallowremoteauth_N ;
       protected short gxTv_SdtApplication_Appcliallowgetuserroles_N ;
-      protected short gxTv_SdtApplication_Appcliallowgetuseradditionalda_N ;
+      protected short gxTv_SdtApplication_Appcliallowgetuseradditionaldata_N ;
       protected short gxTv_SdtApplication_Appclilocalloginurl_N ;
       protected short gxTv_SdtApplication_Appclisitedomain_N ;
       protected short gxTv_SdtApplication_Appclisiteurl_N ;
