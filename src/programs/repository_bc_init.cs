@@ -314,8 +314,8 @@ namespace GeneXus.Security.API
 
       protected void ProcessNestedLevel0J124( )
       {
-         nGXsfl_114_idx = 0;
-         while ( nGXsfl_114_idx < bcRepository.gxTpr_Lng.Count )
+         nGXsfl_124_idx = 0;
+         while ( nGXsfl_124_idx < bcRepository.gxTpr_Lng.Count )
          {
             ReadRow0J124( ) ;
             if ( StringUtil.RTrim( Gx_mode) == "" )
@@ -352,13 +352,13 @@ namespace GeneXus.Security.API
                   }
                }
             }
-            KeyVarsToRow124( ((SdtRepository_Language)bcRepository.gxTpr_Lng.Item(nGXsfl_114_idx))) ;
+            KeyVarsToRow124( ((SdtRepository_Language)bcRepository.gxTpr_Lng.Item(nGXsfl_124_idx))) ;
          }
          if ( AnyError == 0 )
          {
             /* Batch update SDT rows */
-            nGXsfl_114_idx = 0;
-            while ( nGXsfl_114_idx < bcRepository.gxTpr_Lng.Count )
+            nGXsfl_124_idx = 0;
+            while ( nGXsfl_124_idx < bcRepository.gxTpr_Lng.Count )
             {
                ReadRow0J124( ) ;
                if ( StringUtil.RTrim( Gx_mode) == "" )
@@ -374,14 +374,14 @@ namespace GeneXus.Security.API
                }
                if ( IsDlt() )
                {
-                  bcRepository.gxTpr_Lng.RemoveElement(nGXsfl_114_idx);
-                  nGXsfl_114_idx = (short)(nGXsfl_114_idx-1);
+                  bcRepository.gxTpr_Lng.RemoveElement(nGXsfl_124_idx);
+                  nGXsfl_124_idx = (short)(nGXsfl_124_idx-1);
                }
                else
                {
                   Gx_mode = "UPD";
                   getByPrimaryKey0J124( ) ;
-                  VarsToRow124( ((SdtRepository_Language)bcRepository.gxTpr_Lng.Item(nGXsfl_114_idx))) ;
+                  VarsToRow124( ((SdtRepository_Language)bcRepository.gxTpr_Lng.Item(nGXsfl_124_idx))) ;
                }
             }
          }
@@ -396,8 +396,8 @@ namespace GeneXus.Security.API
 
       protected void ProcessNestedLevel0J139( )
       {
-         nGXsfl_114_idx = 0;
-         while ( nGXsfl_114_idx < bcRepository.gxTpr_Prop.Count )
+         nGXsfl_139_idx = 0;
+         while ( nGXsfl_139_idx < bcRepository.gxTpr_Prop.Count )
          {
             ReadRow0J139( ) ;
             if ( StringUtil.RTrim( Gx_mode) == "" )
@@ -434,13 +434,13 @@ namespace GeneXus.Security.API
                   }
                }
             }
-            KeyVarsToRow139( ((SdtRepository_Property)bcRepository.gxTpr_Prop.Item(nGXsfl_114_idx))) ;
+            KeyVarsToRow139( ((SdtRepository_Property)bcRepository.gxTpr_Prop.Item(nGXsfl_139_idx))) ;
          }
          if ( AnyError == 0 )
          {
             /* Batch update SDT rows */
-            nGXsfl_114_idx = 0;
-            while ( nGXsfl_114_idx < bcRepository.gxTpr_Prop.Count )
+            nGXsfl_139_idx = 0;
+            while ( nGXsfl_139_idx < bcRepository.gxTpr_Prop.Count )
             {
                ReadRow0J139( ) ;
                if ( StringUtil.RTrim( Gx_mode) == "" )
@@ -456,14 +456,14 @@ namespace GeneXus.Security.API
                }
                if ( IsDlt() )
                {
-                  bcRepository.gxTpr_Prop.RemoveElement(nGXsfl_114_idx);
-                  nGXsfl_114_idx = (short)(nGXsfl_114_idx-1);
+                  bcRepository.gxTpr_Prop.RemoveElement(nGXsfl_139_idx);
+                  nGXsfl_139_idx = (short)(nGXsfl_139_idx-1);
                }
                else
                {
                   Gx_mode = "UPD";
                   getByPrimaryKey0J139( ) ;
-                  VarsToRow139( ((SdtRepository_Property)bcRepository.gxTpr_Prop.Item(nGXsfl_114_idx))) ;
+                  VarsToRow139( ((SdtRepository_Property)bcRepository.gxTpr_Prop.Item(nGXsfl_139_idx))) ;
                }
             }
          }
@@ -478,8 +478,8 @@ namespace GeneXus.Security.API
 
       protected void ProcessNestedLevel0J76( )
       {
-         nGXsfl_114_idx = 0;
-         while ( nGXsfl_114_idx < bcRepository.gxTpr_Num.Count )
+         nGXsfl_76_idx = 0;
+         while ( nGXsfl_76_idx < bcRepository.gxTpr_Num.Count )
          {
             ReadRow0J76( ) ;
             if ( StringUtil.RTrim( Gx_mode) == "" )
@@ -516,13 +516,13 @@ namespace GeneXus.Security.API
                   }
                }
             }
-            KeyVarsToRow76( ((SdtRepository_Numerator)bcRepository.gxTpr_Num.Item(nGXsfl_114_idx))) ;
+            KeyVarsToRow76( ((SdtRepository_Numerator)bcRepository.gxTpr_Num.Item(nGXsfl_76_idx))) ;
          }
          if ( AnyError == 0 )
          {
             /* Batch update SDT rows */
-            nGXsfl_114_idx = 0;
-            while ( nGXsfl_114_idx < bcRepository.gxTpr_Num.Count )
+            nGXsfl_76_idx = 0;
+            while ( nGXsfl_76_idx < bcRepository.gxTpr_Num.Count )
             {
                ReadRow0J76( ) ;
                if ( StringUtil.RTrim( Gx_mode) == "" )
@@ -538,14 +538,14 @@ namespace GeneXus.Security.API
                }
                if ( IsDlt() )
                {
-                  bcRepository.gxTpr_Num.RemoveElement(nGXsfl_114_idx);
-                  nGXsfl_114_idx = (short)(nGXsfl_114_idx-1);
+                  bcRepository.gxTpr_Num.RemoveElement(nGXsfl_76_idx);
+                  nGXsfl_76_idx = (short)(nGXsfl_76_idx-1);
                }
                else
                {
                   Gx_mode = "UPD";
                   getByPrimaryKey0J76( ) ;
-                  VarsToRow76( ((SdtRepository_Numerator)bcRepository.gxTpr_Num.Item(nGXsfl_114_idx))) ;
+                  VarsToRow76( ((SdtRepository_Numerator)bcRepository.gxTpr_Num.Item(nGXsfl_76_idx))) ;
                }
             }
          }
@@ -1338,7 +1338,6 @@ namespace GeneXus.Security.API
       private int nGXsfl_76_idx=1 ;
       private int nGXsfl_139_idx=1 ;
       private int nGXsfl_124_idx=1 ;
-      private int nGXsfl_114_idx=1 ;
       private long A367RepDefRoleId ;
       private long A1044RepAnoUserSDRoleId ;
       private long Z367RepDefRoleId ;
