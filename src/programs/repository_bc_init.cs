@@ -1420,7 +1420,6 @@ namespace GeneXus.Security.API
       private DateTime i404RepCreDate ;
       private bool Gx_longc ;
       private bool mustCommit ;
-      private bool returnInSub ;
       private bool n367RepDefRoleId ;
       private bool n1044RepAnoUserSDRoleId ;
       private bool n202RepDefAutTypeName ;

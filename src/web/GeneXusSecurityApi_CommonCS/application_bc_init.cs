@@ -776,7 +776,6 @@ namespace GeneXus.Security.API
       private DateTime i400AppCreDate ;
       private bool Gx_longc ;
       private bool mustCommit ;
-      private bool returnInSub ;
       private bool n641AppCurEnvId ;
       private bool n310AppName ;
       private bool n445AppDsc ;
@@ -809,6 +808,7 @@ namespace GeneXus.Security.API
       private bool n328AppTypeId ;
       private bool n436AppParAppId ;
       private bool n644AppBaseAppId ;
+      private bool returnInSub ;
       private bool n660AppDscLng ;
       private bool Z640AppRetMnuOptWithoutPrm ;
       private bool Z1025AppAccessReqPrm ;
