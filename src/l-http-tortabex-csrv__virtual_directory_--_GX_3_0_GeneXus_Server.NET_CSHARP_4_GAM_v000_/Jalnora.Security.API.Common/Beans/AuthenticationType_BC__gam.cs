@@ -1,7 +1,7 @@
 using System;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
 	public class authenticationtype_bc__gam : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
 	{

@@ -1,7 +1,7 @@
 using System;
 
-using Jalnora.Security.API;
-namespace Jalnora.Security.API
+using GeneXus.Security.API;
+namespace GeneXus.Security.API
 {
 	public class repositoryconnection_bc__gam : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
