@@ -35,12 +35,17 @@ CREATE TABLE "AppMenuLng" (
   PRIMARY KEY (RepId, AppId, AppMnuId)
 );
 CREATE TABLE "AppMenuOption" (
-  AppMnuId INTEGER,
-  AppId INTEGER,
   RepId INTEGER,
+  AppMnuOptRelAppId,
+  AppMnuOptRelPrmGUID,
+  AppMnuOptType,
+  AppMnuOptResource TEXT,
+  AppMnuOptRelPrmPar TEXT,
+  AppId INTEGER,
+  AppMnuId INTEGER,
+  AppMnuOptId INTEGER,
   AppMnuOptName,
   AppMnuOptGUID TEXT,
-  AppMnuOptId INTEGER,
   PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId)
 );
 CREATE TABLE "AppMenuOptionLng" (
@@ -102,7 +107,7 @@ CREATE TABLE "AppPrmMemPrm" (
   AppPrmMemPrmCreUser TEXT,
   AppPrmMemPrmUpdDate TEXT,
   AppPrmMemPrmUpdUser TEXT,
-  PRIMARY KEY (RepId, AppId)
+  PRIMARY KEY (RepId, AppId, AppPrmMemPrmParent, AppPrmMemPrmChild)
 );
 CREATE TABLE "AppPrmTokenType" (
   AppPrmTokenTypeGUID TEXT,
@@ -182,11 +187,12 @@ CREATE TABLE "Application" (
   PRIMARY KEY (RepId, AppId)
 );
 CREATE TABLE "ApplicationNum" (
-  RepId INTEGER,
-  AppId INTEGER,
   AppNumId TEXT,
+  AppId INTEGER,
+  RepId INTEGER,
   AppNumLast INTEGER,
-  AppNumDate TEXT
+  AppNumDate TEXT,
+  PRIMARY KEY (RepId, AppId, AppNumId)
 );
 CREATE TABLE "ApplicationProp" (
   RepId INTEGER,
@@ -198,11 +204,18 @@ CREATE TABLE "ApplicationProp" (
 );
 CREATE TABLE "AuthenticationType" (
   AutTypeUpdUser TEXT,
-  AutTypeCreUser TEXT
+  AutTypeCreUser TEXT,
+  RepId INTEGER,
+  AutTypeName TEXT,
+  AutTypeType TEXT,
+  AutTypeFunc TEXT,
+  AutTypeIsEna INTEGER,
+  AutTypeDsc TEXT,
+  PRIMARY KEY (RepId, AutTypeName)
 );
 CREATE TABLE "Repository" (
   RepGUID TEXT,
-  RepId,
+  RepId INTEGER,
   RepUpdUser TEXT,
   RepCreUser TEXT
 );
@@ -242,9 +255,11 @@ CREATE TABLE "Role" (
   RoleExtId TEXT,
   RoleId INTEGER,
   RepId INTEGER,
-  RoleName,
+  RoleName TEXT,
   RoleCreUser TEXT,
   RoleUpdUser TEXT,
+  RoleGUID TEXT,
+  RoleSecPolId INTEGER,
   PRIMARY KEY (RepId, RoleId)
 );
 CREATE TABLE "RoleAppPrm" (
@@ -278,16 +293,45 @@ CREATE TABLE "RoleAppPrmProp" (
   PRIMARY KEY (RepId, RoleId, AppId, AppPrmGUID, RoleAppPrmToken, RoleAppPrmPropId, RoleAppPrmPropToken)
 );
 CREATE TABLE "SecurityPolicy" (
-  SecPolName,
+  SecPolId INTEGER,
+  RepId INTEGER,
+  SecPolName TEXT,
   SecPolCreUser TEXT,
   SecPolUpdUser TEXT,
+  SecPolGUID TEXT,
+  SecPolActSesPerUser INTEGER,
+  SecPolSesTimeout INTEGER,
+  SecPolOauthTokenExpire INTEGER,
+  SecPolOauthTokenMaxRenew INTEGER,
+  SecPolPerChgPwd INTEGER,
+  SecPolFrecMinChangePwd INTEGER,
+  SecPolMinLenPwd INTEGER,
+  SecPolAmoCharNumericPwd INTEGER,
+  SecPolAmoCharUpperCasePwd INTEGER,
+  SecPolAmoCharSpecialPwd INTEGER,
+  SecPolAmoHisPwd INTEGER,
+  PRIMARY KEY (RepId, SecPolId)
+);
+CREATE TABLE "SecurityPolicyLng" (
   RepId INTEGER,
   SecPolId INTEGER,
-  PRIMARY KEY (RepId, SecPolId)
+  SecPolLngId TEXT,
+  SecPolNameLng TEXT,
+  SecPolDscLng TEXT,
+  PRIMARY KEY (RepId, SecPolId, SecPolLngId)
+);
+CREATE TABLE "SecurityPolicyProp" (
+  RepId INTEGER,
+  SecPolId INTEGER,
+  SecPolPropId TEXT,
+  SecPolPropToken TEXT,
+  SecPolPropValue TEXT,
+  PRIMARY KEY (RepId, SecPolId, SecPolPropId, SecPolPropToken)
 );
 CREATE TABLE "SysPar" (
   SysParVal TEXT,
-  SysParId TEXT
+  SysParId TEXT,
+  PRIMARY KEY (SysParId)
 );
 CREATE TABLE "User" (
   UserPwdEncryption TEXT,
@@ -300,6 +344,10 @@ CREATE TABLE "User" (
   UserNameSpace TEXT,
   UserUpdUser,
   UserCreUser,
+  UserEMail TEXT,
+  UserFirstName TEXT,
+  UserLastName TEXT,
+  UserIsAct INTEGER,
   PRIMARY KEY (UserGUID)
 );
 CREATE TABLE "UserAppPrm" (
@@ -342,10 +390,19 @@ CREATE TABLE "UserMemRole" (
   RepId INTEGER,
   PRIMARY KEY (UserGUID, RepId, UserMemRoleRoleId)
 );
+CREATE TABLE "UserProp" (
+  UserGUID TEXT,
+  UserPropID TEXT,
+  UserPropToken TEXT,
+  UserPropValue,
+  PRIMARY KEY (UserGUID, UserPropID, UserPropToken)
+);
 CREATE TABLE "UserRepository" (
   RepId INTEGER,
   UserGUID TEXT,
-  UserRepMainRoleId,
+  UserRepMainRoleId INTEGER,
   UserRepUpdUser,
-  UserRepCreUser
+  UserRepCreUser,
+  UserRepSecPolId INTEGER,
+  PRIMARY KEY (RepId, UserGUID)
 );
