@@ -347,12 +347,13 @@ namespace GeneXus.Utils
 			return trn;
 		}
 
-		// Joins the SDT to its transaction, which hands it its initial values.
+		// Joins the SDT to its transaction, which hands it its initial values; a new SDT is a row to insert.
 		protected void SetTransaction(IGxSilentTrn transaction)
 		{
 			trn = transaction;
 			(trn as GeneXus.Http.GXHttpHandler)?.initialize();
 			trn.SetSDT(this, 1);
+			trn.SetMode("INS");
 			ClearDirties();
 		}
 

@@ -168,6 +168,7 @@ namespace GeneXus.Data
 		static readonly Regex EmptyDate = new Regex(@"convert\(\s*DATETIME\s*,\s*'17530101'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex Convert = new Regex(@"convert\(\s*\w+(?:\(\d+\))?\s*,\s*('(?:[^']|'')*'|[^,()]+?)\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex Hint = new Regex(@"\bWITH\s*\(\s*(?:NOLOCK|UPDLOCK|ROWLOCK|READPAST|HOLDLOCK)(?:\s*,\s*\w+)*\s*\)", RegexOptions.IgnoreCase);
+		static readonly Regex QueryHint = new Regex(@"\bOPTION\s*\(\s*FAST\s+\d+\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex ForUpdate = new Regex(@"\bFOR\s+UPDATE(?:\s+OF\s+[\w\.""\[\]]+(?:\s*,\s*[\w\.""\[\]]+)*)?", RegexOptions.IgnoreCase);
 		static readonly Regex Schema = new Regex(@"(?<![\w\.])gam\.", RegexOptions.IgnoreCase);
 		static readonly Regex Cast = new Regex(@"::\s*\w+", RegexOptions.IgnoreCase);
@@ -198,6 +199,7 @@ namespace GeneXus.Data
 		static string AdaptCode(string code)
 		{
 			code = Hint.Replace(code, "");
+			code = QueryHint.Replace(code, "");
 			code = ForUpdate.Replace(code, "");
 			code = Schema.Replace(code, "");
 			return Cast.Replace(code, "");
