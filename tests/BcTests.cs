@@ -99,6 +99,23 @@ namespace GeneXus.Security.API.Tests
 		}
 
 		[Fact]
+		public void RoleLoadedAndGivenAnotherRepositoryIsCopiedWithItsId()
+		{
+			Exec("INSERT INTO Repository (RepId, RepGUID) VALUES (1, 'rep-1')");
+			Exec("INSERT INTO Repository (RepId, RepGUID) VALUES (2, 'rep-2')");
+			Exec("INSERT INTO Role (RepId, RoleId, RoleName, RoleGUID) VALUES (1, 5, 'Administrator', 'role-5')");
+
+			var role = new SdtRole(context);
+			role.Load(1, 5);
+			role.gxTpr_Repid = 2;
+			role.Save();
+
+			Assert.True(role.Success());
+			Assert.Equal("Administrator", Scalar("SELECT RoleName FROM Role WHERE RepId = 2 AND RoleId = 5"));
+			Assert.Equal(2L, Scalar("SELECT COUNT(*) FROM Role"));
+		}
+
+		[Fact]
 		public void RoleAppPrmBcInsertsThenDeletes()
 		{
 			Exec("INSERT INTO Role (RepId, RoleId, RoleName) VALUES (1, 2, 'Administrator')");
