@@ -140,7 +140,13 @@ CREATE TABLE "AppRole" (
   RepId INTEGER,
   AppRoleAppId INTEGER,
   AppRoleRoleId INTEGER,
-  AppRoleTokenTypeGUID
+  AppRoleTokenTypeGUID,
+  PRIMARY KEY (RepId, AppRoleAppId)
+);
+CREATE TABLE "AppRoleRest" (
+  RepId INTEGER,
+  AppRoleAppId NUMERIC,
+  PRIMARY KEY (RepId, AppRoleAppId)
 );
 CREATE TABLE "Application" (
   AppId INTEGER,

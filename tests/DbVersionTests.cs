@@ -8,9 +8,11 @@ namespace GeneXus.Security.API.Tests
 		public void MigraDbVersionSetsTheVersionOnceAndUpdatesIt()
 		{
 			new gammigradbversion(context).execute("4.0.9");
-			Assert.Equal("4.0.9", Scalar("SELECT SysParVal FROM SysPar WHERE SysParId = 'GAMVersion'"));
+			new gamgetcurrentdbversion(context).execute(out string version);
+			Assert.Equal("4.0.9", version);
 			new gammigradbversion(context).execute("4.1.0");
-			Assert.Equal("4.1.0", Scalar("SELECT SysParVal FROM SysPar WHERE SysParId = 'GAMVersion'"));
+			new gamgetcurrentdbversion(context).execute(out version);
+			Assert.Equal("4.1.0", version);
 			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM SysPar"));
 		}
 	}

@@ -35,30 +35,6 @@ namespace GeneXus.Security.API
 			return AV9GUID ;
 		}
 
-		public void executeSubmit( out string aP0_GUID )
-		{
-			gamgenerateguid objgamgenerateguid;
-			objgamgenerateguid = new gamgenerateguid();
-			objgamgenerateguid.AV9GUID = "" ;
-			objgamgenerateguid.context.SetSubmitInitialConfig(context);
-			objgamgenerateguid.initialize();
-			Submit( executePrivateCatch,objgamgenerateguid);
-			aP0_GUID=this.AV9GUID;
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((gamgenerateguid)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog( "GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
-		}
-
 		void executePrivate( )
 		{
 			AV8GUIDValue = (Guid)(Guid.NewGuid( ));

@@ -29,36 +29,6 @@ namespace GeneXus.Security.API
 			aP0_Session=this.AV8Session;
 		}
 
-		public SdtSessionSDT executeUdp( )
-		{
-			execute(out aP0_Session);
-			return AV8Session ;
-		}
-
-		public void executeSubmit( out SdtSessionSDT aP0_Session )
-		{
-			gamreadwebsessionsession objgamreadwebsessionsession;
-			objgamreadwebsessionsession = new gamreadwebsessionsession();
-			objgamreadwebsessionsession.AV8Session = new SdtSessionSDT(context) ;
-			objgamreadwebsessionsession.context.SetSubmitInitialConfig(context);
-			objgamreadwebsessionsession.initialize();
-			Submit( executePrivateCatch,objgamreadwebsessionsession);
-			aP0_Session=this.AV8Session;
-		}
-
-		private void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((gamreadwebsessionsession)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("GeneXus 18 U6 - Trunk",e);
-				throw;
-			}
-		}
-
 		void executePrivate( )
 		{
 			AV9String = AV10WebSession.Get("GAMSession");

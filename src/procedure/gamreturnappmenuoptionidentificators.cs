@@ -50,51 +50,6 @@ namespace GeneXus.Security.API
 			aP5_Id=this.AV8Id;
 		}
 
-		public long executeUdp( int aP0_RepId ,
-								long aP1_AppId ,
-								long aP2_AppMnuId ,
-								string aP3_GAMIdentificatorKey ,
-								ref DateTime aP4_Now )
-		{
-			execute(aP0_RepId, aP1_AppId, aP2_AppMnuId, aP3_GAMIdentificatorKey, ref aP4_Now, out aP5_Id);
-			return AV8Id ;
-		}
-
-		public void executeSubmit( int aP0_RepId ,
-								   long aP1_AppId ,
-								   long aP2_AppMnuId ,
-								   string aP3_GAMIdentificatorKey ,
-								   ref DateTime aP4_Now ,
-								   out long aP5_Id )
-		{
-			gamreturnappmenuoptionidentificators objgamreturnappmenuoptionidentificators;
-			objgamreturnappmenuoptionidentificators = new gamreturnappmenuoptionidentificators();
-			objgamreturnappmenuoptionidentificators.AV10RepId = aP0_RepId;
-			objgamreturnappmenuoptionidentificators.AV11AppId = aP1_AppId;
-			objgamreturnappmenuoptionidentificators.AV13AppMnuId = aP2_AppMnuId;
-			objgamreturnappmenuoptionidentificators.AV9GAMIdentificatorKey = aP3_GAMIdentificatorKey;
-			objgamreturnappmenuoptionidentificators.AV12Now = aP4_Now;
-			objgamreturnappmenuoptionidentificators.AV8Id = 0 ;
-			objgamreturnappmenuoptionidentificators.context.SetSubmitInitialConfig(context);
-			objgamreturnappmenuoptionidentificators.initialize();
-			Submit( executePrivateCatch,objgamreturnappmenuoptionidentificators);
-			aP4_Now=this.AV12Now;
-			aP5_Id=this.AV8Id;
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((gamreturnappmenuoptionidentificators)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog( "GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
-		}
-
 		void executePrivate( )
 		{
 			if ( DateTime.MinValue == AV12Now )

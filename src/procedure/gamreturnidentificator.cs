@@ -46,45 +46,6 @@ namespace GeneXus.Security.API
 			aP3_Id=this.AV8Id;
 		}
 
-		public long executeUdp( int aP0_RepId ,
-								string aP1_GAMIdentificatorKey ,
-								ref DateTime aP2_Now )
-		{
-			execute(aP0_RepId, aP1_GAMIdentificatorKey, ref aP2_Now, out aP3_Id);
-			return AV8Id ;
-		}
-
-		public void executeSubmit( int aP0_RepId ,
-								   string aP1_GAMIdentificatorKey ,
-								   ref DateTime aP2_Now ,
-								   out long aP3_Id )
-		{
-			gamreturnidentificator objgamreturnidentificator;
-			objgamreturnidentificator = new gamreturnidentificator();
-			objgamreturnidentificator.AV10RepId = aP0_RepId;
-			objgamreturnidentificator.AV9GAMIdentificatorKey = aP1_GAMIdentificatorKey;
-			objgamreturnidentificator.AV12Now = aP2_Now;
-			objgamreturnidentificator.AV8Id = 0 ;
-			objgamreturnidentificator.context.SetSubmitInitialConfig(context);
-			objgamreturnidentificator.initialize();
-			Submit( executePrivateCatch,objgamreturnidentificator);
-			aP2_Now=this.AV12Now;
-			aP3_Id=this.AV8Id;
-		}
-
-		void executePrivateCatch( object stateInfo )
-		{
-			try
-			{
-				((gamreturnidentificator)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog( "GeneXus 18 U6 - Trunk", e);
-				throw;
-			}
-		}
-
 		void executePrivate( )
 		{
 			if ( DateTime.MinValue == AV12Now )
