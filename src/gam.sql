@@ -141,12 +141,14 @@ CREATE TABLE "AppRole" (
   AppRoleAppId INTEGER,
   AppRoleRoleId INTEGER,
   AppRoleTokenTypeGUID,
-  PRIMARY KEY (RepId, AppRoleAppId)
+  PRIMARY KEY (RepId, AppRoleAppId, AppRoleRoleId)
 );
 CREATE TABLE "AppRoleRest" (
-  RepId INTEGER,
+  AppRoleRestToken TEXT,
+  AppRoleRoleId NUMERIC,
   AppRoleAppId NUMERIC,
-  PRIMARY KEY (RepId, AppRoleAppId)
+  RepId INTEGER,
+  PRIMARY KEY (RepId, AppRoleAppId, AppRoleRoleId, AppRoleRestToken)
 );
 CREATE TABLE "Application" (
   AppId INTEGER,
