@@ -64,6 +64,12 @@ namespace GeneXus.Procedure
 		{
 		}
 
+		// The older generators' name for ExitApp.
+		protected void exitApplication()
+		{
+			ExitApp();
+		}
+
 		protected void CloseCursors()
 		{
 		}

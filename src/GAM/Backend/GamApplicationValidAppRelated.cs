@@ -1,4 +1,4 @@
-namespace Jalnora.Security.API {
+namespace GeneXus.Security.API {
    using System;
    using GeneXus.Application;
    using GeneXus.Data;
@@ -8,6 +8,7 @@ namespace Jalnora.Security.API {
    using GeneXus.Utils;
    using RGeneXus = GeneXus;
    using RGeneXus_Utils = GeneXus.Utils;
+   using GeneXus.Programs.genexussecuritycommon;
    using RSoapService = System.Web.Services;
    using System.Threading;
    using Npgsql;
@@ -258,7 +259,7 @@ namespace Jalnora.Security.API {
          P00IS3_A131AppId = new long[1] ;
          P00IS3_A1RepId = new int[1] ;
          P00IS3_A748AppIsBaseApplication = new bool[] {false} ;
-         pr_default = new DataStoreProvider(context, new Jalnora.Security.API.gamapplicationvalidapprelated__default(),
+         pr_default = new DataStoreProvider(context, new gamapplicationvalidapprelated__default(),
             new Object[][] {
                 new Object[] {
                P00IS2_A897AppType, P00IS2_A131AppId, P00IS2_A1RepId

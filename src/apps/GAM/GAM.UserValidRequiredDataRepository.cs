@@ -4,13 +4,14 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Properties;
 using GeneXus.Procedure;
-using Jalnora.Security.API;
-using Jalnora.Security;
+using GeneXus.Security.API;
+using GeneXus.Security;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Threading;
 
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
     public class gamuservalidrequireddatarepository : GXProcedure
     {

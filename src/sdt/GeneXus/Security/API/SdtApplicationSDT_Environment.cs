@@ -172,6 +172,21 @@ namespace GeneXus.Security.API
 
       }
 
+      [SoapElement(ElementName = "URL" )]
+      [XmlElement(ElementName = "URL" )]
+      public string gxTpr_Url
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Environment_Url ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Environment_Url = value;
+            SetDirty("URL");
+         }
+
+      }
+
       public void initialize( )
       {
          gxTv_SdtApplicationSDT_Environment_Guid = "";
@@ -180,6 +195,7 @@ namespace GeneXus.Security.API
          gxTv_SdtApplicationSDT_Environment_Virtualdirectory = "";
          gxTv_SdtApplicationSDT_Environment_Programpackage = "";
          gxTv_SdtApplicationSDT_Environment_Programextension = "";
+         gxTv_SdtApplicationSDT_Environment_Url = "";
       }
 
       protected long gxTv_SdtApplicationSDT_Environment_Id ;
@@ -191,6 +207,7 @@ namespace GeneXus.Security.API
       protected string gxTv_SdtApplicationSDT_Environment_Virtualdirectory ;
       protected string gxTv_SdtApplicationSDT_Environment_Programpackage ;
       protected string gxTv_SdtApplicationSDT_Environment_Programextension ;
+      protected string gxTv_SdtApplicationSDT_Environment_Url ;
       protected bool gxTv_SdtApplicationSDT_Environment_Secureprotocol ;
    }
 

@@ -22,10 +22,42 @@ namespace GeneXus.Security.API
          initialize();
       }
 
+      [SoapElement(ElementName = "OriginalValue" )]
+      [XmlElement(ElementName = "OriginalValue" )]
+      public long gxTpr_Originalvalue
+      {
+         get {
+            return gxTv_SdtDP_IdMap_Map_Originalvalue ;
+         }
+
+         set {
+            gxTv_SdtDP_IdMap_Map_Originalvalue = value;
+            SetDirty("OriginalValue");
+         }
+
+      }
+
+      [SoapElement(ElementName = "NewValue" )]
+      [XmlElement(ElementName = "NewValue" )]
+      public long gxTpr_Newvalue
+      {
+         get {
+            return gxTv_SdtDP_IdMap_Map_Newvalue ;
+         }
+
+         set {
+            gxTv_SdtDP_IdMap_Map_Newvalue = value;
+            SetDirty("NewValue");
+         }
+
+      }
+
       public void initialize( )
       {
       }
 
+      protected long gxTv_SdtDP_IdMap_Map_Originalvalue ;
+      protected long gxTv_SdtDP_IdMap_Map_Newvalue ;
    }
 
 }
