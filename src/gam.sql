@@ -145,7 +145,15 @@ CREATE TABLE "AppRole" (
   RepId INTEGER,
   AppRoleAppId INTEGER,
   AppRoleRoleId INTEGER,
-  AppRoleTokenTypeGUID
+  AppRoleTokenTypeGUID,
+  PRIMARY KEY (RepId, AppRoleAppId, AppRoleRoleId)
+);
+CREATE TABLE "AppRoleRest" (
+  AppRoleRestToken TEXT,
+  AppRoleRoleId NUMERIC,
+  AppRoleAppId NUMERIC,
+  RepId INTEGER,
+  PRIMARY KEY (RepId, AppRoleAppId, AppRoleRoleId, AppRoleRestToken)
 );
 CREATE TABLE "Application" (
   AppId INTEGER,
@@ -216,6 +224,8 @@ CREATE TABLE "AuthenticationType" (
 CREATE TABLE "Repository" (
   RepGUID TEXT,
   RepId INTEGER,
+  RepVer TEXT,
+  RepUpg TEXT,
   RepUpdUser TEXT,
   RepCreUser TEXT
 );
