@@ -1,5 +1,9 @@
 -- The GAM database (GeneXus Access Manager): every table and column that the SQL of the built files uses.
 -- SQLite reads it when it makes a new database; keys are those the UPDATE and DELETE statements look rows up by.
+CREATE TABLE "AppAuthReq" (
+  RepId,
+  AppId
+);
 CREATE TABLE "AppEnvironment" (
   AppEnvGUID TEXT,
   AppId INTEGER,
@@ -155,6 +159,10 @@ CREATE TABLE "AppRoleRest" (
   RepId INTEGER,
   PRIMARY KEY (RepId, AppRoleAppId, AppRoleRoleId, AppRoleRestToken)
 );
+CREATE TABLE "AppType" (
+  RepId,
+  AppTypeId
+);
 CREATE TABLE "Application" (
   AppId INTEGER,
   RepId INTEGER,
@@ -179,20 +187,28 @@ CREATE TABLE "Application" (
   AppType TEXT,
   AppCliAccessUniqueByUser INTEGER,
   AppComName TEXT,
-  AppTypeId,
-  AppParAppId,
+  AppTypeId INTEGER,
+  AppParAppId INTEGER,
   AppCopyright TEXT,
   AppCurEnvId INTEGER,
-  AppBaseAppId,
+  AppBaseAppId INTEGER,
   AppCliImageURL TEXT,
   AppCliSiteURL TEXT,
   AppCliSiteDomain TEXT,
   AppCliDefPrmGUID TEXT,
-  AppCliAllowRemoteAuth,
-  AppCliAllowGetUserRoles,
-  AppCliAllowGetUserAdditionalDa,
+  AppCliAllowRemoteAuth INTEGER,
+  AppCliAllowGetUserRoles INTEGER,
+  AppCliAllowGetUserAdditionalDa INTEGER,
   AppCliLocalLoginURL TEXT,
   PRIMARY KEY (RepId, AppId)
+);
+CREATE TABLE "ApplicationLng" (
+  AppNameLng TEXT,
+  AppDscLng TEXT,
+  RepId INTEGER,
+  AppId INTEGER,
+  AppLngId TEXT,
+  PRIMARY KEY (RepId, AppId, AppLngId)
 );
 CREATE TABLE "ApplicationNum" (
   AppNumId TEXT,
@@ -221,13 +237,62 @@ CREATE TABLE "AuthenticationType" (
   AutTypeDsc TEXT,
   PRIMARY KEY (RepId, AutTypeName)
 );
+CREATE TABLE "OauthGrantUserApp" (
+  RepId,
+  AppId
+);
 CREATE TABLE "Repository" (
   RepGUID TEXT,
   RepId INTEGER,
   RepVer TEXT,
   RepUpg TEXT,
   RepUpdUser TEXT,
-  RepCreUser TEXT
+  RepCreUser TEXT,
+  RepNameSpace TEXT,
+  RepName TEXT,
+  RepDsc TEXT,
+  RepUserIdentification TEXT,
+  RepAllowOauthAccess INTEGER,
+  RepGenAud TEXT,
+  RepGenSesSta TEXT,
+  RepUserEmailUnique INTEGER,
+  RepKeepSesOnlyOriIP INTEGER,
+  RepUserActType TEXT,
+  RepUserActTimeOut INTEGER,
+  RepUserRemMeType TEXT,
+  RepUserRemMeTimeOut INTEGER,
+  RepUserRecPwdKeyTimeOut INTEGER,
+  RepUserChrMinLog INTEGER,
+  RepUserAttLogLockUser INTEGER,
+  RepUserAttLogLockSession INTEGER,
+  RepUserSessionCacheTimeout INTEGER,
+  RepUserEmailSecAdm TEXT,
+  RepUserTimeToUnblock INTEGER,
+  RepCanRegUser INTEGER,
+  RepGiveAnoSes INTEGER,
+  RepAnoUserGUID TEXT,
+  RepUserReqPwd INTEGER,
+  RepUserReqEmail INTEGER,
+  RepUserReqFirstName INTEGER,
+  RepUserReqLastName INTEGER,
+  RepUserReqBir INTEGER,
+  RepUserReqGen INTEGER,
+  RepUserReqPhone INTEGER,
+  RepUserReqAddress INTEGER,
+  RepUserReqCity INTEGER,
+  RepUserReqState INTEGER,
+  RepUserReqCountry INTEGER,
+  RepUserReqPostCode INTEGER,
+  RepUserReqLng INTEGER,
+  RepUserReqTimeZone INTEGER,
+  RepUserReqPhoto INTEGER,
+  RepCreDate TEXT,
+  RepUpdDate TEXT,
+  RepDefRoleId INTEGER,
+  RepAnoUserSDRoleId INTEGER,
+  RepDefAutTypeName TEXT,
+  RepDefSecPolId INTEGER,
+  PRIMARY KEY (RepId)
 );
 CREATE TABLE "RepositoryConnAdd" (
   RepConName TEXT,
@@ -254,12 +319,26 @@ CREATE TABLE "RepositoryConnection" (
   RepId INTEGER,
   PRIMARY KEY (RepId, RepConName)
 );
+CREATE TABLE "RepositoryLng" (
+  RepNameLng TEXT,
+  RepDscLng TEXT,
+  RepId INTEGER,
+  RepLngId TEXT,
+  PRIMARY KEY (RepId, RepLngId)
+);
 CREATE TABLE "RepositoryNum" (
   RepNumId TEXT,
   RepId INTEGER,
   RepNumLast INTEGER,
   RepNumDate TEXT,
   PRIMARY KEY (RepId, RepNumId)
+);
+CREATE TABLE "RepositoryProp" (
+  RepPropVal TEXT,
+  RepId INTEGER,
+  RepPropId TEXT,
+  RepPropToken TEXT,
+  PRIMARY KEY (RepId, RepPropId, RepPropToken)
 );
 CREATE TABLE "Role" (
   RoleExtId TEXT,
@@ -301,6 +380,12 @@ CREATE TABLE "RoleAppPrmProp" (
   RoleAppPrmPropUpdUser TEXT,
   RoleAppPrmPropValue TEXT,
   PRIMARY KEY (RepId, RoleId, AppId, AppPrmGUID, RoleAppPrmToken, RoleAppPrmPropId, RoleAppPrmPropToken)
+);
+CREATE TABLE "RoleAppTypePrmProp" (
+  RepId
+);
+CREATE TABLE "RoleMemRole" (
+  RepId
 );
 CREATE TABLE "SecurityPolicy" (
   SecPolId INTEGER,
@@ -391,6 +476,10 @@ CREATE TABLE "UserAttMultiValue" (
   UserAttMVId TEXT,
   UserAttMVVal TEXT,
   PRIMARY KEY (UserGUID, UserAttId)
+);
+CREATE TABLE "UserMemAppRole" (
+  RepId,
+  AppId
 );
 CREATE TABLE "UserMemRole" (
   UserMemRoleRoleId INTEGER,
