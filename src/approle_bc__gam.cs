@@ -1,4 +1,4 @@
-namespace Jalnora.Security.API {
+namespace GeneXus.Security.API {
    using System;
    using GeneXus.Data.Types;
    using MsUtil = GeneXus.Utils.GxBaseCollection;

@@ -11,7 +11,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
 
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
 	public class roleapptypeprm_bc : GXHttpHandler, IGxSilentTrn
 	{

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime;
 using GeneXus.Data.NTier.ADO;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
    public class rolememrole_bc__gam: GeneXus.Data.NTier.DataStoreHelperBase , GeneXus.Data.NTier.IDataStoreHelper
    {

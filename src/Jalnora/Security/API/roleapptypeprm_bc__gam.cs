@@ -11,7 +11,7 @@ using GeneXus.Messages;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-namespace Jalnora.Security.API
+namespace GeneXus.Security.API
 {
 	public class roleapptypeprm_bc__gam : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
