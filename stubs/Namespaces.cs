@@ -32,6 +32,7 @@ namespace GeneXus.Objects { internal class NamespaceMarker { } }
 namespace GeneXus.Orm { internal class NamespaceMarker { } }
 namespace GeneXus.Printer { internal class NamespaceMarker { } }
 namespace GeneXus.Process { internal class NamespaceMarker { } }
+namespace GeneXus.Programs { internal class NamespaceMarker { } }
 namespace GeneXus.Properties { internal class NamespaceMarker { } }
 namespace GeneXus.Razor { internal class NamespaceMarker { } }
 namespace GeneXus.Reflection { internal class NamespaceMarker { } }

@@ -1,15 +1,18 @@
 using System;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Security.API
 {
-	public class appenvironment_bc__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public class appenvironment_bc__default : DataStoreHelperBase, IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
-		public GeneXus.Data.NTier.ICursor[] getCursors( )
+		private static CursorDef[] def;
+		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[] {new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[7]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[8]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[9]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[10]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[11]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[12]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[13]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[14]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[15]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[16]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[17]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[18]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[19])
+			return new Cursor[] {new ForEachCursor(def[0]),new ForEachCursor(def[1]),new ForEachCursor(def[2]),new ForEachCursor(def[3]),new ForEachCursor(def[4]),new ForEachCursor(def[5]),new ForEachCursor(def[6]),new UpdateCursor(def[7]),new UpdateCursor(def[8]),new UpdateCursor(def[9]),new ForEachCursor(def[10]),new ForEachCursor(def[11]),new ForEachCursor(def[12]),new ForEachCursor(def[13]),new ForEachCursor(def[14]),new UpdateCursor(def[15]),new UpdateCursor(def[16]),new UpdateCursor(def[17]),new ForEachCursor(def[18]),new ForEachCursor(def[19])
 			};
 		}
 
@@ -19,186 +22,186 @@ namespace GeneXus.Security.API
 			{
 				Object[] prmBC00162;
 				 prmBC00162 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvLngId",GXType.NVarChar,15,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvLngId",GXType.NVarChar,15,0)
 				} ;
 				Object[] prmBC00163;
 				 prmBC00163 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvLngId",GXType.NVarChar,15,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvLngId",GXType.NVarChar,15,0)
 				} ;
 				Object[] prmBC00164;
 				 prmBC00164 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC00165;
 				 prmBC00165 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC00166;
 				 prmBC00166 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC00167;
 				 prmBC00167 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC00168;
 				 prmBC00168 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC00169;
 				 prmBC00169 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvOrder",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvGUID",GXType.NVarChar,40,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvSrvHost",GXType.NVarChar,120,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvSrvPort",GXType.Int32,5,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvSrvVirDir",GXType.NVarChar,120,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvSrvHttps",GXType.Boolean,4,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvSrvPgmPac",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvSrvPgmExt",GXType.NVarChar,60,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvName",GXType.NVarChar,120,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvCreDate",GXType.DateTime,8,5){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvCreUser",GXType.NVarChar,250,60){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvUpdDate",GXType.DateTime,8,5){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvUpdUser",GXType.NVarChar,250,60){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0)
+				new ParDef("@AppEnvId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvOrder",GXType.Int32,9,0) ,
+				new ParDef("@AppEnvGUID",GXType.NVarChar,40,0) ,
+				new ParDef("@AppEnvSrvHost",GXType.NVarChar,120,0) ,
+				new ParDef("@AppEnvSrvPort",GXType.Int32,5,0){Nullable=true} ,
+				new ParDef("@AppEnvSrvVirDir",GXType.NVarChar,120,0){Nullable=true} ,
+				new ParDef("@AppEnvSrvHttps",GXType.Boolean,4,0) ,
+				new ParDef("@AppEnvSrvPgmPac",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@AppEnvSrvPgmExt",GXType.NVarChar,60,0){Nullable=true} ,
+				new ParDef("@AppEnvName",GXType.NVarChar,120,0){Nullable=true} ,
+				new ParDef("@AppEnvCreDate",GXType.DateTime,8,5){Nullable=true} ,
+				new ParDef("@AppEnvCreUser",GXType.NVarChar,250,60){Nullable=true} ,
+				new ParDef("@AppEnvUpdDate",GXType.DateTime,8,5){Nullable=true} ,
+				new ParDef("@AppEnvUpdUser",GXType.NVarChar,250,60){Nullable=true} ,
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001610;
 				 prmBC001610 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AppEnvOrder",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvGUID",GXType.NVarChar,40,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvSrvHost",GXType.NVarChar,120,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvSrvPort",GXType.Int32,5,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvSrvVirDir",GXType.NVarChar,120,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvSrvHttps",GXType.Boolean,4,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvSrvPgmPac",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvSrvPgmExt",GXType.NVarChar,60,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvName",GXType.NVarChar,120,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvCreDate",GXType.DateTime,8,5){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvCreUser",GXType.NVarChar,250,60){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvUpdDate",GXType.DateTime,8,5){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvUpdUser",GXType.NVarChar,250,60){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0)
+				new ParDef("@AppEnvOrder",GXType.Int32,9,0) ,
+				new ParDef("@AppEnvGUID",GXType.NVarChar,40,0) ,
+				new ParDef("@AppEnvSrvHost",GXType.NVarChar,120,0) ,
+				new ParDef("@AppEnvSrvPort",GXType.Int32,5,0){Nullable=true} ,
+				new ParDef("@AppEnvSrvVirDir",GXType.NVarChar,120,0){Nullable=true} ,
+				new ParDef("@AppEnvSrvHttps",GXType.Boolean,4,0) ,
+				new ParDef("@AppEnvSrvPgmPac",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@AppEnvSrvPgmExt",GXType.NVarChar,60,0){Nullable=true} ,
+				new ParDef("@AppEnvName",GXType.NVarChar,120,0){Nullable=true} ,
+				new ParDef("@AppEnvCreDate",GXType.DateTime,8,5){Nullable=true} ,
+				new ParDef("@AppEnvCreUser",GXType.NVarChar,250,60){Nullable=true} ,
+				new ParDef("@AppEnvUpdDate",GXType.DateTime,8,5){Nullable=true} ,
+				new ParDef("@AppEnvUpdUser",GXType.NVarChar,250,60){Nullable=true} ,
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001611;
 				 prmBC001611 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001612;
 				 prmBC001612 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001613;
 				 prmBC001613 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001614;
 				 prmBC001614 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001615;
 				 prmBC001615 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvLngId",GXType.NVarChar,15,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvLngId",GXType.NVarChar,15,0)
 				} ;
 				Object[] prmBC001616;
 				 prmBC001616 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvLngId",GXType.NVarChar,15,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvLngId",GXType.NVarChar,15,0)
 				} ;
 				Object[] prmBC001617;
 				 prmBC001617 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvLngId",GXType.NVarChar,15,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvNameLng",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvDscLng",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0)
+				new ParDef("@AppEnvId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvLngId",GXType.NVarChar,15,0) ,
+				new ParDef("@AppEnvNameLng",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@AppEnvDscLng",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001618;
 				 prmBC001618 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AppEnvNameLng",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvDscLng",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvLngId",GXType.NVarChar,15,0)
+				new ParDef("@AppEnvNameLng",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@AppEnvDscLng",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvLngId",GXType.NVarChar,15,0)
 				} ;
 				Object[] prmBC001619;
 				 prmBC001619 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvLngId",GXType.NVarChar,15,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvLngId",GXType.NVarChar,15,0)
 				} ;
 				Object[] prmBC001620;
 				 prmBC001620 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppEnvId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppEnvId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001621;
 				 prmBC001621 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0)
 				} ;
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("BC00162", "SELECT [AppEnvId], [AppEnvLngId], [AppEnvNameLng], [AppEnvDscLng], [RepId], [AppId] FROM gam.[AppEnvironmentLng] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId AND [AppEnvLngId] = @AppEnvLngId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00162,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00163", "SELECT [AppEnvId], [AppEnvLngId], [AppEnvNameLng], [AppEnvDscLng], [RepId], [AppId] FROM gam.[AppEnvironmentLng] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId AND [AppEnvLngId] = @AppEnvLngId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00163,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00164", "SELECT [AppEnvId], [AppEnvOrder], [AppEnvGUID], [AppEnvSrvHost], [AppEnvSrvPort], [AppEnvSrvVirDir], [AppEnvSrvHttps], [AppEnvSrvPgmPac], [AppEnvSrvPgmExt], [AppEnvName], [AppEnvCreDate], [AppEnvCreUser], [AppEnvUpdDate], [AppEnvUpdUser], [RepId], [AppId] FROM gam.[AppEnvironment] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00164,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00165", "SELECT [AppEnvId], [AppEnvOrder], [AppEnvGUID], [AppEnvSrvHost], [AppEnvSrvPort], [AppEnvSrvVirDir], [AppEnvSrvHttps], [AppEnvSrvPgmPac], [AppEnvSrvPgmExt], [AppEnvName], [AppEnvCreDate], [AppEnvCreUser], [AppEnvUpdDate], [AppEnvUpdUser], [RepId], [AppId] FROM gam.[AppEnvironment] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00165,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00166", "SELECT [RepId] FROM gam.[Application] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00166,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00167", "SELECT TM1.[AppEnvId], TM1.[AppEnvOrder], TM1.[AppEnvGUID], TM1.[AppEnvSrvHost], TM1.[AppEnvSrvPort], TM1.[AppEnvSrvVirDir], TM1.[AppEnvSrvHttps], TM1.[AppEnvSrvPgmPac], TM1.[AppEnvSrvPgmExt], TM1.[AppEnvName], TM1.[AppEnvCreDate], TM1.[AppEnvCreUser], TM1.[AppEnvUpdDate], TM1.[AppEnvUpdUser], TM1.[RepId], TM1.[AppId] FROM gam.[AppEnvironment] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppEnvId] = @AppEnvId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppEnvId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC00167,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00168", "SELECT [RepId], [AppId], [AppEnvId] FROM gam.[AppEnvironment] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00168,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00169", "INSERT INTO gam.[AppEnvironment]([AppEnvId], [AppEnvOrder], [AppEnvGUID], [AppEnvSrvHost], [AppEnvSrvPort], [AppEnvSrvVirDir], [AppEnvSrvHttps], [AppEnvSrvPgmPac], [AppEnvSrvPgmExt], [AppEnvName], [AppEnvCreDate], [AppEnvCreUser], [AppEnvUpdDate], [AppEnvUpdUser], [RepId], [AppId]) VALUES(@AppEnvId, @AppEnvOrder, @AppEnvGUID, @AppEnvSrvHost, @AppEnvSrvPort, @AppEnvSrvVirDir, @AppEnvSrvHttps, @AppEnvSrvPgmPac, @AppEnvSrvPgmExt, @AppEnvName, @AppEnvCreDate, @AppEnvCreUser, @AppEnvUpdDate, @AppEnvUpdUser, @RepId, @AppId)", GxErrorMask.GX_NOMASK,prmBC00169)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001610", "UPDATE gam.[AppEnvironment] SET [AppEnvOrder]=@AppEnvOrder, [AppEnvGUID]=@AppEnvGUID, [AppEnvSrvHost]=@AppEnvSrvHost, [AppEnvSrvPort]=@AppEnvSrvPort, [AppEnvSrvVirDir]=@AppEnvSrvVirDir, [AppEnvSrvHttps]=@AppEnvSrvHttps, [AppEnvSrvPgmPac]=@AppEnvSrvPgmPac, [AppEnvSrvPgmExt]=@AppEnvSrvPgmExt, [AppEnvName]=@AppEnvName, [AppEnvCreDate]=@AppEnvCreDate, [AppEnvCreUser]=@AppEnvCreUser, [AppEnvUpdDate]=@AppEnvUpdDate, [AppEnvUpdUser]=@AppEnvUpdUser  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId", GxErrorMask.GX_NOMASK,prmBC001610)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001611", "DELETE FROM gam.[AppEnvironment]  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId", GxErrorMask.GX_NOMASK,prmBC001611)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001612", "SELECT TOP 1 [RepId], [AppId] FROM gam.[Application] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppCurEnvId] = @AppEnvId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001612,1, GxCacheFrequency.OFF ,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001613", "SELECT TOP 1 [RepId], [AppId], [AppPrmGUID] FROM gam.[AppPermission] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppPrmCurEnvId] = @AppEnvId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001613,1, GxCacheFrequency.OFF ,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001614", "SELECT TM1.[AppEnvId], TM1.[AppEnvOrder], TM1.[AppEnvGUID], TM1.[AppEnvSrvHost], TM1.[AppEnvSrvPort], TM1.[AppEnvSrvVirDir], TM1.[AppEnvSrvHttps], TM1.[AppEnvSrvPgmPac], TM1.[AppEnvSrvPgmExt], TM1.[AppEnvName], TM1.[AppEnvCreDate], TM1.[AppEnvCreUser], TM1.[AppEnvUpdDate], TM1.[AppEnvUpdUser], TM1.[RepId], TM1.[AppId] FROM gam.[AppEnvironment] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppEnvId] = @AppEnvId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppEnvId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001614,100, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001615", "SELECT TM1.[AppEnvId], TM1.[AppEnvLngId], TM1.[AppEnvNameLng], TM1.[AppEnvDscLng], TM1.[RepId], TM1.[AppId] FROM gam.[AppEnvironmentLng] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppEnvId] = @AppEnvId and TM1.[AppEnvLngId] = @AppEnvLngId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppEnvId], TM1.[AppEnvLngId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001615,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001616", "SELECT [RepId], [AppId], [AppEnvId], [AppEnvLngId] FROM gam.[AppEnvironmentLng] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId AND [AppEnvLngId] = @AppEnvLngId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001616,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001617", "INSERT INTO gam.[AppEnvironmentLng]([AppEnvId], [AppEnvLngId], [AppEnvNameLng], [AppEnvDscLng], [RepId], [AppId]) VALUES(@AppEnvId, @AppEnvLngId, @AppEnvNameLng, @AppEnvDscLng, @RepId, @AppId)", GxErrorMask.GX_NOMASK,prmBC001617)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001618", "UPDATE gam.[AppEnvironmentLng] SET [AppEnvNameLng]=@AppEnvNameLng, [AppEnvDscLng]=@AppEnvDscLng  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId AND [AppEnvLngId] = @AppEnvLngId", GxErrorMask.GX_NOMASK,prmBC001618)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001619", "DELETE FROM gam.[AppEnvironmentLng]  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId AND [AppEnvLngId] = @AppEnvLngId", GxErrorMask.GX_NOMASK,prmBC001619)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001620", "SELECT TM1.[AppEnvId], TM1.[AppEnvLngId], TM1.[AppEnvNameLng], TM1.[AppEnvDscLng], TM1.[RepId], TM1.[AppId] FROM gam.[AppEnvironmentLng] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppEnvId] = @AppEnvId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppEnvId], TM1.[AppEnvLngId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001620,100, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001621", "SELECT [RepId] FROM gam.[Application] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001621,1, GxCacheFrequency.OFF ,true,false )
+				def= new CursorDef[] {
+					new CursorDef("BC00162", "SELECT [AppEnvId], [AppEnvLngId], [AppEnvNameLng], [AppEnvDscLng], [RepId], [AppId] FROM gam.[AppEnvironmentLng] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId AND [AppEnvLngId] = @AppEnvLngId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00162,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00163", "SELECT [AppEnvId], [AppEnvLngId], [AppEnvNameLng], [AppEnvDscLng], [RepId], [AppId] FROM gam.[AppEnvironmentLng] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId AND [AppEnvLngId] = @AppEnvLngId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00163,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00164", "SELECT [AppEnvId], [AppEnvOrder], [AppEnvGUID], [AppEnvSrvHost], [AppEnvSrvPort], [AppEnvSrvVirDir], [AppEnvSrvHttps], [AppEnvSrvPgmPac], [AppEnvSrvPgmExt], [AppEnvName], [AppEnvCreDate], [AppEnvCreUser], [AppEnvUpdDate], [AppEnvUpdUser], [RepId], [AppId] FROM gam.[AppEnvironment] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00164,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00165", "SELECT [AppEnvId], [AppEnvOrder], [AppEnvGUID], [AppEnvSrvHost], [AppEnvSrvPort], [AppEnvSrvVirDir], [AppEnvSrvHttps], [AppEnvSrvPgmPac], [AppEnvSrvPgmExt], [AppEnvName], [AppEnvCreDate], [AppEnvCreUser], [AppEnvUpdDate], [AppEnvUpdUser], [RepId], [AppId] FROM gam.[AppEnvironment] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00165,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00166", "SELECT [RepId] FROM gam.[Application] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00166,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00167", "SELECT TM1.[AppEnvId], TM1.[AppEnvOrder], TM1.[AppEnvGUID], TM1.[AppEnvSrvHost], TM1.[AppEnvSrvPort], TM1.[AppEnvSrvVirDir], TM1.[AppEnvSrvHttps], TM1.[AppEnvSrvPgmPac], TM1.[AppEnvSrvPgmExt], TM1.[AppEnvName], TM1.[AppEnvCreDate], TM1.[AppEnvCreUser], TM1.[AppEnvUpdDate], TM1.[AppEnvUpdUser], TM1.[RepId], TM1.[AppId] FROM gam.[AppEnvironment] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppEnvId] = @AppEnvId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppEnvId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC00167,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00168", "SELECT [RepId], [AppId], [AppEnvId] FROM gam.[AppEnvironment] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00168,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00169", "INSERT INTO gam.[AppEnvironment]([AppEnvId], [AppEnvOrder], [AppEnvGUID], [AppEnvSrvHost], [AppEnvSrvPort], [AppEnvSrvVirDir], [AppEnvSrvHttps], [AppEnvSrvPgmPac], [AppEnvSrvPgmExt], [AppEnvName], [AppEnvCreDate], [AppEnvCreUser], [AppEnvUpdDate], [AppEnvUpdUser], [RepId], [AppId]) VALUES(@AppEnvId, @AppEnvOrder, @AppEnvGUID, @AppEnvSrvHost, @AppEnvSrvPort, @AppEnvSrvVirDir, @AppEnvSrvHttps, @AppEnvSrvPgmPac, @AppEnvSrvPgmExt, @AppEnvName, @AppEnvCreDate, @AppEnvCreUser, @AppEnvUpdDate, @AppEnvUpdUser, @RepId, @AppId)", GxErrorMask.GX_NOMASK,prmBC00169)
+					,new CursorDef("BC001610", "UPDATE gam.[AppEnvironment] SET [AppEnvOrder]=@AppEnvOrder, [AppEnvGUID]=@AppEnvGUID, [AppEnvSrvHost]=@AppEnvSrvHost, [AppEnvSrvPort]=@AppEnvSrvPort, [AppEnvSrvVirDir]=@AppEnvSrvVirDir, [AppEnvSrvHttps]=@AppEnvSrvHttps, [AppEnvSrvPgmPac]=@AppEnvSrvPgmPac, [AppEnvSrvPgmExt]=@AppEnvSrvPgmExt, [AppEnvName]=@AppEnvName, [AppEnvCreDate]=@AppEnvCreDate, [AppEnvCreUser]=@AppEnvCreUser, [AppEnvUpdDate]=@AppEnvUpdDate, [AppEnvUpdUser]=@AppEnvUpdUser  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId", GxErrorMask.GX_NOMASK,prmBC001610)
+					,new CursorDef("BC001611", "DELETE FROM gam.[AppEnvironment]  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId", GxErrorMask.GX_NOMASK,prmBC001611)
+					,new CursorDef("BC001612", "SELECT TOP 1 [RepId], [AppId] FROM gam.[Application] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppCurEnvId] = @AppEnvId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001612,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("BC001613", "SELECT TOP 1 [RepId], [AppId], [AppPrmGUID] FROM gam.[AppPermission] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppPrmCurEnvId] = @AppEnvId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001613,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("BC001614", "SELECT TM1.[AppEnvId], TM1.[AppEnvOrder], TM1.[AppEnvGUID], TM1.[AppEnvSrvHost], TM1.[AppEnvSrvPort], TM1.[AppEnvSrvVirDir], TM1.[AppEnvSrvHttps], TM1.[AppEnvSrvPgmPac], TM1.[AppEnvSrvPgmExt], TM1.[AppEnvName], TM1.[AppEnvCreDate], TM1.[AppEnvCreUser], TM1.[AppEnvUpdDate], TM1.[AppEnvUpdUser], TM1.[RepId], TM1.[AppId] FROM gam.[AppEnvironment] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppEnvId] = @AppEnvId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppEnvId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001614,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001615", "SELECT TM1.[AppEnvId], TM1.[AppEnvLngId], TM1.[AppEnvNameLng], TM1.[AppEnvDscLng], TM1.[RepId], TM1.[AppId] FROM gam.[AppEnvironmentLng] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppEnvId] = @AppEnvId and TM1.[AppEnvLngId] = @AppEnvLngId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppEnvId], TM1.[AppEnvLngId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001615,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001616", "SELECT [RepId], [AppId], [AppEnvId], [AppEnvLngId] FROM gam.[AppEnvironmentLng] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId AND [AppEnvLngId] = @AppEnvLngId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001616,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001617", "INSERT INTO gam.[AppEnvironmentLng]([AppEnvId], [AppEnvLngId], [AppEnvNameLng], [AppEnvDscLng], [RepId], [AppId]) VALUES(@AppEnvId, @AppEnvLngId, @AppEnvNameLng, @AppEnvDscLng, @RepId, @AppId)", GxErrorMask.GX_NOMASK,prmBC001617)
+					,new CursorDef("BC001618", "UPDATE gam.[AppEnvironmentLng] SET [AppEnvNameLng]=@AppEnvNameLng, [AppEnvDscLng]=@AppEnvDscLng  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId AND [AppEnvLngId] = @AppEnvLngId", GxErrorMask.GX_NOMASK,prmBC001618)
+					,new CursorDef("BC001619", "DELETE FROM gam.[AppEnvironmentLng]  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppEnvId] = @AppEnvId AND [AppEnvLngId] = @AppEnvLngId", GxErrorMask.GX_NOMASK,prmBC001619)
+					,new CursorDef("BC001620", "SELECT TM1.[AppEnvId], TM1.[AppEnvLngId], TM1.[AppEnvNameLng], TM1.[AppEnvDscLng], TM1.[RepId], TM1.[AppId] FROM gam.[AppEnvironmentLng] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppEnvId] = @AppEnvId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppEnvId], TM1.[AppEnvLngId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001620,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001621", "SELECT [RepId] FROM gam.[Application] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001621,1, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
 
 		public void getResults( int cursor ,
-                              GeneXus.Data.NTier.IFieldGetter rslt ,
+                              IFieldGetter rslt ,
                               Object[] buf)
 		{
 			switch ( cursor )

@@ -1,15 +1,18 @@
 using System;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Security.API
 {
-	public class appmenuoption_bc__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public class appmenuoption_bc__default : DataStoreHelperBase, IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
-		public GeneXus.Data.NTier.ICursor[] getCursors( )
+		private static CursorDef[] def;
+		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[] {new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[7]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[8]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[9]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[10]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[11]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[12]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[13]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[14]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[15]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[16]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[17]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[18]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[19]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[20]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[21]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[22]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[23]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[24]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[25]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[26]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[27])
+			return new Cursor[] {new ForEachCursor(def[0]),new ForEachCursor(def[1]),new ForEachCursor(def[2]),new ForEachCursor(def[3]),new ForEachCursor(def[4]),new ForEachCursor(def[5]),new ForEachCursor(def[6]),new ForEachCursor(def[7]),new ForEachCursor(def[8]),new ForEachCursor(def[9]),new ForEachCursor(def[10]),new UpdateCursor(def[11]),new UpdateCursor(def[12]),new UpdateCursor(def[13]),new ForEachCursor(def[14]),new ForEachCursor(def[15]),new ForEachCursor(def[16]),new UpdateCursor(def[17]),new UpdateCursor(def[18]),new UpdateCursor(def[19]),new ForEachCursor(def[20]),new ForEachCursor(def[21]),new ForEachCursor(def[22]),new UpdateCursor(def[23]),new UpdateCursor(def[24]),new UpdateCursor(def[25]),new ForEachCursor(def[26]),new ForEachCursor(def[27])
 			};
 		}
 
@@ -19,286 +22,286 @@ namespace GeneXus.Security.API
 			{
 				Object[] prmBC001B2;
 				 prmBC001B2 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
+				new ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0)
 				} ;
 				Object[] prmBC001B3;
 				 prmBC001B3 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
+				new ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0)
 				} ;
 				Object[] prmBC001B4;
 				 prmBC001B4 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0)
 				} ;
 				Object[] prmBC001B5;
 				 prmBC001B5 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0)
 				} ;
 				Object[] prmBC001B6;
 				 prmBC001B6 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001B7;
 				 prmBC001B7 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001B8;
 				 prmBC001B8 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001B9;
 				 prmBC001B9 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptRelAppId",GXType.Int64,12,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptRelMnuId",GXType.Int64,12,0){Nullable=true}
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppMnuOptRelAppId",GXType.Int64,12,0){Nullable=true} ,
+				new ParDef("@AppMnuOptRelMnuId",GXType.Int64,12,0){Nullable=true}
 				} ;
 				Object[] prmBC001B10;
 				 prmBC001B10 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptRelAppId",GXType.Int64,12,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptRelPrmGUID",GXType.VarChar,40,0){Nullable=true}
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppMnuOptRelAppId",GXType.Int64,12,0){Nullable=true} ,
+				new ParDef("@AppMnuOptRelPrmGUID",GXType.VarChar,40,0){Nullable=true}
 				} ;
 				Object[] prmBC001B11;
 				 prmBC001B11 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001B12;
 				 prmBC001B12 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001B13;
 				 prmBC001B13 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptGUID",GXType.NVarChar,40,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptOrder",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptName",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptDsc",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptType",GXType.NVarChar,1,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptResource",GXType.NVarChar,2048,250){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptRelPrmPar",GXType.NVarChar,2048,250){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptCreDate",GXType.DateTime,8,5){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptCreUser",GXType.NVarChar,250,60){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptUpdDate",GXType.DateTime,8,5){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptUpdUser",GXType.NVarChar,250,60){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptRelAppId",GXType.Int64,12,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptRelMnuId",GXType.Int64,12,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptRelPrmGUID",GXType.VarChar,40,0){Nullable=true}
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptGUID",GXType.NVarChar,40,0) ,
+				new ParDef("@AppMnuOptOrder",GXType.Int32,9,0) ,
+				new ParDef("@AppMnuOptName",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@AppMnuOptDsc",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@AppMnuOptType",GXType.NVarChar,1,0) ,
+				new ParDef("@AppMnuOptResource",GXType.NVarChar,2048,250){Nullable=true} ,
+				new ParDef("@AppMnuOptRelPrmPar",GXType.NVarChar,2048,250){Nullable=true} ,
+				new ParDef("@AppMnuOptCreDate",GXType.DateTime,8,5){Nullable=true} ,
+				new ParDef("@AppMnuOptCreUser",GXType.NVarChar,250,60){Nullable=true} ,
+				new ParDef("@AppMnuOptUpdDate",GXType.DateTime,8,5){Nullable=true} ,
+				new ParDef("@AppMnuOptUpdUser",GXType.NVarChar,250,60){Nullable=true} ,
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptRelAppId",GXType.Int64,12,0){Nullable=true} ,
+				new ParDef("@AppMnuOptRelMnuId",GXType.Int64,12,0){Nullable=true} ,
+				new ParDef("@AppMnuOptRelPrmGUID",GXType.VarChar,40,0){Nullable=true}
 				} ;
 				Object[] prmBC001B14;
 				 prmBC001B14 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptGUID",GXType.NVarChar,40,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptOrder",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptName",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptDsc",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptType",GXType.NVarChar,1,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptResource",GXType.NVarChar,2048,250){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptRelPrmPar",GXType.NVarChar,2048,250){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptCreDate",GXType.DateTime,8,5){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptCreUser",GXType.NVarChar,250,60){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptUpdDate",GXType.DateTime,8,5){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptUpdUser",GXType.NVarChar,250,60){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptRelAppId",GXType.Int64,12,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptRelMnuId",GXType.Int64,12,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptRelPrmGUID",GXType.VarChar,40,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0)
+				new ParDef("@AppMnuOptGUID",GXType.NVarChar,40,0) ,
+				new ParDef("@AppMnuOptOrder",GXType.Int32,9,0) ,
+				new ParDef("@AppMnuOptName",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@AppMnuOptDsc",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@AppMnuOptType",GXType.NVarChar,1,0) ,
+				new ParDef("@AppMnuOptResource",GXType.NVarChar,2048,250){Nullable=true} ,
+				new ParDef("@AppMnuOptRelPrmPar",GXType.NVarChar,2048,250){Nullable=true} ,
+				new ParDef("@AppMnuOptCreDate",GXType.DateTime,8,5){Nullable=true} ,
+				new ParDef("@AppMnuOptCreUser",GXType.NVarChar,250,60){Nullable=true} ,
+				new ParDef("@AppMnuOptUpdDate",GXType.DateTime,8,5){Nullable=true} ,
+				new ParDef("@AppMnuOptUpdUser",GXType.NVarChar,250,60){Nullable=true} ,
+				new ParDef("@AppMnuOptRelAppId",GXType.Int64,12,0){Nullable=true} ,
+				new ParDef("@AppMnuOptRelMnuId",GXType.Int64,12,0){Nullable=true} ,
+				new ParDef("@AppMnuOptRelPrmGUID",GXType.VarChar,40,0){Nullable=true} ,
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001B15;
 				 prmBC001B15 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001B16;
 				 prmBC001B16 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001B17;
 				 prmBC001B17 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0)
 				} ;
 				Object[] prmBC001B18;
 				 prmBC001B18 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0)
 				} ;
 				Object[] prmBC001B19;
 				 prmBC001B19 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptNameLng",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptDscLng",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0)
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0) ,
+				new ParDef("@AppMnuOptNameLng",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@AppMnuOptDscLng",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001B20;
 				 prmBC001B20 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptNameLng",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptDscLng",GXType.NVarChar,254,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0)
+				new ParDef("@AppMnuOptNameLng",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@AppMnuOptDscLng",GXType.NVarChar,254,0){Nullable=true} ,
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0)
 				} ;
 				Object[] prmBC001B21;
 				 prmBC001B21 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptLngId",GXType.NVarChar,15,0)
 				} ;
 				Object[] prmBC001B22;
 				 prmBC001B22 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001B23;
 				 prmBC001B23 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
+				new ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0)
 				} ;
 				Object[] prmBC001B24;
 				 prmBC001B24 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
+				new ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0)
 				} ;
 				Object[] prmBC001B25;
 				 prmBC001B25 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropValue",GXType.VarChar,2048,100){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0)
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
+				new ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0) ,
+				new ParDef("@AppMnuOptPropValue",GXType.VarChar,2048,100){Nullable=true} ,
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001B26;
 				 prmBC001B26 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropValue",GXType.VarChar,2048,100){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0)
+				new ParDef("@AppMnuOptPropValue",GXType.VarChar,2048,100){Nullable=true} ,
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
+				new ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0)
 				} ;
 				Object[] prmBC001B27;
 				 prmBC001B27 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptPropId",GXType.NVarChar,60,0) ,
+				new ParDef("@AppMnuOptPropToken",GXType.NVarChar,60,0)
 				} ;
 				Object[] prmBC001B28;
 				 prmBC001B28 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuOptId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuOptId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001B29;
 				 prmBC001B29 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppMnuId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppId",GXType.Int64,12,0) ,
+				new ParDef("@AppMnuId",GXType.Int64,12,0)
 				} ;
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("BC001B2", "SELECT [AppMnuId], [AppMnuOptId], [AppMnuOptPropId], [AppMnuOptPropToken], [AppMnuOptPropValue], [RepId], [AppId] FROM gam.[AppMenuOptionProp] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptPropId] = @AppMnuOptPropId AND [AppMnuOptPropToken] = @AppMnuOptPropToken ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B2,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B3", "SELECT [AppMnuId], [AppMnuOptId], [AppMnuOptPropId], [AppMnuOptPropToken], [AppMnuOptPropValue], [RepId], [AppId] FROM gam.[AppMenuOptionProp] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptPropId] = @AppMnuOptPropId AND [AppMnuOptPropToken] = @AppMnuOptPropToken ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B3,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B4", "SELECT [AppMnuId], [AppMnuOptId], [AppMnuOptLngId], [AppMnuOptNameLng], [AppMnuOptDscLng], [RepId], [AppId] FROM gam.[AppMenuOptionLng] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptLngId] = @AppMnuOptLngId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B4,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B5", "SELECT [AppMnuId], [AppMnuOptId], [AppMnuOptLngId], [AppMnuOptNameLng], [AppMnuOptDscLng], [RepId], [AppId] FROM gam.[AppMenuOptionLng] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptLngId] = @AppMnuOptLngId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B5,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B6", "SELECT [AppMnuOptId], [AppMnuOptGUID], [AppMnuOptOrder], [AppMnuOptName], [AppMnuOptDsc], [AppMnuOptType], [AppMnuOptResource], [AppMnuOptRelPrmPar], [AppMnuOptCreDate], [AppMnuOptCreUser], [AppMnuOptUpdDate], [AppMnuOptUpdUser], [RepId], [AppId], [AppMnuId], [AppMnuOptRelAppId], [AppMnuOptRelMnuId], [AppMnuOptRelPrmGUID] FROM gam.[AppMenuOption] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B6,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B7", "SELECT [AppMnuOptId], [AppMnuOptGUID], [AppMnuOptOrder], [AppMnuOptName], [AppMnuOptDsc], [AppMnuOptType], [AppMnuOptResource], [AppMnuOptRelPrmPar], [AppMnuOptCreDate], [AppMnuOptCreUser], [AppMnuOptUpdDate], [AppMnuOptUpdUser], [RepId], [AppId], [AppMnuId], [AppMnuOptRelAppId], [AppMnuOptRelMnuId], [AppMnuOptRelPrmGUID] FROM gam.[AppMenuOption] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B7,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B8", "SELECT [RepId] FROM gam.[AppMenu] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B8,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B9", "SELECT [RepId] FROM gam.[AppMenu] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppMnuOptRelAppId AND [AppMnuId] = @AppMnuOptRelMnuId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B9,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B10", "SELECT [RepId] FROM gam.[AppPermission] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppMnuOptRelAppId AND [AppPrmGUID] = @AppMnuOptRelPrmGUID ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B10,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B11", "SELECT TM1.[AppMnuOptId], TM1.[AppMnuOptGUID], TM1.[AppMnuOptOrder], TM1.[AppMnuOptName], TM1.[AppMnuOptDsc], TM1.[AppMnuOptType], TM1.[AppMnuOptResource], TM1.[AppMnuOptRelPrmPar], TM1.[AppMnuOptCreDate], TM1.[AppMnuOptCreUser], TM1.[AppMnuOptUpdDate], TM1.[AppMnuOptUpdUser], TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptRelAppId], TM1.[AppMnuOptRelMnuId], TM1.[AppMnuOptRelPrmGUID] FROM gam.[AppMenuOption] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppMnuId] = @AppMnuId and TM1.[AppMnuOptId] = @AppMnuOptId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B11,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B12", "SELECT [RepId], [AppId], [AppMnuId], [AppMnuOptId] FROM gam.[AppMenuOption] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B12,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B13", "INSERT INTO gam.[AppMenuOption]([AppMnuOptId], [AppMnuOptGUID], [AppMnuOptOrder], [AppMnuOptName], [AppMnuOptDsc], [AppMnuOptType], [AppMnuOptResource], [AppMnuOptRelPrmPar], [AppMnuOptCreDate], [AppMnuOptCreUser], [AppMnuOptUpdDate], [AppMnuOptUpdUser], [RepId], [AppId], [AppMnuId], [AppMnuOptRelAppId], [AppMnuOptRelMnuId], [AppMnuOptRelPrmGUID]) VALUES(@AppMnuOptId, @AppMnuOptGUID, @AppMnuOptOrder, @AppMnuOptName, @AppMnuOptDsc, @AppMnuOptType, @AppMnuOptResource, @AppMnuOptRelPrmPar, @AppMnuOptCreDate, @AppMnuOptCreUser, @AppMnuOptUpdDate, @AppMnuOptUpdUser, @RepId, @AppId, @AppMnuId, @AppMnuOptRelAppId, @AppMnuOptRelMnuId, @AppMnuOptRelPrmGUID)", GxErrorMask.GX_NOMASK,prmBC001B13)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B14", "UPDATE gam.[AppMenuOption] SET [AppMnuOptGUID]=@AppMnuOptGUID, [AppMnuOptOrder]=@AppMnuOptOrder, [AppMnuOptName]=@AppMnuOptName, [AppMnuOptDsc]=@AppMnuOptDsc, [AppMnuOptType]=@AppMnuOptType, [AppMnuOptResource]=@AppMnuOptResource, [AppMnuOptRelPrmPar]=@AppMnuOptRelPrmPar, [AppMnuOptCreDate]=@AppMnuOptCreDate, [AppMnuOptCreUser]=@AppMnuOptCreUser, [AppMnuOptUpdDate]=@AppMnuOptUpdDate, [AppMnuOptUpdUser]=@AppMnuOptUpdUser, [AppMnuOptRelAppId]=@AppMnuOptRelAppId, [AppMnuOptRelMnuId]=@AppMnuOptRelMnuId, [AppMnuOptRelPrmGUID]=@AppMnuOptRelPrmGUID  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId", GxErrorMask.GX_NOMASK,prmBC001B14)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B15", "DELETE FROM gam.[AppMenuOption]  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId", GxErrorMask.GX_NOMASK,prmBC001B15)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B16", "SELECT TM1.[AppMnuOptId], TM1.[AppMnuOptGUID], TM1.[AppMnuOptOrder], TM1.[AppMnuOptName], TM1.[AppMnuOptDsc], TM1.[AppMnuOptType], TM1.[AppMnuOptResource], TM1.[AppMnuOptRelPrmPar], TM1.[AppMnuOptCreDate], TM1.[AppMnuOptCreUser], TM1.[AppMnuOptUpdDate], TM1.[AppMnuOptUpdUser], TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptRelAppId], TM1.[AppMnuOptRelMnuId], TM1.[AppMnuOptRelPrmGUID] FROM gam.[AppMenuOption] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppMnuId] = @AppMnuId and TM1.[AppMnuOptId] = @AppMnuOptId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B16,100, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B17", "SELECT TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptLngId], TM1.[AppMnuOptNameLng], TM1.[AppMnuOptDscLng], TM1.[RepId], TM1.[AppId] FROM gam.[AppMenuOptionLng] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppMnuId] = @AppMnuId and TM1.[AppMnuOptId] = @AppMnuOptId and TM1.[AppMnuOptLngId] = @AppMnuOptLngId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptLngId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B17,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B18", "SELECT [RepId], [AppId], [AppMnuId], [AppMnuOptId], [AppMnuOptLngId] FROM gam.[AppMenuOptionLng] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptLngId] = @AppMnuOptLngId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B18,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B19", "INSERT INTO gam.[AppMenuOptionLng]([AppMnuId], [AppMnuOptId], [AppMnuOptLngId], [AppMnuOptNameLng], [AppMnuOptDscLng], [RepId], [AppId]) VALUES(@AppMnuId, @AppMnuOptId, @AppMnuOptLngId, @AppMnuOptNameLng, @AppMnuOptDscLng, @RepId, @AppId)", GxErrorMask.GX_NOMASK,prmBC001B19)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B20", "UPDATE gam.[AppMenuOptionLng] SET [AppMnuOptNameLng]=@AppMnuOptNameLng, [AppMnuOptDscLng]=@AppMnuOptDscLng  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptLngId] = @AppMnuOptLngId", GxErrorMask.GX_NOMASK,prmBC001B20)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B21", "DELETE FROM gam.[AppMenuOptionLng]  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptLngId] = @AppMnuOptLngId", GxErrorMask.GX_NOMASK,prmBC001B21)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B22", "SELECT TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptLngId], TM1.[AppMnuOptNameLng], TM1.[AppMnuOptDscLng], TM1.[RepId], TM1.[AppId] FROM gam.[AppMenuOptionLng] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppMnuId] = @AppMnuId and TM1.[AppMnuOptId] = @AppMnuOptId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptLngId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B22,100, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B23", "SELECT TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptPropId], TM1.[AppMnuOptPropToken], TM1.[AppMnuOptPropValue], TM1.[RepId], TM1.[AppId] FROM gam.[AppMenuOptionProp] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppMnuId] = @AppMnuId and TM1.[AppMnuOptId] = @AppMnuOptId and TM1.[AppMnuOptPropId] = @AppMnuOptPropId and TM1.[AppMnuOptPropToken] = @AppMnuOptPropToken ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptPropId], TM1.[AppMnuOptPropToken]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B23,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B24", "SELECT [RepId], [AppId], [AppMnuId], [AppMnuOptId], [AppMnuOptPropId], [AppMnuOptPropToken] FROM gam.[AppMenuOptionProp] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptPropId] = @AppMnuOptPropId AND [AppMnuOptPropToken] = @AppMnuOptPropToken ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B24,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B25", "INSERT INTO gam.[AppMenuOptionProp]([AppMnuId], [AppMnuOptId], [AppMnuOptPropId], [AppMnuOptPropToken], [AppMnuOptPropValue], [RepId], [AppId]) VALUES(@AppMnuId, @AppMnuOptId, @AppMnuOptPropId, @AppMnuOptPropToken, @AppMnuOptPropValue, @RepId, @AppId)", GxErrorMask.GX_NOMASK,prmBC001B25)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B26", "UPDATE gam.[AppMenuOptionProp] SET [AppMnuOptPropValue]=@AppMnuOptPropValue  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptPropId] = @AppMnuOptPropId AND [AppMnuOptPropToken] = @AppMnuOptPropToken", GxErrorMask.GX_NOMASK,prmBC001B26)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B27", "DELETE FROM gam.[AppMenuOptionProp]  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptPropId] = @AppMnuOptPropId AND [AppMnuOptPropToken] = @AppMnuOptPropToken", GxErrorMask.GX_NOMASK,prmBC001B27)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B28", "SELECT TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptPropId], TM1.[AppMnuOptPropToken], TM1.[AppMnuOptPropValue], TM1.[RepId], TM1.[AppId] FROM gam.[AppMenuOptionProp] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppMnuId] = @AppMnuId and TM1.[AppMnuOptId] = @AppMnuOptId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptPropId], TM1.[AppMnuOptPropToken]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B28,100, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001B29", "SELECT [RepId] FROM gam.[AppMenu] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B29,1, GxCacheFrequency.OFF ,true,false )
+				def= new CursorDef[] {
+					new CursorDef("BC001B2", "SELECT [AppMnuId], [AppMnuOptId], [AppMnuOptPropId], [AppMnuOptPropToken], [AppMnuOptPropValue], [RepId], [AppId] FROM gam.[AppMenuOptionProp] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptPropId] = @AppMnuOptPropId AND [AppMnuOptPropToken] = @AppMnuOptPropToken ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B2,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B3", "SELECT [AppMnuId], [AppMnuOptId], [AppMnuOptPropId], [AppMnuOptPropToken], [AppMnuOptPropValue], [RepId], [AppId] FROM gam.[AppMenuOptionProp] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptPropId] = @AppMnuOptPropId AND [AppMnuOptPropToken] = @AppMnuOptPropToken ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B3,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B4", "SELECT [AppMnuId], [AppMnuOptId], [AppMnuOptLngId], [AppMnuOptNameLng], [AppMnuOptDscLng], [RepId], [AppId] FROM gam.[AppMenuOptionLng] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptLngId] = @AppMnuOptLngId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B4,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B5", "SELECT [AppMnuId], [AppMnuOptId], [AppMnuOptLngId], [AppMnuOptNameLng], [AppMnuOptDscLng], [RepId], [AppId] FROM gam.[AppMenuOptionLng] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptLngId] = @AppMnuOptLngId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B5,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B6", "SELECT [AppMnuOptId], [AppMnuOptGUID], [AppMnuOptOrder], [AppMnuOptName], [AppMnuOptDsc], [AppMnuOptType], [AppMnuOptResource], [AppMnuOptRelPrmPar], [AppMnuOptCreDate], [AppMnuOptCreUser], [AppMnuOptUpdDate], [AppMnuOptUpdUser], [RepId], [AppId], [AppMnuId], [AppMnuOptRelAppId], [AppMnuOptRelMnuId], [AppMnuOptRelPrmGUID] FROM gam.[AppMenuOption] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B6,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B7", "SELECT [AppMnuOptId], [AppMnuOptGUID], [AppMnuOptOrder], [AppMnuOptName], [AppMnuOptDsc], [AppMnuOptType], [AppMnuOptResource], [AppMnuOptRelPrmPar], [AppMnuOptCreDate], [AppMnuOptCreUser], [AppMnuOptUpdDate], [AppMnuOptUpdUser], [RepId], [AppId], [AppMnuId], [AppMnuOptRelAppId], [AppMnuOptRelMnuId], [AppMnuOptRelPrmGUID] FROM gam.[AppMenuOption] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B7,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B8", "SELECT [RepId] FROM gam.[AppMenu] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B8,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B9", "SELECT [RepId] FROM gam.[AppMenu] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppMnuOptRelAppId AND [AppMnuId] = @AppMnuOptRelMnuId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B9,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B10", "SELECT [RepId] FROM gam.[AppPermission] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppMnuOptRelAppId AND [AppPrmGUID] = @AppMnuOptRelPrmGUID ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B10,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B11", "SELECT TM1.[AppMnuOptId], TM1.[AppMnuOptGUID], TM1.[AppMnuOptOrder], TM1.[AppMnuOptName], TM1.[AppMnuOptDsc], TM1.[AppMnuOptType], TM1.[AppMnuOptResource], TM1.[AppMnuOptRelPrmPar], TM1.[AppMnuOptCreDate], TM1.[AppMnuOptCreUser], TM1.[AppMnuOptUpdDate], TM1.[AppMnuOptUpdUser], TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptRelAppId], TM1.[AppMnuOptRelMnuId], TM1.[AppMnuOptRelPrmGUID] FROM gam.[AppMenuOption] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppMnuId] = @AppMnuId and TM1.[AppMnuOptId] = @AppMnuOptId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B11,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B12", "SELECT [RepId], [AppId], [AppMnuId], [AppMnuOptId] FROM gam.[AppMenuOption] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B12,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B13", "INSERT INTO gam.[AppMenuOption]([AppMnuOptId], [AppMnuOptGUID], [AppMnuOptOrder], [AppMnuOptName], [AppMnuOptDsc], [AppMnuOptType], [AppMnuOptResource], [AppMnuOptRelPrmPar], [AppMnuOptCreDate], [AppMnuOptCreUser], [AppMnuOptUpdDate], [AppMnuOptUpdUser], [RepId], [AppId], [AppMnuId], [AppMnuOptRelAppId], [AppMnuOptRelMnuId], [AppMnuOptRelPrmGUID]) VALUES(@AppMnuOptId, @AppMnuOptGUID, @AppMnuOptOrder, @AppMnuOptName, @AppMnuOptDsc, @AppMnuOptType, @AppMnuOptResource, @AppMnuOptRelPrmPar, @AppMnuOptCreDate, @AppMnuOptCreUser, @AppMnuOptUpdDate, @AppMnuOptUpdUser, @RepId, @AppId, @AppMnuId, @AppMnuOptRelAppId, @AppMnuOptRelMnuId, @AppMnuOptRelPrmGUID)", GxErrorMask.GX_NOMASK,prmBC001B13)
+					,new CursorDef("BC001B14", "UPDATE gam.[AppMenuOption] SET [AppMnuOptGUID]=@AppMnuOptGUID, [AppMnuOptOrder]=@AppMnuOptOrder, [AppMnuOptName]=@AppMnuOptName, [AppMnuOptDsc]=@AppMnuOptDsc, [AppMnuOptType]=@AppMnuOptType, [AppMnuOptResource]=@AppMnuOptResource, [AppMnuOptRelPrmPar]=@AppMnuOptRelPrmPar, [AppMnuOptCreDate]=@AppMnuOptCreDate, [AppMnuOptCreUser]=@AppMnuOptCreUser, [AppMnuOptUpdDate]=@AppMnuOptUpdDate, [AppMnuOptUpdUser]=@AppMnuOptUpdUser, [AppMnuOptRelAppId]=@AppMnuOptRelAppId, [AppMnuOptRelMnuId]=@AppMnuOptRelMnuId, [AppMnuOptRelPrmGUID]=@AppMnuOptRelPrmGUID  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId", GxErrorMask.GX_NOMASK,prmBC001B14)
+					,new CursorDef("BC001B15", "DELETE FROM gam.[AppMenuOption]  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId", GxErrorMask.GX_NOMASK,prmBC001B15)
+					,new CursorDef("BC001B16", "SELECT TM1.[AppMnuOptId], TM1.[AppMnuOptGUID], TM1.[AppMnuOptOrder], TM1.[AppMnuOptName], TM1.[AppMnuOptDsc], TM1.[AppMnuOptType], TM1.[AppMnuOptResource], TM1.[AppMnuOptRelPrmPar], TM1.[AppMnuOptCreDate], TM1.[AppMnuOptCreUser], TM1.[AppMnuOptUpdDate], TM1.[AppMnuOptUpdUser], TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptRelAppId], TM1.[AppMnuOptRelMnuId], TM1.[AppMnuOptRelPrmGUID] FROM gam.[AppMenuOption] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppMnuId] = @AppMnuId and TM1.[AppMnuOptId] = @AppMnuOptId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B16,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B17", "SELECT TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptLngId], TM1.[AppMnuOptNameLng], TM1.[AppMnuOptDscLng], TM1.[RepId], TM1.[AppId] FROM gam.[AppMenuOptionLng] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppMnuId] = @AppMnuId and TM1.[AppMnuOptId] = @AppMnuOptId and TM1.[AppMnuOptLngId] = @AppMnuOptLngId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptLngId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B17,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B18", "SELECT [RepId], [AppId], [AppMnuId], [AppMnuOptId], [AppMnuOptLngId] FROM gam.[AppMenuOptionLng] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptLngId] = @AppMnuOptLngId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B18,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B19", "INSERT INTO gam.[AppMenuOptionLng]([AppMnuId], [AppMnuOptId], [AppMnuOptLngId], [AppMnuOptNameLng], [AppMnuOptDscLng], [RepId], [AppId]) VALUES(@AppMnuId, @AppMnuOptId, @AppMnuOptLngId, @AppMnuOptNameLng, @AppMnuOptDscLng, @RepId, @AppId)", GxErrorMask.GX_NOMASK,prmBC001B19)
+					,new CursorDef("BC001B20", "UPDATE gam.[AppMenuOptionLng] SET [AppMnuOptNameLng]=@AppMnuOptNameLng, [AppMnuOptDscLng]=@AppMnuOptDscLng  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptLngId] = @AppMnuOptLngId", GxErrorMask.GX_NOMASK,prmBC001B20)
+					,new CursorDef("BC001B21", "DELETE FROM gam.[AppMenuOptionLng]  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptLngId] = @AppMnuOptLngId", GxErrorMask.GX_NOMASK,prmBC001B21)
+					,new CursorDef("BC001B22", "SELECT TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptLngId], TM1.[AppMnuOptNameLng], TM1.[AppMnuOptDscLng], TM1.[RepId], TM1.[AppId] FROM gam.[AppMenuOptionLng] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppMnuId] = @AppMnuId and TM1.[AppMnuOptId] = @AppMnuOptId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptLngId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B22,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B23", "SELECT TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptPropId], TM1.[AppMnuOptPropToken], TM1.[AppMnuOptPropValue], TM1.[RepId], TM1.[AppId] FROM gam.[AppMenuOptionProp] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppMnuId] = @AppMnuId and TM1.[AppMnuOptId] = @AppMnuOptId and TM1.[AppMnuOptPropId] = @AppMnuOptPropId and TM1.[AppMnuOptPropToken] = @AppMnuOptPropToken ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptPropId], TM1.[AppMnuOptPropToken]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B23,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B24", "SELECT [RepId], [AppId], [AppMnuId], [AppMnuOptId], [AppMnuOptPropId], [AppMnuOptPropToken] FROM gam.[AppMenuOptionProp] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptPropId] = @AppMnuOptPropId AND [AppMnuOptPropToken] = @AppMnuOptPropToken ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B24,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B25", "INSERT INTO gam.[AppMenuOptionProp]([AppMnuId], [AppMnuOptId], [AppMnuOptPropId], [AppMnuOptPropToken], [AppMnuOptPropValue], [RepId], [AppId]) VALUES(@AppMnuId, @AppMnuOptId, @AppMnuOptPropId, @AppMnuOptPropToken, @AppMnuOptPropValue, @RepId, @AppId)", GxErrorMask.GX_NOMASK,prmBC001B25)
+					,new CursorDef("BC001B26", "UPDATE gam.[AppMenuOptionProp] SET [AppMnuOptPropValue]=@AppMnuOptPropValue  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptPropId] = @AppMnuOptPropId AND [AppMnuOptPropToken] = @AppMnuOptPropToken", GxErrorMask.GX_NOMASK,prmBC001B26)
+					,new CursorDef("BC001B27", "DELETE FROM gam.[AppMenuOptionProp]  WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId AND [AppMnuOptId] = @AppMnuOptId AND [AppMnuOptPropId] = @AppMnuOptPropId AND [AppMnuOptPropToken] = @AppMnuOptPropToken", GxErrorMask.GX_NOMASK,prmBC001B27)
+					,new CursorDef("BC001B28", "SELECT TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptPropId], TM1.[AppMnuOptPropToken], TM1.[AppMnuOptPropValue], TM1.[RepId], TM1.[AppId] FROM gam.[AppMenuOptionProp] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppId] = @AppId and TM1.[AppMnuId] = @AppMnuId and TM1.[AppMnuOptId] = @AppMnuOptId ORDER BY TM1.[RepId], TM1.[AppId], TM1.[AppMnuId], TM1.[AppMnuOptId], TM1.[AppMnuOptPropId], TM1.[AppMnuOptPropToken]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B28,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001B29", "SELECT [RepId] FROM gam.[AppMenu] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppId AND [AppMnuId] = @AppMnuId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001B29,1, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
 
 		public void getResults( int cursor ,
-                              GeneXus.Data.NTier.IFieldGetter rslt ,
+                              IFieldGetter rslt ,
                               Object[] buf)
 		{
 			switch ( cursor )

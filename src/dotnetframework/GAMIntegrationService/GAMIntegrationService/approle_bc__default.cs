@@ -1,15 +1,18 @@
 using System;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Security.API
 {
-	public class approle_bc__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public class approle_bc__default : DataStoreHelperBase, IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
-		public GeneXus.Data.NTier.ICursor[] getCursors( )
+		private static CursorDef[] def;
+		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[] {new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[7]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[8]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[9]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[10]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[11]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[12]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[13]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[14]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[15]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[16]),new GeneXus.Data.NTier.ADO.UpdateCursor(def[17]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[18]),new GeneXus.Data.NTier.ADO.ForEachCursor(def[19])
+			return new Cursor[] {new ForEachCursor(def[0]),new ForEachCursor(def[1]),new ForEachCursor(def[2]),new ForEachCursor(def[3]),new ForEachCursor(def[4]),new ForEachCursor(def[5]),new ForEachCursor(def[6]),new ForEachCursor(def[7]),new ForEachCursor(def[8]),new UpdateCursor(def[9]),new UpdateCursor(def[10]),new UpdateCursor(def[11]),new ForEachCursor(def[12]),new ForEachCursor(def[13]),new ForEachCursor(def[14]),new ForEachCursor(def[15]),new UpdateCursor(def[16]),new UpdateCursor(def[17]),new ForEachCursor(def[18]),new ForEachCursor(def[19])
 			};
 		}
 
@@ -19,163 +22,163 @@ namespace GeneXus.Security.API
 			{
 				Object[] prmBC00122;
 				 prmBC00122 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRestToken",GXType.NVarChar,60,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRestToken",GXType.NVarChar,60,0)
 				} ;
 				Object[] prmBC00123;
 				 prmBC00123 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRestToken",GXType.NVarChar,60,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRestToken",GXType.NVarChar,60,0)
 				} ;
 				Object[] prmBC00124;
 				 prmBC00124 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC00125;
 				 prmBC00125 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC00126;
 				 prmBC00126 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC00127;
 				 prmBC00127 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC00128;
 				 prmBC00128 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleTokenTypeGUID",GXType.VarChar,40,0){Nullable=true}
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleTokenTypeGUID",GXType.VarChar,40,0){Nullable=true}
 				} ;
 				Object[] prmBC00129;
 				 prmBC00129 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001210;
 				 prmBC001210 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001211;
 				 prmBC001211 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AppRoleCreDate",GXType.DateTime,8,5){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleCreUser",GXType.NVarChar,250,60){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleUpdDate",GXType.DateTime,8,5){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleUpdUser",GXType.NVarChar,250,60){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleTokenTypeGUID",GXType.VarChar,40,0){Nullable=true}
+				new ParDef("@AppRoleCreDate",GXType.DateTime,8,5){Nullable=true} ,
+				new ParDef("@AppRoleCreUser",GXType.NVarChar,250,60){Nullable=true} ,
+				new ParDef("@AppRoleUpdDate",GXType.DateTime,8,5){Nullable=true} ,
+				new ParDef("@AppRoleUpdUser",GXType.NVarChar,250,60){Nullable=true} ,
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleTokenTypeGUID",GXType.VarChar,40,0){Nullable=true}
 				} ;
 				Object[] prmBC001212;
 				 prmBC001212 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AppRoleCreDate",GXType.DateTime,8,5){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleCreUser",GXType.NVarChar,250,60){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleUpdDate",GXType.DateTime,8,5){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleUpdUser",GXType.NVarChar,250,60){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleTokenTypeGUID",GXType.VarChar,40,0){Nullable=true} ,
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0)
+				new ParDef("@AppRoleCreDate",GXType.DateTime,8,5){Nullable=true} ,
+				new ParDef("@AppRoleCreUser",GXType.NVarChar,250,60){Nullable=true} ,
+				new ParDef("@AppRoleUpdDate",GXType.DateTime,8,5){Nullable=true} ,
+				new ParDef("@AppRoleUpdUser",GXType.NVarChar,250,60){Nullable=true} ,
+				new ParDef("@AppRoleTokenTypeGUID",GXType.VarChar,40,0){Nullable=true} ,
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001213;
 				 prmBC001213 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001214;
 				 prmBC001214 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001215;
 				 prmBC001215 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001216;
 				 prmBC001216 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRestToken",GXType.NVarChar,60,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRestToken",GXType.NVarChar,60,0)
 				} ;
 				Object[] prmBC001217;
 				 prmBC001217 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRestToken",GXType.NVarChar,60,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRestToken",GXType.NVarChar,60,0)
 				} ;
 				Object[] prmBC001218;
 				 prmBC001218 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRestToken",GXType.NVarChar,60,0) ,
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0)
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRestToken",GXType.NVarChar,60,0) ,
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001219;
 				 prmBC001219 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRestToken",GXType.NVarChar,60,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRestToken",GXType.NVarChar,60,0)
 				} ;
 				Object[] prmBC001220;
 				 prmBC001220 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleRoleId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0) ,
+				new ParDef("@AppRoleRoleId",GXType.Int64,12,0)
 				} ;
 				Object[] prmBC001221;
 				 prmBC001221 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("@RepId",GXType.Int32,9,0) ,
-				new GeneXus.Data.ADO.ParDef("@AppRoleAppId",GXType.Int64,12,0)
+				new ParDef("@RepId",GXType.Int32,9,0) ,
+				new ParDef("@AppRoleAppId",GXType.Int64,12,0)
 				} ;
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("BC00122", "SELECT [AppRoleRoleId], [AppRoleRestToken], [RepId], [AppRoleAppId] FROM gam.[AppRoleRest] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId AND [AppRoleRestToken] = @AppRoleRestToken ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00122,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00123", "SELECT [AppRoleRoleId], [AppRoleRestToken], [RepId], [AppRoleAppId] FROM gam.[AppRoleRest] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId AND [AppRoleRestToken] = @AppRoleRestToken ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00123,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00124", "SELECT [AppRoleCreDate], [AppRoleCreUser], [AppRoleUpdDate], [AppRoleUpdUser], [RepId], [AppRoleRoleId], [AppRoleAppId], [AppRoleTokenTypeGUID] FROM gam.[AppRole] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00124,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00125", "SELECT [AppRoleCreDate], [AppRoleCreUser], [AppRoleUpdDate], [AppRoleUpdUser], [RepId], [AppRoleRoleId], [AppRoleAppId], [AppRoleTokenTypeGUID] FROM gam.[AppRole] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00125,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00126", "SELECT [RoleGUID] AS AppRoleRoleGUID, [RoleExtId] AS AppRoleRoleExtId, [RoleName] AS AppRoleRoleName, [RoleDsc] AS AppRoleRoleDsc, [SecPolId] AS AppRoleRoleSecPolId FROM gam.[Role] WITH (NOLOCK) WHERE [RepId] = @RepId AND [RoleId] = @AppRoleRoleId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00126,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00127", "SELECT [RepId] FROM gam.[Application] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppRoleAppId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00127,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00128", "SELECT [RepId] FROM gam.[AppPrmTokenType] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppRoleAppId AND [AppPrmTokenTypeGUID] = @AppRoleTokenTypeGUID ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00128,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC00129", "SELECT T2.[RoleGUID] AS AppRoleRoleGUID, T2.[RoleExtId] AS AppRoleRoleExtId, T2.[RoleName] AS AppRoleRoleName, T2.[RoleDsc] AS AppRoleRoleDsc, TM1.[AppRoleCreDate], TM1.[AppRoleCreUser], TM1.[AppRoleUpdDate], TM1.[AppRoleUpdUser], TM1.[RepId], TM1.[AppRoleRoleId], TM1.[AppRoleAppId], TM1.[AppRoleTokenTypeGUID], T2.[SecPolId] AS AppRoleRoleSecPolId FROM (gam.[AppRole] TM1 WITH (NOLOCK) INNER JOIN gam.[Role] T2 WITH (NOLOCK) ON T2.[RepId] = TM1.[RepId] AND T2.[RoleId] = TM1.[AppRoleRoleId]) WHERE TM1.[RepId] = @RepId and TM1.[AppRoleRoleId] = @AppRoleRoleId and TM1.[AppRoleAppId] = @AppRoleAppId ORDER BY TM1.[RepId], TM1.[AppRoleAppId], TM1.[AppRoleRoleId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC00129,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001210", "SELECT [RepId], [AppRoleAppId], [AppRoleRoleId] FROM gam.[AppRole] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001210,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001211", "INSERT INTO gam.[AppRole]([AppRoleCreDate], [AppRoleCreUser], [AppRoleUpdDate], [AppRoleUpdUser], [RepId], [AppRoleRoleId], [AppRoleAppId], [AppRoleTokenTypeGUID]) VALUES(@AppRoleCreDate, @AppRoleCreUser, @AppRoleUpdDate, @AppRoleUpdUser, @RepId, @AppRoleRoleId, @AppRoleAppId, @AppRoleTokenTypeGUID)", GxErrorMask.GX_NOMASK,prmBC001211)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001212", "UPDATE gam.[AppRole] SET [AppRoleCreDate]=@AppRoleCreDate, [AppRoleCreUser]=@AppRoleCreUser, [AppRoleUpdDate]=@AppRoleUpdDate, [AppRoleUpdUser]=@AppRoleUpdUser, [AppRoleTokenTypeGUID]=@AppRoleTokenTypeGUID  WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId", GxErrorMask.GX_NOMASK,prmBC001212)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001213", "DELETE FROM gam.[AppRole]  WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId", GxErrorMask.GX_NOMASK,prmBC001213)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001214", "SELECT [RoleGUID] AS AppRoleRoleGUID, [RoleExtId] AS AppRoleRoleExtId, [RoleName] AS AppRoleRoleName, [RoleDsc] AS AppRoleRoleDsc, [SecPolId] AS AppRoleRoleSecPolId FROM gam.[Role] WITH (NOLOCK) WHERE [RepId] = @RepId AND [RoleId] = @AppRoleRoleId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001214,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001215", "SELECT T2.[RoleGUID] AS AppRoleRoleGUID, T2.[RoleExtId] AS AppRoleRoleExtId, T2.[RoleName] AS AppRoleRoleName, T2.[RoleDsc] AS AppRoleRoleDsc, TM1.[AppRoleCreDate], TM1.[AppRoleCreUser], TM1.[AppRoleUpdDate], TM1.[AppRoleUpdUser], TM1.[RepId], TM1.[AppRoleRoleId], TM1.[AppRoleAppId], TM1.[AppRoleTokenTypeGUID], T2.[SecPolId] AS AppRoleRoleSecPolId FROM (gam.[AppRole] TM1 WITH (NOLOCK) INNER JOIN gam.[Role] T2 WITH (NOLOCK) ON T2.[RepId] = TM1.[RepId] AND T2.[RoleId] = TM1.[AppRoleRoleId]) WHERE TM1.[RepId] = @RepId and TM1.[AppRoleRoleId] = @AppRoleRoleId and TM1.[AppRoleAppId] = @AppRoleAppId ORDER BY TM1.[RepId], TM1.[AppRoleAppId], TM1.[AppRoleRoleId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001215,100, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001216", "SELECT TM1.[AppRoleRoleId], TM1.[AppRoleRestToken], TM1.[RepId], TM1.[AppRoleAppId] FROM gam.[AppRoleRest] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppRoleAppId] = @AppRoleAppId and TM1.[AppRoleRoleId] = @AppRoleRoleId and TM1.[AppRoleRestToken] = @AppRoleRestToken ORDER BY TM1.[RepId], TM1.[AppRoleAppId], TM1.[AppRoleRoleId], TM1.[AppRoleRestToken]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001216,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001217", "SELECT [RepId], [AppRoleAppId], [AppRoleRoleId], [AppRoleRestToken] FROM gam.[AppRoleRest] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId AND [AppRoleRestToken] = @AppRoleRestToken ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001217,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001218", "INSERT INTO gam.[AppRoleRest]([AppRoleRoleId], [AppRoleRestToken], [RepId], [AppRoleAppId]) VALUES(@AppRoleRoleId, @AppRoleRestToken, @RepId, @AppRoleAppId)", GxErrorMask.GX_NOMASK,prmBC001218)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001219", "DELETE FROM gam.[AppRoleRest]  WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId AND [AppRoleRestToken] = @AppRoleRestToken", GxErrorMask.GX_NOMASK,prmBC001219)
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001220", "SELECT TM1.[AppRoleRoleId], TM1.[AppRoleRestToken], TM1.[RepId], TM1.[AppRoleAppId] FROM gam.[AppRoleRest] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppRoleAppId] = @AppRoleAppId and TM1.[AppRoleRoleId] = @AppRoleRoleId ORDER BY TM1.[RepId], TM1.[AppRoleAppId], TM1.[AppRoleRoleId], TM1.[AppRoleRestToken]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001220,100, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("BC001221", "SELECT [RepId] FROM gam.[Application] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppRoleAppId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001221,1, GxCacheFrequency.OFF ,true,false )
+				def= new CursorDef[] {
+					new CursorDef("BC00122", "SELECT [AppRoleRoleId], [AppRoleRestToken], [RepId], [AppRoleAppId] FROM gam.[AppRoleRest] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId AND [AppRoleRestToken] = @AppRoleRestToken ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00122,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00123", "SELECT [AppRoleRoleId], [AppRoleRestToken], [RepId], [AppRoleAppId] FROM gam.[AppRoleRest] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId AND [AppRoleRestToken] = @AppRoleRestToken ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00123,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00124", "SELECT [AppRoleCreDate], [AppRoleCreUser], [AppRoleUpdDate], [AppRoleUpdUser], [RepId], [AppRoleRoleId], [AppRoleAppId], [AppRoleTokenTypeGUID] FROM gam.[AppRole] WITH (UPDLOCK) WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00124,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00125", "SELECT [AppRoleCreDate], [AppRoleCreUser], [AppRoleUpdDate], [AppRoleUpdUser], [RepId], [AppRoleRoleId], [AppRoleAppId], [AppRoleTokenTypeGUID] FROM gam.[AppRole] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00125,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00126", "SELECT [RoleGUID] AS AppRoleRoleGUID, [RoleExtId] AS AppRoleRoleExtId, [RoleName] AS AppRoleRoleName, [RoleDsc] AS AppRoleRoleDsc, [SecPolId] AS AppRoleRoleSecPolId FROM gam.[Role] WITH (NOLOCK) WHERE [RepId] = @RepId AND [RoleId] = @AppRoleRoleId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00126,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00127", "SELECT [RepId] FROM gam.[Application] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppRoleAppId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00127,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00128", "SELECT [RepId] FROM gam.[AppPrmTokenType] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppRoleAppId AND [AppPrmTokenTypeGUID] = @AppRoleTokenTypeGUID ",true, GxErrorMask.GX_NOMASK, false, this,prmBC00128,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC00129", "SELECT T2.[RoleGUID] AS AppRoleRoleGUID, T2.[RoleExtId] AS AppRoleRoleExtId, T2.[RoleName] AS AppRoleRoleName, T2.[RoleDsc] AS AppRoleRoleDsc, TM1.[AppRoleCreDate], TM1.[AppRoleCreUser], TM1.[AppRoleUpdDate], TM1.[AppRoleUpdUser], TM1.[RepId], TM1.[AppRoleRoleId], TM1.[AppRoleAppId], TM1.[AppRoleTokenTypeGUID], T2.[SecPolId] AS AppRoleRoleSecPolId FROM (gam.[AppRole] TM1 WITH (NOLOCK) INNER JOIN gam.[Role] T2 WITH (NOLOCK) ON T2.[RepId] = TM1.[RepId] AND T2.[RoleId] = TM1.[AppRoleRoleId]) WHERE TM1.[RepId] = @RepId and TM1.[AppRoleRoleId] = @AppRoleRoleId and TM1.[AppRoleAppId] = @AppRoleAppId ORDER BY TM1.[RepId], TM1.[AppRoleAppId], TM1.[AppRoleRoleId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC00129,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001210", "SELECT [RepId], [AppRoleAppId], [AppRoleRoleId] FROM gam.[AppRole] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001210,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001211", "INSERT INTO gam.[AppRole]([AppRoleCreDate], [AppRoleCreUser], [AppRoleUpdDate], [AppRoleUpdUser], [RepId], [AppRoleRoleId], [AppRoleAppId], [AppRoleTokenTypeGUID]) VALUES(@AppRoleCreDate, @AppRoleCreUser, @AppRoleUpdDate, @AppRoleUpdUser, @RepId, @AppRoleRoleId, @AppRoleAppId, @AppRoleTokenTypeGUID)", GxErrorMask.GX_NOMASK,prmBC001211)
+					,new CursorDef("BC001212", "UPDATE gam.[AppRole] SET [AppRoleCreDate]=@AppRoleCreDate, [AppRoleCreUser]=@AppRoleCreUser, [AppRoleUpdDate]=@AppRoleUpdDate, [AppRoleUpdUser]=@AppRoleUpdUser, [AppRoleTokenTypeGUID]=@AppRoleTokenTypeGUID  WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId", GxErrorMask.GX_NOMASK,prmBC001212)
+					,new CursorDef("BC001213", "DELETE FROM gam.[AppRole]  WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId", GxErrorMask.GX_NOMASK,prmBC001213)
+					,new CursorDef("BC001214", "SELECT [RoleGUID] AS AppRoleRoleGUID, [RoleExtId] AS AppRoleRoleExtId, [RoleName] AS AppRoleRoleName, [RoleDsc] AS AppRoleRoleDsc, [SecPolId] AS AppRoleRoleSecPolId FROM gam.[Role] WITH (NOLOCK) WHERE [RepId] = @RepId AND [RoleId] = @AppRoleRoleId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001214,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001215", "SELECT T2.[RoleGUID] AS AppRoleRoleGUID, T2.[RoleExtId] AS AppRoleRoleExtId, T2.[RoleName] AS AppRoleRoleName, T2.[RoleDsc] AS AppRoleRoleDsc, TM1.[AppRoleCreDate], TM1.[AppRoleCreUser], TM1.[AppRoleUpdDate], TM1.[AppRoleUpdUser], TM1.[RepId], TM1.[AppRoleRoleId], TM1.[AppRoleAppId], TM1.[AppRoleTokenTypeGUID], T2.[SecPolId] AS AppRoleRoleSecPolId FROM (gam.[AppRole] TM1 WITH (NOLOCK) INNER JOIN gam.[Role] T2 WITH (NOLOCK) ON T2.[RepId] = TM1.[RepId] AND T2.[RoleId] = TM1.[AppRoleRoleId]) WHERE TM1.[RepId] = @RepId and TM1.[AppRoleRoleId] = @AppRoleRoleId and TM1.[AppRoleAppId] = @AppRoleAppId ORDER BY TM1.[RepId], TM1.[AppRoleAppId], TM1.[AppRoleRoleId]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001215,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001216", "SELECT TM1.[AppRoleRoleId], TM1.[AppRoleRestToken], TM1.[RepId], TM1.[AppRoleAppId] FROM gam.[AppRoleRest] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppRoleAppId] = @AppRoleAppId and TM1.[AppRoleRoleId] = @AppRoleRoleId and TM1.[AppRoleRestToken] = @AppRoleRestToken ORDER BY TM1.[RepId], TM1.[AppRoleAppId], TM1.[AppRoleRoleId], TM1.[AppRoleRestToken]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001216,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001217", "SELECT [RepId], [AppRoleAppId], [AppRoleRoleId], [AppRoleRestToken] FROM gam.[AppRoleRest] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId AND [AppRoleRestToken] = @AppRoleRestToken ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001217,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001218", "INSERT INTO gam.[AppRoleRest]([AppRoleRoleId], [AppRoleRestToken], [RepId], [AppRoleAppId]) VALUES(@AppRoleRoleId, @AppRoleRestToken, @RepId, @AppRoleAppId)", GxErrorMask.GX_NOMASK,prmBC001218)
+					,new CursorDef("BC001219", "DELETE FROM gam.[AppRoleRest]  WHERE [RepId] = @RepId AND [AppRoleAppId] = @AppRoleAppId AND [AppRoleRoleId] = @AppRoleRoleId AND [AppRoleRestToken] = @AppRoleRestToken", GxErrorMask.GX_NOMASK,prmBC001219)
+					,new CursorDef("BC001220", "SELECT TM1.[AppRoleRoleId], TM1.[AppRoleRestToken], TM1.[RepId], TM1.[AppRoleAppId] FROM gam.[AppRoleRest] TM1 WITH (NOLOCK) WHERE TM1.[RepId] = @RepId and TM1.[AppRoleAppId] = @AppRoleAppId and TM1.[AppRoleRoleId] = @AppRoleRoleId ORDER BY TM1.[RepId], TM1.[AppRoleAppId], TM1.[AppRoleRoleId], TM1.[AppRoleRestToken]",true, GxErrorMask.GX_NOMASK, false, this,prmBC001220,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("BC001221", "SELECT [RepId] FROM gam.[Application] WITH (NOLOCK) WHERE [RepId] = @RepId AND [AppId] = @AppRoleAppId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC001221,1, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
 
 		public void getResults( int cursor ,
-                              GeneXus.Data.NTier.IFieldGetter rslt ,
+                              IFieldGetter rslt ,
                               Object[] buf)
 		{
 			switch ( cursor )
