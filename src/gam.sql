@@ -1,5 +1,11 @@
 -- The GAM database (GeneXus Access Manager): every table and column that the SQL of the built files uses.
 -- SQLite reads it when it makes a new database; keys are those the UPDATE and DELETE statements look rows up by.
+CREATE TABLE "AppAuthReq" (
+  RepId INTEGER,
+  AppAuthReqId TEXT,
+  AppId,
+  AppPrmGUID
+);
 CREATE TABLE "AppEnvironment" (
   AppEnvGUID TEXT,
   AppId INTEGER,
@@ -19,54 +25,88 @@ CREATE TABLE "AppEnvironment" (
   AppEnvUpdDate TEXT,
   PRIMARY KEY (RepId, AppId, AppEnvId)
 );
-CREATE TABLE "AppMenu" (
-  AppMnuName,
-  AppMnuGUID TEXT,
+CREATE TABLE "AppEnvironmentLng" (
+  AppEnvId INTEGER,
+  AppEnvLngId TEXT,
+  AppEnvNameLng TEXT,
+  AppEnvDscLng TEXT,
   RepId INTEGER,
   AppId INTEGER,
+  PRIMARY KEY (RepId, AppId, AppEnvId, AppEnvLngId)
+);
+CREATE TABLE "AppMenu" (
   AppMnuId INTEGER,
+  AppMnuGUID TEXT,
+  AppMnuToken TEXT,
+  AppMnuName TEXT,
+  AppMnuDsc TEXT,
   AppMnuSerOpt INTEGER,
+  AppMnuCreDate TEXT,
+  AppMnuCreUser TEXT,
+  AppMnuUpdDate TEXT,
+  AppMnuUpdUser TEXT,
+  RepId INTEGER,
+  AppId INTEGER,
   PRIMARY KEY (RepId, AppId, AppMnuId)
 );
 CREATE TABLE "AppMenuLng" (
+  AppMnuId INTEGER,
+  AppMnuLngId TEXT,
+  AppMnuNameLng TEXT,
+  AppMnuDscLng TEXT,
   RepId INTEGER,
-  AppId NUMERIC,
-  AppMnuId NUMERIC,
-  PRIMARY KEY (RepId, AppId, AppMnuId)
+  AppId INTEGER,
+  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuLngId)
 );
 CREATE TABLE "AppMenuOption" (
   RepId INTEGER,
-  AppMnuOptRelAppId,
-  AppMnuOptRelPrmGUID,
-  AppMnuOptType,
-  AppMnuOptResource TEXT,
-  AppMnuOptRelPrmPar TEXT,
   AppId INTEGER,
   AppMnuId INTEGER,
   AppMnuOptId INTEGER,
-  AppMnuOptName,
+  AppMnuOptRelAppId INTEGER,
+  AppMnuOptRelMnuId INTEGER,
+  AppMnuOptRelPrmGUID TEXT,
+  AppMnuOptType TEXT,
+  AppMnuOptResource TEXT,
+  AppMnuOptRelPrmPar TEXT,
+  AppMnuOptName TEXT,
   AppMnuOptGUID TEXT,
+  AppMnuOptOrder INTEGER,
+  AppMnuOptDsc TEXT,
+  AppMnuOptCreDate TEXT,
+  AppMnuOptCreUser TEXT,
+  AppMnuOptUpdDate TEXT,
+  AppMnuOptUpdUser TEXT,
   PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId)
 );
 CREATE TABLE "AppMenuOptionLng" (
   RepId INTEGER,
-  AppId NUMERIC,
-  AppMnuId NUMERIC,
-  AppMnuOptId NUMERIC,
-  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId)
+  AppId INTEGER,
+  AppMnuId INTEGER,
+  AppMnuOptId INTEGER,
+  AppMnuOptLngId TEXT,
+  AppMnuOptNameLng TEXT,
+  AppMnuOptDscLng TEXT,
+  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId, AppMnuOptLngId)
 );
 CREATE TABLE "AppMenuOptionProp" (
   RepId INTEGER,
-  AppId NUMERIC,
-  AppMnuId NUMERIC,
-  AppMnuOptId NUMERIC,
-  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId)
+  AppId INTEGER,
+  AppMnuId INTEGER,
+  AppMnuOptId INTEGER,
+  AppMnuOptPropId TEXT,
+  AppMnuOptPropToken TEXT,
+  AppMnuOptPropValue TEXT,
+  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId, AppMnuOptPropId, AppMnuOptPropToken)
 );
 CREATE TABLE "AppMenuProp" (
+  AppMnuId INTEGER,
+  AppMnuPropId TEXT,
+  AppMnuPropToken TEXT,
+  APPMnuPropValue TEXT,
   RepId INTEGER,
-  AppId NUMERIC,
-  AppMnuId NUMERIC,
-  PRIMARY KEY (RepId, AppId, AppMnuId)
+  AppId INTEGER,
+  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuPropId, AppMnuPropToken)
 );
 CREATE TABLE "AppPermission" (
   AppPrmName TEXT,
@@ -81,22 +121,32 @@ CREATE TABLE "AppPermission" (
   AppPrmDefType TEXT,
   AppPrmCreDate TEXT,
   AppPrmCreUser TEXT,
-  AppPrmCurEnvId NUMERIC,
+  AppPrmCurEnvId INTEGER,
   AppPrmTokenTypeGUID TEXT,
   AppPrmPgmPar TEXT,
   PRIMARY KEY (RepId, AppId, AppPrmGUID)
 );
 CREATE TABLE "AppPermissionLng" (
   RepId INTEGER,
-  AppId NUMERIC,
+  AppId INTEGER,
   AppPrmGUID TEXT,
-  PRIMARY KEY (RepId, AppId, AppPrmGUID)
+  AppPrmLngId TEXT,
+  AppPrmNameLng TEXT,
+  AppPrmDscLng TEXT,
+  PRIMARY KEY (RepId, AppId, AppPrmGUID, AppPrmLngId)
 );
 CREATE TABLE "AppPermissionProp" (
   RepId INTEGER,
-  AppId NUMERIC,
+  AppId INTEGER,
   AppPrmGUID TEXT,
-  PRIMARY KEY (RepId, AppId, AppPrmGUID)
+  AppPrmPropId TEXT,
+  AppPrmPropToken TEXT,
+  AppPrmPropCreUser TEXT,
+  AppPrmPropCreDate TEXT,
+  AppPrmPropUpdUser TEXT,
+  AppPrmPropUpdDate TEXT,
+  AppPrmPropValue TEXT,
+  PRIMARY KEY (RepId, AppId, AppPrmGUID, AppPrmPropId, AppPrmPropToken)
 );
 CREATE TABLE "AppPrmMemPrm" (
   RepId INTEGER,
@@ -145,19 +195,42 @@ CREATE TABLE "AppRole" (
   RepId INTEGER,
   AppRoleAppId INTEGER,
   AppRoleRoleId INTEGER,
-  AppRoleTokenTypeGUID,
+  AppRoleTokenTypeGUID TEXT,
+  AppRoleCreDate TEXT,
+  AppRoleCreUser TEXT,
+  AppRoleUpdDate TEXT,
+  AppRoleUpdUser TEXT,
   PRIMARY KEY (RepId, AppRoleAppId, AppRoleRoleId)
 );
 CREATE TABLE "AppRoleRest" (
+  AppRoleRoleId INTEGER,
   AppRoleRestToken TEXT,
-  AppRoleRoleId NUMERIC,
-  AppRoleAppId NUMERIC,
   RepId INTEGER,
+  AppRoleAppId INTEGER,
   PRIMARY KEY (RepId, AppRoleAppId, AppRoleRoleId, AppRoleRestToken)
 );
+CREATE TABLE "AppTypeAct" (
+  AppTypeActName TEXT,
+  RepId,
+  AppTypeId,
+  AppTypeActId
+);
+CREATE TABLE "AppTypePrm" (
+  AppTypeResId INTEGER,
+  AppTypeActId INTEGER,
+  RepId,
+  AppTypeId,
+  AppTypePrmId
+);
+CREATE TABLE "AppTypeRes" (
+  AppTypeResName TEXT,
+  RepId,
+  AppTypeId,
+  AppTypeResId
+);
 CREATE TABLE "Application" (
-  AppId INTEGER,
   RepId INTEGER,
+  AppId INTEGER,
   AppAccessReqPrm INTEGER,
   AppCliId TEXT,
   AppName TEXT,
@@ -221,6 +294,12 @@ CREATE TABLE "AuthenticationType" (
   AutTypeDsc TEXT,
   PRIMARY KEY (RepId, AutTypeName)
 );
+CREATE TABLE "OauthGrantUserApp" (
+  RepId INTEGER,
+  OGUserAppCode TEXT,
+  AppId,
+  AppPrmGUID
+);
 CREATE TABLE "Repository" (
   RepGUID TEXT,
   RepId INTEGER,
@@ -265,10 +344,14 @@ CREATE TABLE "Role" (
   RoleExtId TEXT,
   RoleId INTEGER,
   RepId INTEGER,
-  RoleName TEXT,
-  RoleCreUser TEXT,
-  RoleUpdUser TEXT,
   RoleGUID TEXT,
+  RoleName TEXT,
+  RoleCreDate,
+  RoleCreUser TEXT,
+  RoleUpdDate,
+  RoleUpdUser TEXT,
+  SecPolId,
+  RoleDsc,
   RoleSecPolId INTEGER,
   PRIMARY KEY (RepId, RoleId)
 );
@@ -301,6 +384,43 @@ CREATE TABLE "RoleAppPrmProp" (
   RoleAppPrmPropUpdUser TEXT,
   RoleAppPrmPropValue TEXT,
   PRIMARY KEY (RepId, RoleId, AppId, AppPrmGUID, RoleAppPrmToken, RoleAppPrmPropId, RoleAppPrmPropToken)
+);
+CREATE TABLE "RoleAppTypePrm" (
+  RoleAppTypePrmAllItems INTEGER,
+  RoleAppTypePrmType TEXT,
+  RoleAppTypePrmInh INTEGER,
+  RoleAppTypePrmCreDate TEXT,
+  RoleAppTypePrmCreUser TEXT,
+  RoleAppTypePrmUpdDate TEXT,
+  RoleAppTypePrmUpdUser TEXT,
+  RepId INTEGER,
+  RoleId INTEGER,
+  AppTypeId INTEGER,
+  AppTypePrmId INTEGER,
+  PRIMARY KEY (RepId, RoleId, AppTypeId, AppTypePrmId)
+);
+CREATE TABLE "RoleAppTypePrmProp" (
+  RoleId INTEGER,
+  AppTypeId INTEGER,
+  AppTypePrmId INTEGER,
+  RoleAppTypePrmPropId TEXT,
+  RoleAppTypePrmPropUpdDate TEXT,
+  RoleAppTypePrmPropValue TEXT,
+  RoleAppTypePrmPropCreDate TEXT,
+  RoleAppTypePrmPropCreUser TEXT,
+  RoleAppTypePrmPropUpdUser TEXT,
+  RepId INTEGER,
+  PRIMARY KEY (RepId, RoleId, AppTypeId, AppTypePrmId, RoleAppTypePrmPropId)
+);
+CREATE TABLE "RoleMemRole" (
+  RoleMemRoleCreDate TEXT,
+  RoleMemRoleCreUser TEXT,
+  RoleMemRoleUpdDate TEXT,
+  RoleMemRoleUpdUser TEXT,
+  RepId INTEGER,
+  RoleMemRoleParent INTEGER,
+  RoleMemRoleChild INTEGER,
+  PRIMARY KEY (RepId, RoleMemRoleParent, RoleMemRoleChild)
 );
 CREATE TABLE "SecurityPolicy" (
   SecPolId INTEGER,
