@@ -1,5 +1,11 @@
 -- The GAM database (GeneXus Access Manager): every table and column that the SQL of the built files uses.
 -- SQLite reads it when it makes a new database; keys are those the UPDATE and DELETE statements look rows up by.
+CREATE TABLE "AppAuthReq" (
+  RepId INTEGER,
+  AppId,
+  AppAuthReqId TEXT,
+  AppPrmGUID
+);
 CREATE TABLE "AppEnvironment" (
   AppEnvSrvVirDir TEXT,
   AppEnvName TEXT,
@@ -21,54 +27,88 @@ CREATE TABLE "AppEnvironment" (
   AppEnvUpdDateAux,
   PRIMARY KEY (RepId, AppId, AppEnvId)
 );
+CREATE TABLE "AppEnvironmentLng" (
+  AppEnvId INTEGER,
+  AppEnvLngId TEXT,
+  AppEnvNameLng TEXT,
+  AppEnvDscLng TEXT,
+  RepId INTEGER,
+  AppId INTEGER,
+  PRIMARY KEY (RepId, AppId, AppEnvId, AppEnvLngId)
+);
 CREATE TABLE "AppMenu" (
   AppMnuId INTEGER,
-  AppId INTEGER,
-  RepId INTEGER,
   AppMnuGUID TEXT,
-  AppMnuName,
+  AppMnuToken TEXT,
+  AppMnuName TEXT,
+  AppMnuDsc TEXT,
   AppMnuSerOpt INTEGER,
+  AppMnuCreDate TEXT,
+  AppMnuCreUser TEXT,
+  AppMnuUpdDate TEXT,
+  AppMnuUpdUser TEXT,
+  RepId INTEGER,
+  AppId INTEGER,
   PRIMARY KEY (RepId, AppId, AppMnuId)
 );
 CREATE TABLE "AppMenuLng" (
+  AppMnuId INTEGER,
+  AppMnuLngId TEXT,
+  AppMnuNameLng TEXT,
+  AppMnuDscLng TEXT,
   RepId INTEGER,
-  AppId NUMERIC,
-  AppMnuId NUMERIC,
-  PRIMARY KEY (RepId, AppId, AppMnuId)
+  AppId INTEGER,
+  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuLngId)
 );
 CREATE TABLE "AppMenuOption" (
   RepId INTEGER,
-  AppMnuOptRelAppId,
-  AppMnuOptRelPrmGUID,
-  AppMnuOptType,
-  AppMnuOptResource TEXT,
-  AppMnuOptRelPrmPar TEXT,
   AppId INTEGER,
   AppMnuId INTEGER,
   AppMnuOptId INTEGER,
-  AppMnuOptName,
+  AppMnuOptRelAppId INTEGER,
+  AppMnuOptRelMnuId INTEGER,
+  AppMnuOptRelPrmGUID TEXT,
+  AppMnuOptType TEXT,
+  AppMnuOptResource TEXT,
+  AppMnuOptRelPrmPar TEXT,
   AppMnuOptGUID TEXT,
+  AppMnuOptOrder INTEGER,
+  AppMnuOptName TEXT,
+  AppMnuOptDsc TEXT,
+  AppMnuOptCreDate TEXT,
+  AppMnuOptCreUser TEXT,
+  AppMnuOptUpdDate TEXT,
+  AppMnuOptUpdUser TEXT,
   PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId)
 );
 CREATE TABLE "AppMenuOptionLng" (
   RepId INTEGER,
-  AppId NUMERIC,
-  AppMnuId NUMERIC,
-  AppMnuOptId NUMERIC,
-  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId)
+  AppId INTEGER,
+  AppMnuId INTEGER,
+  AppMnuOptId INTEGER,
+  AppMnuOptLngId TEXT,
+  AppMnuOptNameLng TEXT,
+  AppMnuOptDscLng TEXT,
+  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId, AppMnuOptLngId)
 );
 CREATE TABLE "AppMenuOptionProp" (
   RepId INTEGER,
-  AppId NUMERIC,
-  AppMnuId NUMERIC,
-  AppMnuOptId NUMERIC,
-  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId)
+  AppId INTEGER,
+  AppMnuId INTEGER,
+  AppMnuOptId INTEGER,
+  AppMnuOptPropId TEXT,
+  AppMnuOptPropToken TEXT,
+  AppMnuOptPropValue TEXT,
+  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId, AppMnuOptPropId, AppMnuOptPropToken)
 );
 CREATE TABLE "AppMenuProp" (
+  AppMnuId INTEGER,
+  AppMnuPropId TEXT,
+  AppMnuPropToken TEXT,
+  APPMnuPropValue TEXT,
   RepId INTEGER,
-  AppId NUMERIC,
-  AppMnuId NUMERIC,
-  PRIMARY KEY (RepId, AppId, AppMnuId)
+  AppId INTEGER,
+  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuPropId, AppMnuPropToken)
 );
 CREATE TABLE "AppPermission" (
   AppPrmName TEXT,
@@ -83,22 +123,32 @@ CREATE TABLE "AppPermission" (
   AppPrmDefType TEXT,
   AppPrmCreDate TEXT,
   AppPrmCreUser TEXT,
-  AppPrmCurEnvId NUMERIC,
+  AppPrmCurEnvId INTEGER,
   AppPrmTokenTypeGUID TEXT,
   AppPrmPgmPar TEXT,
   PRIMARY KEY (RepId, AppId, AppPrmGUID)
 );
 CREATE TABLE "AppPermissionLng" (
   RepId INTEGER,
-  AppId NUMERIC,
+  AppId INTEGER,
   AppPrmGUID TEXT,
-  PRIMARY KEY (RepId, AppId, AppPrmGUID)
+  AppPrmLngId TEXT,
+  AppPrmNameLng TEXT,
+  AppPrmDscLng TEXT,
+  PRIMARY KEY (RepId, AppId, AppPrmGUID, AppPrmLngId)
 );
 CREATE TABLE "AppPermissionProp" (
   RepId INTEGER,
-  AppId NUMERIC,
+  AppId INTEGER,
   AppPrmGUID TEXT,
-  PRIMARY KEY (RepId, AppId, AppPrmGUID)
+  AppPrmPropId TEXT,
+  AppPrmPropToken TEXT,
+  AppPrmPropCreUser TEXT,
+  AppPrmPropCreDate TEXT,
+  AppPrmPropUpdUser TEXT,
+  AppPrmPropUpdDate TEXT,
+  AppPrmPropValue TEXT,
+  PRIMARY KEY (RepId, AppId, AppPrmGUID, AppPrmPropId, AppPrmPropToken)
 );
 CREATE TABLE "AppPrmMemPrm" (
   RepId INTEGER,
@@ -147,7 +197,42 @@ CREATE TABLE "AppRole" (
   RepId INTEGER,
   AppRoleAppId INTEGER,
   AppRoleRoleId INTEGER,
-  AppRoleTokenTypeGUID
+  AppRoleTokenTypeGUID TEXT,
+  AppRoleCreDate TEXT,
+  AppRoleCreUser TEXT,
+  AppRoleUpdDate TEXT,
+  AppRoleUpdUser TEXT,
+  PRIMARY KEY (RepId, AppRoleAppId, AppRoleRoleId)
+);
+CREATE TABLE "AppRoleRest" (
+  AppRoleRoleId INTEGER,
+  AppRoleRestToken TEXT,
+  RepId INTEGER,
+  AppRoleAppId INTEGER,
+  PRIMARY KEY (RepId, AppRoleAppId, AppRoleRoleId, AppRoleRestToken)
+);
+CREATE TABLE "AppType" (
+  RepId,
+  AppTypeId
+);
+CREATE TABLE "AppTypeAct" (
+  AppTypeActName TEXT,
+  RepId,
+  AppTypeId,
+  AppTypeActId
+);
+CREATE TABLE "AppTypePrm" (
+  AppTypeResId INTEGER,
+  AppTypeActId INTEGER,
+  RepId,
+  AppTypeId,
+  AppTypePrmId
+);
+CREATE TABLE "AppTypeRes" (
+  AppTypeResName TEXT,
+  RepId,
+  AppTypeId,
+  AppTypeResId
 );
 CREATE TABLE "Application" (
   AppId INTEGER,
@@ -174,19 +259,27 @@ CREATE TABLE "Application" (
   AppType TEXT,
   AppCliAccessUniqueByUser INTEGER,
   AppComName TEXT,
-  AppTypeId,
-  AppParAppId,
+  AppTypeId INTEGER,
+  AppParAppId INTEGER,
   AppCopyright TEXT,
-  AppBaseAppId,
+  AppBaseAppId INTEGER,
   AppCliImageURL TEXT,
   AppCliSiteURL TEXT,
   AppCliSiteDomain TEXT,
   AppCliDefPrmGUID TEXT,
-  AppCliAllowRemoteAuth,
-  AppCliAllowGetUserRoles,
-  AppCliAllowGetUserAdditionalDa,
+  AppCliAllowRemoteAuth INTEGER,
+  AppCliAllowGetUserRoles INTEGER,
+  AppCliAllowGetUserAdditionalDa INTEGER,
   AppCliLocalLoginURL TEXT,
   PRIMARY KEY (RepId, AppId)
+);
+CREATE TABLE "ApplicationLng" (
+  AppNameLng TEXT,
+  AppDscLng TEXT,
+  RepId INTEGER,
+  AppId INTEGER,
+  AppLngId TEXT,
+  PRIMARY KEY (RepId, AppId, AppLngId)
 );
 CREATE TABLE "ApplicationNum" (
   RepId INTEGER,
@@ -210,7 +303,11 @@ CREATE TABLE "AuthenticationType" (
   RepId INTEGER,
   AutTypeType TEXT,
   AutTypeUpdUser TEXT,
-  AutTypeCreUser TEXT
+  AutTypeCreUser TEXT,
+  AutTypeFunc TEXT,
+  AutTypeIsEna INTEGER,
+  AutTypeDsc TEXT,
+  PRIMARY KEY (RepId, AutTypeName)
 );
 CREATE TABLE "AuthenticationTypeProp" (
   RepId INTEGER,
@@ -219,16 +316,22 @@ CREATE TABLE "AuthenticationTypeProp" (
   AutTypePropToken TEXT,
   AutTypePropValue
 );
+CREATE TABLE "OauthGrantUserApp" (
+  RepId INTEGER,
+  AppId,
+  OGUserAppCode TEXT,
+  AppPrmGUID
+);
 CREATE TABLE "Repository" (
   RepId INTEGER,
   RepGUID TEXT,
+  RepVer TEXT,
+  RepUpg TEXT,
   RepUpdUser TEXT,
   RepCreUser TEXT,
   RepNameSpace TEXT,
   RepDsc TEXT,
   RepCreDate TEXT,
-  RepVer TEXT,
-  RepUpg TEXT,
   RepDefAutTypeName TEXT,
   RepUserActType TEXT,
   RepUserActTimeOut INTEGER,
@@ -265,11 +368,12 @@ CREATE TABLE "Repository" (
   RepUserIdentification TEXT,
   RepKeepSesOnlyOriIP INTEGER,
   RepUserSessionCacheTimeout INTEGER,
-  RepDefSecPolId,
+  RepDefSecPolId INTEGER,
   RepAnoUserGUID TEXT,
-  RepDefRoleId,
+  RepDefRoleId INTEGER,
   RepUserEmailSecAdm TEXT,
-  RepAnoUserSDRoleId
+  RepAnoUserSDRoleId INTEGER,
+  PRIMARY KEY (RepId)
 );
 CREATE TABLE "RepositoryConnAdd" (
   RepConName TEXT,
@@ -296,6 +400,13 @@ CREATE TABLE "RepositoryConnection" (
   RepId INTEGER,
   PRIMARY KEY (RepId, RepConName)
 );
+CREATE TABLE "RepositoryLng" (
+  RepNameLng TEXT,
+  RepDscLng TEXT,
+  RepId INTEGER,
+  RepLngId TEXT,
+  PRIMARY KEY (RepId, RepLngId)
+);
 CREATE TABLE "RepositoryNum" (
   RepNumId TEXT,
   RepId INTEGER,
@@ -307,16 +418,22 @@ CREATE TABLE "RepositoryProp" (
   RepId INTEGER,
   RepPropId TEXT,
   RepPropToken TEXT,
-  RepPropVal
+  RepPropVal TEXT,
+  PRIMARY KEY (RepId, RepPropId, RepPropToken)
 );
 CREATE TABLE "Role" (
   RoleExtId TEXT,
   RoleId INTEGER,
   RepId INTEGER,
-  RoleName,
-  RoleCreUser TEXT,
-  RoleUpdUser TEXT,
   RoleGUID TEXT,
+  RoleName TEXT,
+  RoleCreDate,
+  RoleCreUser TEXT,
+  RoleUpdDate,
+  RoleUpdUser TEXT,
+  SecPolId,
+  RoleDsc,
+  RoleSecPolId INTEGER,
   PRIMARY KEY (RepId, RoleId)
 );
 CREATE TABLE "RoleAppPrm" (
@@ -349,22 +466,83 @@ CREATE TABLE "RoleAppPrmProp" (
   RoleAppPrmPropValue TEXT,
   PRIMARY KEY (RepId, RoleId, AppId, AppPrmGUID, RoleAppPrmToken, RoleAppPrmPropId, RoleAppPrmPropToken)
 );
-CREATE TABLE "RoleMemRole" (
+CREATE TABLE "RoleAppTypePrm" (
+  RoleAppTypePrmAllItems INTEGER,
+  RoleAppTypePrmType TEXT,
+  RoleAppTypePrmInh INTEGER,
+  RoleAppTypePrmCreDate TEXT,
+  RoleAppTypePrmCreUser TEXT,
+  RoleAppTypePrmUpdDate TEXT,
+  RoleAppTypePrmUpdUser TEXT,
   RepId INTEGER,
+  RoleId INTEGER,
+  AppTypeId INTEGER,
+  AppTypePrmId INTEGER,
+  PRIMARY KEY (RepId, RoleId, AppTypeId, AppTypePrmId)
+);
+CREATE TABLE "RoleAppTypePrmProp" (
+  RoleId INTEGER,
+  AppTypeId INTEGER,
+  AppTypePrmId INTEGER,
+  RoleAppTypePrmPropId TEXT,
+  RoleAppTypePrmPropUpdDate TEXT,
+  RoleAppTypePrmPropValue TEXT,
+  RoleAppTypePrmPropCreDate TEXT,
+  RoleAppTypePrmPropCreUser TEXT,
+  RoleAppTypePrmPropUpdUser TEXT,
+  RepId INTEGER,
+  PRIMARY KEY (RepId, RoleId, AppTypeId, AppTypePrmId, RoleAppTypePrmPropId)
+);
+CREATE TABLE "RoleMemRole" (
+  RoleMemRoleCreDate TEXT,
+  RoleMemRoleCreUser TEXT,
+  RoleMemRoleUpdDate TEXT,
+  RoleMemRoleUpdUser TEXT,
+  RepId INTEGER,
+  RoleMemRoleParent INTEGER,
   RoleMemRoleChild INTEGER,
-  RoleMemRoleParent INTEGER
+  PRIMARY KEY (RepId, RoleMemRoleParent, RoleMemRoleChild)
 );
 CREATE TABLE "SecurityPolicy" (
   SecPolId INTEGER,
   RepId INTEGER,
-  SecPolName,
+  SecPolName TEXT,
   SecPolCreUser TEXT,
   SecPolUpdUser TEXT,
+  SecPolGUID TEXT,
+  SecPolActSesPerUser INTEGER,
+  SecPolSesTimeout INTEGER,
+  SecPolOauthTokenExpire INTEGER,
+  SecPolOauthTokenMaxRenew INTEGER,
+  SecPolPerChgPwd INTEGER,
+  SecPolFrecMinChangePwd INTEGER,
+  SecPolMinLenPwd INTEGER,
+  SecPolAmoCharNumericPwd INTEGER,
+  SecPolAmoCharUpperCasePwd INTEGER,
+  SecPolAmoCharSpecialPwd INTEGER,
+  SecPolAmoHisPwd INTEGER,
   PRIMARY KEY (RepId, SecPolId)
+);
+CREATE TABLE "SecurityPolicyLng" (
+  RepId INTEGER,
+  SecPolId INTEGER,
+  SecPolLngId TEXT,
+  SecPolNameLng TEXT,
+  SecPolDscLng TEXT,
+  PRIMARY KEY (RepId, SecPolId, SecPolLngId)
+);
+CREATE TABLE "SecurityPolicyProp" (
+  RepId INTEGER,
+  SecPolId INTEGER,
+  SecPolPropId TEXT,
+  SecPolPropToken TEXT,
+  SecPolPropValue TEXT,
+  PRIMARY KEY (RepId, SecPolId, SecPolPropId, SecPolPropToken)
 );
 CREATE TABLE "SysPar" (
   SysParVal TEXT,
-  SysParId TEXT
+  SysParId TEXT,
+  PRIMARY KEY (SysParId)
 );
 CREATE TABLE "User" (
   UserAutTypeName TEXT,
@@ -377,6 +555,10 @@ CREATE TABLE "User" (
   UserNameSpace TEXT,
   UserUpdUser,
   UserCreUser,
+  UserEMail TEXT,
+  UserFirstName TEXT,
+  UserLastName TEXT,
+  UserIsAct INTEGER,
   PRIMARY KEY (UserGUID)
 );
 CREATE TABLE "UserAppPrm" (
@@ -411,6 +593,10 @@ CREATE TABLE "UserAttMultiValue" (
   UserAttMVVal TEXT,
   PRIMARY KEY (UserGUID, UserAttId)
 );
+CREATE TABLE "UserMemAppRole" (
+  RepId,
+  AppId
+);
 CREATE TABLE "UserMemRole" (
   UserMemRoleRoleId INTEGER,
   UserMemRoleCreUser TEXT,
@@ -429,7 +615,9 @@ CREATE TABLE "UserProp" (
 CREATE TABLE "UserRepository" (
   RepId INTEGER,
   UserGUID TEXT,
-  UserRepMainRoleId,
+  UserRepMainRoleId INTEGER,
   UserRepUpdUser,
-  UserRepCreUser
+  UserRepCreUser,
+  UserRepSecPolId INTEGER,
+  PRIMARY KEY (RepId, UserGUID)
 );

@@ -64,9 +64,10 @@ namespace GeneXus.Procedure
 		{
 		}
 
-		// The older generator's name for the same end.
+		// The older generators' name for ExitApp.
 		protected void exitApplication()
 		{
+			ExitApp();
 		}
 
 		protected void CloseCursors()

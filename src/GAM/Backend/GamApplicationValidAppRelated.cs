@@ -8,12 +8,12 @@ namespace GeneXus.Security.API {
    using GeneXus.Utils;
    using RGeneXus = GeneXus;
    using RGeneXus_Utils = GeneXus.Utils;
+   using GeneXus.Programs.genexussecuritycommon;
    using RSoapService = System.Web.Services;
    using System.Threading;
    using Npgsql;
    using NpgsqlTypes;
    using GeneXus.Programs;
-   using GeneXus.Programs.genexussecuritycommon;
    public class gamapplicationvalidapprelated : GXProcedure
    {
       public gamapplicationvalidapprelated( )
@@ -259,7 +259,7 @@ namespace GeneXus.Security.API {
          P00IS3_A131AppId = new long[1] ;
          P00IS3_A1RepId = new int[1] ;
          P00IS3_A748AppIsBaseApplication = new bool[] {false} ;
-         pr_default = new DataStoreProvider(context, new GeneXus.Security.API.gamapplicationvalidapprelated__default(),
+         pr_default = new DataStoreProvider(context, new gamapplicationvalidapprelated__default(),
             new Object[][] {
                 new Object[] {
                P00IS2_A897AppType, P00IS2_A131AppId, P00IS2_A1RepId

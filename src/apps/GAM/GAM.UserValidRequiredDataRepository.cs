@@ -6,10 +6,10 @@ using GeneXus.Properties;
 using GeneXus.Procedure;
 using GeneXus.Security.API;
 using GeneXus.Security;
+using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Threading;
-using GeneXus.Programs.genexussecuritycommon;
 
 namespace GeneXus.Security.API
 {
