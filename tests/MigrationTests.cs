@@ -73,5 +73,45 @@ namespace GeneXus.Security.API.Tests
 			new gammigra305to306(context).execute(ref repositoryCreate);
 			Assert.Equal("3.0.6", Version());
 		}
+
+		[Fact]
+		public void Migra302to303GivesRepositoriesANewVersionAndTheirConnectionTheGivenUser()
+		{
+			Exec("INSERT INTO SysPar (SysParId, SysParVal) VALUES ('GAMVersion', '3.0.2')");
+			Exec("INSERT INTO Repository (RepId, RepGUID, RepVer, RepUpg, RepCanRegUser) VALUES (1, 'rep1', 'v', 'u', 0), (2, 'rep2', 'v', 'u', 0)");
+			Exec("INSERT INTO RepositoryConnection (RepId, RepConName, RepConUser, RepConPwd) VALUES (1, 'conn1', 'old', 'old')");
+			SdtRepositoryCreateSDT repositoryCreate = new SdtRepositoryCreateSDT(context);
+			repositoryCreate.gxTpr_Guid = "rep2";
+			repositoryCreate.gxTpr_Name = "conn2";
+			repositoryCreate.gxTpr_Connectionusername = "admin";
+			repositoryCreate.gxTpr_Connectionuserpassword = "secret";
+			new gammigra302to303(context).execute(ref repositoryCreate);
+			Assert.Equal("3.0.3", Version());
+			Assert.NotEqual("v", Scalar("SELECT RepVer FROM Repository WHERE RepId = 1"));
+			Assert.Equal("admin", Scalar("SELECT RepConUser FROM RepositoryConnection WHERE RepId = 1"));
+			string key;
+			new gamreturnrepositorykey(context).execute("", (string)Scalar("SELECT RepVer FROM Repository WHERE RepId = 1"), "", (string)Scalar("SELECT RepUpg FROM Repository WHERE RepId = 1"), out key);
+			Assert.Equal("secret", GeneXus.Encryption.Crypto.Decrypt64((string)Scalar("SELECT RepConPwd FROM RepositoryConnection WHERE RepId = 1"), key));
+			Assert.Equal("admin", Scalar("SELECT RepConUser FROM RepositoryConnection WHERE RepId = 2 AND RepConName = 'conn2'"));
+		}
+
+		[Fact]
+		public void Migra400to401HashesDevicePasswordsNamesBackendMenusAndGivesApplicationsTheDefaultEnvironment()
+		{
+			Exec("INSERT INTO SysPar (SysParId, SysParVal) VALUES ('GAMVersion', '4.0.0')");
+			Exec("INSERT INTO \"User\" (UserGUID, UserName, UserIsDevice, UserPwd, UserPwdEncryption) VALUES ('d1', 'device', 1, '', '')");
+			Exec("INSERT INTO AppMenu (RepId, AppId, AppMnuId, AppMnuName, AppMnuGUID) VALUES (1, 1, 1, 'GAMBackendMainMenu', '')");
+			Exec("INSERT INTO AppMenuOption (RepId, AppId, AppMnuId, AppMnuOptId, AppMnuOptName, AppMnuOptGUID) VALUES (1, 1, 1, 1, 'Users', '')");
+			Exec("INSERT INTO Application (RepId, AppId, AppCurEnvId) VALUES (1, 1, 1), (1, 2, 0)");
+			Exec("INSERT INTO AppEnvironment (RepId, AppId, AppEnvId, AppEnvGUID, AppEnvName, AppEnvSrvHost, AppEnvSrvVirDir, AppEnvSrvHttps, AppEnvOrder) VALUES (1, 1, 1, 'env1', 'Default', 'gamhost', 'gam', 0, 1)");
+			new gammigra400to401internal(context).execute();
+			Assert.Equal("4.0.1", Version());
+			Assert.Equal("sh5", Scalar("SELECT UserPwdEncryption FROM \"User\" WHERE UserGUID = 'd1'"));
+			Assert.NotEqual("", Scalar("SELECT UserPwd FROM \"User\" WHERE UserGUID = 'd1'"));
+			Assert.Equal("8d9934db-05db-4d64-adba-5e0466gam001", Scalar("SELECT AppMnuGUID FROM AppMenu"));
+			Assert.Equal("8d9934db-05db-4d64-adba-5e0466gam003", Scalar("SELECT AppMnuOptGUID FROM AppMenuOption"));
+			Assert.Equal("gamhost", Scalar("SELECT AppEnvSrvHost FROM AppEnvironment WHERE RepId = 1 AND AppId = 2 AND AppEnvId = 1"));
+			Assert.Equal(1L, Scalar("SELECT AppCurEnvId FROM Application WHERE AppId = 2"));
+		}
 	}
 }
