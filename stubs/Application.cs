@@ -20,6 +20,7 @@ namespace GeneXus.Application
 		LocalUtil localUtil { get; }
 		FileIO FileIOInstance { get; }
 		GxHttpRequest HttpRequest { get; }
+		object HttpContext { get; }
 		string GetMessage(string id, string language);
 		string GetMessage(string id, Object[] args);
 		void StatusMessage(string message);
@@ -34,6 +35,7 @@ namespace GeneXus.Application
 		IGxContext UtlClone();
 		string GetPhysicalPath();
 		IGxSession GetSession();
+		short SetCookie(string name, string cookieValue, string path, DateTime expires, string domain, int secure);
 		string GetLanguageProperty(string property);
 	}
 
@@ -47,6 +49,7 @@ namespace GeneXus.Application
 			public readonly List<IGxDataStore> DataStores = new List<IGxDataStore>();
 			public readonly GxWebSession Session = new GxWebSession();
 			public readonly GxHttpRequest Request = new GxHttpRequest();
+			public readonly Dictionary<string, string> Cookies = new Dictionary<string, string>();
 		}
 
 		public GxContext()
@@ -69,6 +72,9 @@ namespace GeneXus.Application
 		public LocalUtil localUtil { get; }
 		public FileIO FileIOInstance { get; }
 		public GxHttpRequest HttpRequest => shared.Request;
+
+		// The web request's context: none while no request reached the program (its request is empty).
+		public object HttpContext => shared.Request.HeaderCount > 0 ? shared.Request : null;
 
 		public IGxDataStore GetDataStore(string name)
 		{
@@ -149,6 +155,16 @@ namespace GeneXus.Application
 		public IGxSession GetSession()
 		{
 			return shared.Session;
+		}
+
+		// The cookies the response sets; one that expires at once is removed.
+		public short SetCookie(string name, string cookieValue, string path, DateTime expires, string domain, int secure)
+		{
+			if (expires != DateTime.MinValue && expires <= DateTime.Now)
+				shared.Cookies.Remove(name ?? "");
+			else
+				shared.Cookies[name ?? ""] = cookieValue ?? "";
+			return 0;
 		}
 
 		public string GetLanguageProperty(string property)

@@ -145,6 +145,8 @@ namespace GeneXus.Http.Server
 		public string ScriptPath { get; set; } = "/";
 		public short Secure { get; set; }
 
+		public int HeaderCount => headers.Count;
+
 		public string GetHeader(string name)
 		{
 			string v;

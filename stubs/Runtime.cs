@@ -117,6 +117,18 @@ namespace GeneXus.Configuration
 		public static void ParseArgs(ref string[] args)
 		{
 		}
+
+		// A setting of the program's .config file (appSettings); false, with an empty value, when it has none.
+		public static bool GetValueOf(string key, out string value)
+		{
+			value = System.Configuration.ConfigurationManager.AppSettings[key ?? ""];
+			if (value == null)
+			{
+				value = "";
+				return false;
+			}
+			return true;
+		}
 	}
 }
 
@@ -154,11 +166,20 @@ namespace GX
 
 namespace GeneXus.XML
 {
-	// Reads an XML file node by node: Read() moves to the next element or text, whose Name and Value it gives.
+	// Reads an XML file node by node: Read() moves to the next node and gives its NodeType (1: an element, whose
+	// Value is the text it holds; 2: the end of an element; 4: text beside elements), Name and Value.
 	public class GXXMLReader
 	{
 		readonly string baseDirectory;
-		System.Xml.XmlReader reader;
+		readonly List<Node> nodes = new List<Node>();
+		int position = -1;
+
+		struct Node
+		{
+			public short Type;
+			public string Name;
+			public string Value;
+		}
 
 		public GXXMLReader(string baseDirectory)
 		{
@@ -167,54 +188,135 @@ namespace GeneXus.XML
 
 		public string Name { get; private set; } = "";
 		public string Value { get; private set; } = "";
+		public short NodeType { get; private set; }
 		public short EOF { get; private set; }
 
 		public void Open(string fileName)
 		{
 			Close();
 			string path = Path.Combine(baseDirectory ?? "", fileName ?? "");
+			EOF = 1;
 			if (!File.Exists(path))
+				return;
+			var document = new System.Xml.XmlDocument();
+			try
 			{
-				EOF = 1;
+				document.Load(path);
+			}
+			catch (System.Xml.XmlException)
+			{
 				return;
 			}
-			reader = System.Xml.XmlReader.Create(path, new System.Xml.XmlReaderSettings { IgnoreWhitespace = true, IgnoreComments = true });
+			Walk(document.DocumentElement);
 			EOF = 0;
+		}
+
+		void Walk(System.Xml.XmlNode node)
+		{
+			if (node is System.Xml.XmlElement)
+			{
+				bool simple = true;
+				foreach (System.Xml.XmlNode child in node.ChildNodes)
+					simple &= child is System.Xml.XmlText || child is System.Xml.XmlCDataSection;
+				nodes.Add(new Node { Type = 1, Name = node.LocalName, Value = simple ? node.InnerText : "" });
+				if (!simple)
+					foreach (System.Xml.XmlNode child in node.ChildNodes)
+						Walk(child);
+				nodes.Add(new Node { Type = 2, Name = node.LocalName, Value = "" });
+			}
+			else if (node is System.Xml.XmlText || node is System.Xml.XmlCDataSection)
+				nodes.Add(new Node { Type = 4, Name = "", Value = node.Value });
 		}
 
 		// Moves to the next node of type (1: element) named name.
 		public short ReadType(int type, string name)
 		{
 			while (Read() > 0)
-				if (type == 1 && reader.NodeType == System.Xml.XmlNodeType.Element && reader.LocalName == name)
+				if (NodeType == type && Name == name)
 					return 1;
 			return 0;
 		}
 
-		// Moves to the next element, taking the text it holds as its value.
 		public short Read()
 		{
-			if (reader == null || !reader.Read())
+			if (++position >= nodes.Count)
 			{
+				position = nodes.Count;
 				EOF = 1;
 				Name = "";
 				Value = "";
+				NodeType = 0;
 				return 0;
 			}
-			Name = reader.LocalName;
-			Value = reader.NodeType == System.Xml.XmlNodeType.Element && !reader.IsEmptyElement ? PeekText() : reader.Value;
+			Node node = nodes[position];
+			Name = node.Name;
+			Value = node.Value;
+			NodeType = node.Type;
 			return 1;
-		}
-
-		string PeekText()
-		{
-			return reader.Read() && reader.NodeType == System.Xml.XmlNodeType.Text ? reader.Value : "";
 		}
 
 		public void Close()
 		{
-			reader?.Dispose();
-			reader = null;
+			nodes.Clear();
+			position = -1;
+		}
+	}
+
+	// Writes an XML document as text: OpenToString, the elements, Close; then ResultingString holds it.
+	public class GXXMLWriter
+	{
+		StringBuilder text;
+		System.Xml.XmlWriter writer;
+		string declaration = "";
+
+		public GXXMLWriter(string baseDirectory)
+		{
+		}
+
+		public string ResultingString { get; private set; } = "";
+
+		public short OpenToString()
+		{
+			text = new StringBuilder();
+			declaration = "";
+			ResultingString = "";
+			writer = System.Xml.XmlWriter.Create(text, new System.Xml.XmlWriterSettings { Indent = true, IndentChars = "\t", OmitXmlDeclaration = true });
+			return 0;
+		}
+
+		public short WriteStartDocument(string encoding, short standalone)
+		{
+			declaration = "<?xml version=\"1.0\" encoding=\"" + (string.IsNullOrEmpty(encoding) ? "UTF-8" : encoding) + "\"" + (standalone == 1 ? " standalone=\"yes\"" : "") + "?>" + Environment.NewLine;
+			return 0;
+		}
+
+		public short WriteStartElement(string name)
+		{
+			writer.WriteStartElement(name);
+			return 0;
+		}
+
+		public short WriteElement(string name, string value)
+		{
+			writer.WriteElementString(name, value ?? "");
+			return 0;
+		}
+
+		public short WriteEndElement()
+		{
+			writer.WriteEndElement();
+			return 0;
+		}
+
+		public short Close()
+		{
+			if (writer == null)
+				return 0;
+			writer.Flush();
+			writer.Dispose();
+			writer = null;
+			ResultingString = declaration + text.ToString();
+			return 0;
 		}
 	}
 }
@@ -330,6 +432,40 @@ namespace GeneXus.Utils
 		{
 			lock (values)
 				values[key] = new KeyValuePair<string, DateTime>(value, durationMinutes > 0 ? DateTime.Now.AddMinutes(durationMinutes) : DateTime.MaxValue);
+		}
+
+		// The value kept under key; empty when there is none or it expired.
+		public string Get(string key)
+		{
+			lock (values)
+			{
+				KeyValuePair<string, DateTime> v;
+				if (!values.TryGetValue(key ?? "", out v))
+					return "";
+				if (v.Value < DateTime.Now)
+				{
+					values.Remove(key);
+					return "";
+				}
+				return v.Key;
+			}
+		}
+
+		public bool Contains(string key)
+		{
+			return Get(key).Length > 0;
+		}
+
+		public void Remove(string key)
+		{
+			lock (values)
+				values.Remove(key ?? "");
+		}
+
+		public void Clear()
+		{
+			lock (values)
+				values.Clear();
 		}
 	}
 }
