@@ -35,12 +35,17 @@ CREATE TABLE "AppMenuLng" (
   PRIMARY KEY (RepId, AppId, AppMnuId)
 );
 CREATE TABLE "AppMenuOption" (
-  AppMnuId INTEGER,
-  AppId INTEGER,
   RepId INTEGER,
+  AppMnuOptRelAppId,
+  AppMnuOptRelPrmGUID,
+  AppMnuOptType,
+  AppMnuOptResource TEXT,
+  AppMnuOptRelPrmPar TEXT,
+  AppId INTEGER,
+  AppMnuId INTEGER,
+  AppMnuOptId INTEGER,
   AppMnuOptName,
   AppMnuOptGUID TEXT,
-  AppMnuOptId INTEGER,
   PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId)
 );
 CREATE TABLE "AppMenuOptionLng" (
@@ -102,7 +107,7 @@ CREATE TABLE "AppPrmMemPrm" (
   AppPrmMemPrmCreUser TEXT,
   AppPrmMemPrmUpdDate TEXT,
   AppPrmMemPrmUpdUser TEXT,
-  PRIMARY KEY (RepId, AppId)
+  PRIMARY KEY (RepId, AppId, AppPrmMemPrmParent, AppPrmMemPrmChild)
 );
 CREATE TABLE "AppPrmTokenType" (
   AppPrmTokenTypeGUID TEXT,
@@ -182,11 +187,12 @@ CREATE TABLE "Application" (
   PRIMARY KEY (RepId, AppId)
 );
 CREATE TABLE "ApplicationNum" (
-  RepId INTEGER,
-  AppId INTEGER,
   AppNumId TEXT,
+  AppId INTEGER,
+  RepId INTEGER,
   AppNumLast INTEGER,
-  AppNumDate TEXT
+  AppNumDate TEXT,
+  PRIMARY KEY (RepId, AppId, AppNumId)
 );
 CREATE TABLE "ApplicationProp" (
   RepId INTEGER,
@@ -278,12 +284,36 @@ CREATE TABLE "RoleAppPrmProp" (
   PRIMARY KEY (RepId, RoleId, AppId, AppPrmGUID, RoleAppPrmToken, RoleAppPrmPropId, RoleAppPrmPropToken)
 );
 CREATE TABLE "SecurityPolicy" (
+  SecPolId INTEGER,
+  RepId INTEGER,
   SecPolName,
   SecPolCreUser TEXT,
   SecPolUpdUser TEXT,
-  RepId INTEGER,
-  SecPolId INTEGER,
   PRIMARY KEY (RepId, SecPolId)
+);
+CREATE TABLE "Session" (
+  RepId INTEGER,
+  SesToken TEXT,
+  SesSta TEXT,
+  SesEnd TEXT,
+  SesParToken TEXT,
+  UserGUID TEXT,
+  SesExtTokenRefresh TEXT,
+  SesExtTokenExpires TEXT,
+  SesExtToken3 TEXT,
+  SesExtToken2 TEXT,
+  SesReload INTEGER,
+  SesLastAcc TEXT,
+  PRIMARY KEY (RepId, SesToken)
+);
+CREATE TABLE "SysConnectionConfig" (
+  SysConnCfgKey TEXT,
+  SysConnCfgRep TEXT,
+  SysConnCfgName TEXT,
+  SysConnCfgUser TEXT,
+  SysConnCfgPwd TEXT,
+  SysConnCfgJson TEXT,
+  PRIMARY KEY (SysConnCfgKey, SysConnCfgRep, SysConnCfgName)
 );
 CREATE TABLE "SysPar" (
   SysParVal TEXT,
@@ -341,6 +371,13 @@ CREATE TABLE "UserMemRole" (
   UserGUID TEXT,
   RepId INTEGER,
   PRIMARY KEY (UserGUID, RepId, UserMemRoleRoleId)
+);
+CREATE TABLE "UserProp" (
+  UserGUID TEXT,
+  UserPropID TEXT,
+  UserPropToken TEXT,
+  UserPropValue,
+  PRIMARY KEY (UserGUID, UserPropID, UserPropToken)
 );
 CREATE TABLE "UserRepository" (
   RepId INTEGER,
