@@ -1,5 +1,11 @@
 -- The GAM database (GeneXus Access Manager): every table and column that the SQL of the built files uses.
 -- SQLite reads it when it makes a new database; keys are those the UPDATE and DELETE statements look rows up by.
+CREATE TABLE "AppAuthReq" (
+  RepId INTEGER,
+  AppId,
+  AppAuthReqId TEXT,
+  AppPrmGUID
+);
 CREATE TABLE "AppEnvironment" (
   AppEnvGUID TEXT,
   AppId INTEGER,
@@ -19,54 +25,88 @@ CREATE TABLE "AppEnvironment" (
   AppEnvUpdDate TEXT,
   PRIMARY KEY (RepId, AppId, AppEnvId)
 );
-CREATE TABLE "AppMenu" (
-  AppMnuName,
-  AppMnuGUID TEXT,
+CREATE TABLE "AppEnvironmentLng" (
+  AppEnvId INTEGER,
+  AppEnvLngId TEXT,
+  AppEnvNameLng TEXT,
+  AppEnvDscLng TEXT,
   RepId INTEGER,
   AppId INTEGER,
+  PRIMARY KEY (RepId, AppId, AppEnvId, AppEnvLngId)
+);
+CREATE TABLE "AppMenu" (
   AppMnuId INTEGER,
+  AppMnuGUID TEXT,
+  AppMnuToken TEXT,
+  AppMnuName TEXT,
+  AppMnuDsc TEXT,
   AppMnuSerOpt INTEGER,
+  AppMnuCreDate TEXT,
+  AppMnuCreUser TEXT,
+  AppMnuUpdDate TEXT,
+  AppMnuUpdUser TEXT,
+  RepId INTEGER,
+  AppId INTEGER,
   PRIMARY KEY (RepId, AppId, AppMnuId)
 );
 CREATE TABLE "AppMenuLng" (
+  AppMnuId INTEGER,
+  AppMnuLngId TEXT,
+  AppMnuNameLng TEXT,
+  AppMnuDscLng TEXT,
   RepId INTEGER,
-  AppId NUMERIC,
-  AppMnuId NUMERIC,
-  PRIMARY KEY (RepId, AppId, AppMnuId)
+  AppId INTEGER,
+  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuLngId)
 );
 CREATE TABLE "AppMenuOption" (
   RepId INTEGER,
-  AppMnuOptRelAppId,
-  AppMnuOptRelPrmGUID,
-  AppMnuOptType,
-  AppMnuOptResource TEXT,
-  AppMnuOptRelPrmPar TEXT,
   AppId INTEGER,
   AppMnuId INTEGER,
   AppMnuOptId INTEGER,
-  AppMnuOptName,
+  AppMnuOptRelAppId INTEGER,
+  AppMnuOptRelMnuId INTEGER,
+  AppMnuOptRelPrmGUID TEXT,
+  AppMnuOptType TEXT,
+  AppMnuOptResource TEXT,
+  AppMnuOptRelPrmPar TEXT,
+  AppMnuOptName TEXT,
   AppMnuOptGUID TEXT,
+  AppMnuOptOrder INTEGER,
+  AppMnuOptDsc TEXT,
+  AppMnuOptCreDate TEXT,
+  AppMnuOptCreUser TEXT,
+  AppMnuOptUpdDate TEXT,
+  AppMnuOptUpdUser TEXT,
   PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId)
 );
 CREATE TABLE "AppMenuOptionLng" (
   RepId INTEGER,
-  AppId NUMERIC,
-  AppMnuId NUMERIC,
-  AppMnuOptId NUMERIC,
-  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId)
+  AppId INTEGER,
+  AppMnuId INTEGER,
+  AppMnuOptId INTEGER,
+  AppMnuOptLngId TEXT,
+  AppMnuOptNameLng TEXT,
+  AppMnuOptDscLng TEXT,
+  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId, AppMnuOptLngId)
 );
 CREATE TABLE "AppMenuOptionProp" (
   RepId INTEGER,
-  AppId NUMERIC,
-  AppMnuId NUMERIC,
-  AppMnuOptId NUMERIC,
-  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId)
+  AppId INTEGER,
+  AppMnuId INTEGER,
+  AppMnuOptId INTEGER,
+  AppMnuOptPropId TEXT,
+  AppMnuOptPropToken TEXT,
+  AppMnuOptPropValue TEXT,
+  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuOptId, AppMnuOptPropId, AppMnuOptPropToken)
 );
 CREATE TABLE "AppMenuProp" (
+  AppMnuId INTEGER,
+  AppMnuPropId TEXT,
+  AppMnuPropToken TEXT,
+  APPMnuPropValue TEXT,
   RepId INTEGER,
-  AppId NUMERIC,
-  AppMnuId NUMERIC,
-  PRIMARY KEY (RepId, AppId, AppMnuId)
+  AppId INTEGER,
+  PRIMARY KEY (RepId, AppId, AppMnuId, AppMnuPropId, AppMnuPropToken)
 );
 CREATE TABLE "AppPermission" (
   AppPrmName TEXT,
@@ -81,22 +121,32 @@ CREATE TABLE "AppPermission" (
   AppPrmDefType TEXT,
   AppPrmCreDate TEXT,
   AppPrmCreUser TEXT,
-  AppPrmCurEnvId NUMERIC,
+  AppPrmCurEnvId INTEGER,
   AppPrmTokenTypeGUID TEXT,
   AppPrmPgmPar TEXT,
   PRIMARY KEY (RepId, AppId, AppPrmGUID)
 );
 CREATE TABLE "AppPermissionLng" (
   RepId INTEGER,
-  AppId NUMERIC,
+  AppId INTEGER,
   AppPrmGUID TEXT,
-  PRIMARY KEY (RepId, AppId, AppPrmGUID)
+  AppPrmLngId TEXT,
+  AppPrmNameLng TEXT,
+  AppPrmDscLng TEXT,
+  PRIMARY KEY (RepId, AppId, AppPrmGUID, AppPrmLngId)
 );
 CREATE TABLE "AppPermissionProp" (
   RepId INTEGER,
-  AppId NUMERIC,
+  AppId INTEGER,
   AppPrmGUID TEXT,
-  PRIMARY KEY (RepId, AppId, AppPrmGUID)
+  AppPrmPropId TEXT,
+  AppPrmPropToken TEXT,
+  AppPrmPropCreUser TEXT,
+  AppPrmPropCreDate TEXT,
+  AppPrmPropUpdUser TEXT,
+  AppPrmPropUpdDate TEXT,
+  AppPrmPropValue TEXT,
+  PRIMARY KEY (RepId, AppId, AppPrmGUID, AppPrmPropId, AppPrmPropToken)
 );
 CREATE TABLE "AppPrmMemPrm" (
   RepId INTEGER,
@@ -145,11 +195,46 @@ CREATE TABLE "AppRole" (
   RepId INTEGER,
   AppRoleAppId INTEGER,
   AppRoleRoleId INTEGER,
-  AppRoleTokenTypeGUID
+  AppRoleTokenTypeGUID TEXT,
+  AppRoleCreDate TEXT,
+  AppRoleCreUser TEXT,
+  AppRoleUpdDate TEXT,
+  AppRoleUpdUser TEXT,
+  PRIMARY KEY (RepId, AppRoleAppId, AppRoleRoleId)
+);
+CREATE TABLE "AppRoleRest" (
+  AppRoleRoleId INTEGER,
+  AppRoleRestToken TEXT,
+  RepId INTEGER,
+  AppRoleAppId INTEGER,
+  PRIMARY KEY (RepId, AppRoleAppId, AppRoleRoleId, AppRoleRestToken)
+);
+CREATE TABLE "AppType" (
+  RepId,
+  AppTypeId
+);
+CREATE TABLE "AppTypeAct" (
+  AppTypeActName TEXT,
+  RepId,
+  AppTypeId,
+  AppTypeActId
+);
+CREATE TABLE "AppTypePrm" (
+  AppTypeResId INTEGER,
+  AppTypeActId INTEGER,
+  RepId,
+  AppTypeId,
+  AppTypePrmId
+);
+CREATE TABLE "AppTypeRes" (
+  AppTypeResName TEXT,
+  RepId,
+  AppTypeId,
+  AppTypeResId
 );
 CREATE TABLE "Application" (
-  AppId INTEGER,
   RepId INTEGER,
+  AppId INTEGER,
   AppAccessReqPrm INTEGER,
   AppCliId TEXT,
   AppName TEXT,
@@ -171,20 +256,28 @@ CREATE TABLE "Application" (
   AppType TEXT,
   AppCliAccessUniqueByUser INTEGER,
   AppComName TEXT,
-  AppTypeId,
-  AppParAppId,
+  AppTypeId INTEGER,
+  AppParAppId INTEGER,
   AppCopyright TEXT,
   AppCurEnvId INTEGER,
-  AppBaseAppId,
+  AppBaseAppId INTEGER,
   AppCliImageURL TEXT,
   AppCliSiteURL TEXT,
   AppCliSiteDomain TEXT,
   AppCliDefPrmGUID TEXT,
-  AppCliAllowRemoteAuth,
-  AppCliAllowGetUserRoles,
-  AppCliAllowGetUserAdditionalDa,
+  AppCliAllowRemoteAuth INTEGER,
+  AppCliAllowGetUserRoles INTEGER,
+  AppCliAllowGetUserAdditionalDa INTEGER,
   AppCliLocalLoginURL TEXT,
   PRIMARY KEY (RepId, AppId)
+);
+CREATE TABLE "ApplicationLng" (
+  AppNameLng TEXT,
+  AppDscLng TEXT,
+  RepId INTEGER,
+  AppId INTEGER,
+  AppLngId TEXT,
+  PRIMARY KEY (RepId, AppId, AppLngId)
 );
 CREATE TABLE "ApplicationNum" (
   AppNumId TEXT,
@@ -204,13 +297,73 @@ CREATE TABLE "ApplicationProp" (
 );
 CREATE TABLE "AuthenticationType" (
   AutTypeUpdUser TEXT,
-  AutTypeCreUser TEXT
+  AutTypeCreUser TEXT,
+  RepId INTEGER,
+  AutTypeName TEXT,
+  AutTypeType TEXT,
+  AutTypeFunc TEXT,
+  AutTypeIsEna INTEGER,
+  AutTypeDsc TEXT,
+  PRIMARY KEY (RepId, AutTypeName)
+);
+CREATE TABLE "OauthGrantUserApp" (
+  RepId INTEGER,
+  AppId,
+  OGUserAppCode TEXT,
+  AppPrmGUID
 );
 CREATE TABLE "Repository" (
   RepGUID TEXT,
-  RepId,
+  RepId INTEGER,
+  RepVer TEXT,
+  RepUpg TEXT,
   RepUpdUser TEXT,
-  RepCreUser TEXT
+  RepCreUser TEXT,
+  RepName TEXT,
+  RepDefSecPolId INTEGER,
+  RepUserReqEmail INTEGER,
+  RepUserReqFirstName INTEGER,
+  RepUserReqLastName INTEGER,
+  RepUserReqBir INTEGER,
+  RepUserReqGen INTEGER,
+  RepUserReqPhone INTEGER,
+  RepUserReqAddress INTEGER,
+  RepUserReqCity INTEGER,
+  RepUserReqState INTEGER,
+  RepUserReqCountry INTEGER,
+  RepUserReqPostCode INTEGER,
+  RepUserReqLng INTEGER,
+  RepUserReqTimeZone INTEGER,
+  RepUserReqPhoto INTEGER,
+  RepNameSpace TEXT,
+  RepDsc TEXT,
+  RepUserIdentification TEXT,
+  RepAllowOauthAccess INTEGER,
+  RepGenAud TEXT,
+  RepGenSesSta TEXT,
+  RepUserEmailUnique INTEGER,
+  RepKeepSesOnlyOriIP INTEGER,
+  RepUserActType TEXT,
+  RepUserActTimeOut INTEGER,
+  RepUserRemMeType TEXT,
+  RepUserRemMeTimeOut INTEGER,
+  RepUserRecPwdKeyTimeOut INTEGER,
+  RepUserChrMinLog INTEGER,
+  RepUserAttLogLockUser INTEGER,
+  RepUserAttLogLockSession INTEGER,
+  RepUserSessionCacheTimeout INTEGER,
+  RepUserEmailSecAdm TEXT,
+  RepUserTimeToUnblock INTEGER,
+  RepCanRegUser INTEGER,
+  RepGiveAnoSes INTEGER,
+  RepAnoUserGUID TEXT,
+  RepUserReqPwd INTEGER,
+  RepCreDate TEXT,
+  RepUpdDate TEXT,
+  RepDefRoleId INTEGER,
+  RepAnoUserSDRoleId INTEGER,
+  RepDefAutTypeName TEXT,
+  PRIMARY KEY (RepId)
 );
 CREATE TABLE "RepositoryConnAdd" (
   RepConName TEXT,
@@ -237,6 +390,13 @@ CREATE TABLE "RepositoryConnection" (
   RepId INTEGER,
   PRIMARY KEY (RepId, RepConName)
 );
+CREATE TABLE "RepositoryLng" (
+  RepNameLng TEXT,
+  RepDscLng TEXT,
+  RepId INTEGER,
+  RepLngId TEXT,
+  PRIMARY KEY (RepId, RepLngId)
+);
 CREATE TABLE "RepositoryNum" (
   RepNumId TEXT,
   RepId INTEGER,
@@ -244,13 +404,26 @@ CREATE TABLE "RepositoryNum" (
   RepNumDate TEXT,
   PRIMARY KEY (RepId, RepNumId)
 );
+CREATE TABLE "RepositoryProp" (
+  RepId INTEGER,
+  RepPropId TEXT,
+  RepPropToken TEXT,
+  RepPropVal TEXT,
+  PRIMARY KEY (RepId, RepPropId, RepPropToken)
+);
 CREATE TABLE "Role" (
   RoleExtId TEXT,
   RoleId INTEGER,
   RepId INTEGER,
-  RoleName,
+  RoleGUID TEXT,
+  RoleName TEXT,
+  RoleCreDate,
   RoleCreUser TEXT,
+  RoleUpdDate,
   RoleUpdUser TEXT,
+  SecPolId,
+  RoleDsc,
+  RoleSecPolId INTEGER,
   PRIMARY KEY (RepId, RoleId)
 );
 CREATE TABLE "RoleAppPrm" (
@@ -283,13 +456,78 @@ CREATE TABLE "RoleAppPrmProp" (
   RoleAppPrmPropValue TEXT,
   PRIMARY KEY (RepId, RoleId, AppId, AppPrmGUID, RoleAppPrmToken, RoleAppPrmPropId, RoleAppPrmPropToken)
 );
+CREATE TABLE "RoleAppTypePrm" (
+  RoleAppTypePrmAllItems INTEGER,
+  RoleAppTypePrmType TEXT,
+  RoleAppTypePrmInh INTEGER,
+  RoleAppTypePrmCreDate TEXT,
+  RoleAppTypePrmCreUser TEXT,
+  RoleAppTypePrmUpdDate TEXT,
+  RoleAppTypePrmUpdUser TEXT,
+  RepId INTEGER,
+  RoleId INTEGER,
+  AppTypeId INTEGER,
+  AppTypePrmId INTEGER,
+  PRIMARY KEY (RepId, RoleId, AppTypeId, AppTypePrmId)
+);
+CREATE TABLE "RoleAppTypePrmProp" (
+  RoleId INTEGER,
+  AppTypeId INTEGER,
+  AppTypePrmId INTEGER,
+  RoleAppTypePrmPropId TEXT,
+  RoleAppTypePrmPropUpdDate TEXT,
+  RoleAppTypePrmPropValue TEXT,
+  RoleAppTypePrmPropCreDate TEXT,
+  RoleAppTypePrmPropCreUser TEXT,
+  RoleAppTypePrmPropUpdUser TEXT,
+  RepId INTEGER,
+  PRIMARY KEY (RepId, RoleId, AppTypeId, AppTypePrmId, RoleAppTypePrmPropId)
+);
+CREATE TABLE "RoleMemRole" (
+  RoleMemRoleCreDate TEXT,
+  RoleMemRoleCreUser TEXT,
+  RoleMemRoleUpdDate TEXT,
+  RoleMemRoleUpdUser TEXT,
+  RepId INTEGER,
+  RoleMemRoleParent INTEGER,
+  RoleMemRoleChild INTEGER,
+  PRIMARY KEY (RepId, RoleMemRoleParent, RoleMemRoleChild)
+);
 CREATE TABLE "SecurityPolicy" (
   SecPolId INTEGER,
   RepId INTEGER,
-  SecPolName,
+  SecPolName TEXT,
   SecPolCreUser TEXT,
   SecPolUpdUser TEXT,
+  SecPolGUID TEXT,
+  SecPolActSesPerUser INTEGER,
+  SecPolSesTimeout INTEGER,
+  SecPolOauthTokenExpire INTEGER,
+  SecPolOauthTokenMaxRenew INTEGER,
+  SecPolPerChgPwd INTEGER,
+  SecPolFrecMinChangePwd INTEGER,
+  SecPolMinLenPwd INTEGER,
+  SecPolAmoCharNumericPwd INTEGER,
+  SecPolAmoCharUpperCasePwd INTEGER,
+  SecPolAmoCharSpecialPwd INTEGER,
+  SecPolAmoHisPwd INTEGER,
   PRIMARY KEY (RepId, SecPolId)
+);
+CREATE TABLE "SecurityPolicyLng" (
+  RepId INTEGER,
+  SecPolId INTEGER,
+  SecPolLngId TEXT,
+  SecPolNameLng TEXT,
+  SecPolDscLng TEXT,
+  PRIMARY KEY (RepId, SecPolId, SecPolLngId)
+);
+CREATE TABLE "SecurityPolicyProp" (
+  RepId INTEGER,
+  SecPolId INTEGER,
+  SecPolPropId TEXT,
+  SecPolPropToken TEXT,
+  SecPolPropValue TEXT,
+  PRIMARY KEY (RepId, SecPolId, SecPolPropId, SecPolPropToken)
 );
 CREATE TABLE "Session" (
   RepId INTEGER,
@@ -307,9 +545,9 @@ CREATE TABLE "Session" (
   PRIMARY KEY (RepId, SesToken)
 );
 CREATE TABLE "SysConnectionConfig" (
-  SysConnCfgKey TEXT,
   SysConnCfgRep TEXT,
   SysConnCfgName TEXT,
+  SysConnCfgKey TEXT,
   SysConnCfgUser TEXT,
   SysConnCfgPwd TEXT,
   SysConnCfgJson TEXT,
@@ -317,7 +555,8 @@ CREATE TABLE "SysConnectionConfig" (
 );
 CREATE TABLE "SysPar" (
   SysParVal TEXT,
-  SysParId TEXT
+  SysParId TEXT,
+  PRIMARY KEY (SysParId)
 );
 CREATE TABLE "User" (
   UserPwdEncryption TEXT,
@@ -330,6 +569,10 @@ CREATE TABLE "User" (
   UserNameSpace TEXT,
   UserUpdUser,
   UserCreUser,
+  UserEMail TEXT,
+  UserFirstName TEXT,
+  UserLastName TEXT,
+  UserIsAct INTEGER,
   PRIMARY KEY (UserGUID)
 );
 CREATE TABLE "UserAppPrm" (
@@ -364,6 +607,10 @@ CREATE TABLE "UserAttMultiValue" (
   UserAttMVVal TEXT,
   PRIMARY KEY (UserGUID, UserAttId)
 );
+CREATE TABLE "UserMemAppRole" (
+  RepId,
+  AppId
+);
 CREATE TABLE "UserMemRole" (
   UserMemRoleRoleId INTEGER,
   UserMemRoleCreUser TEXT,
@@ -382,7 +629,9 @@ CREATE TABLE "UserProp" (
 CREATE TABLE "UserRepository" (
   RepId INTEGER,
   UserGUID TEXT,
-  UserRepMainRoleId,
+  UserRepMainRoleId INTEGER,
   UserRepUpdUser,
-  UserRepCreUser
+  UserRepCreUser,
+  UserRepSecPolId INTEGER,
+  PRIMARY KEY (RepId, UserGUID)
 );
