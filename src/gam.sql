@@ -633,5 +633,5 @@ CREATE TABLE "UserRepository" (
   UserRepUpdUser,
   UserRepCreUser,
   UserRepSecPolId INTEGER,
-  PRIMARY KEY (RepId, UserGUID)
+  PRIMARY KEY (RepId, UserRepSecPolId)
 );

@@ -71,7 +71,6 @@ namespace GeneXus.Security.API
 				A407SecPolAmoCharSpecialPwd = P00SP2_A407SecPolAmoCharSpecialPwd[0];
 				A408SecPolAmoHisPwd = P00SP2_A408SecPolAmoHisPwd[0];
 				AV17GXLvl2 = 1;
-				AV11SecurityPolicy = new SdtSecurityPolicySDT(context);
 				AV11SecurityPolicy.gxTpr_Id = A16SecPolId;
 				AV11SecurityPolicy.gxTpr_Guid = StringUtil.Trim( A397SecPolGUID);
 				AV11SecurityPolicy.gxTpr_Name = StringUtil.Trim( A35SecPolName);
@@ -86,6 +85,9 @@ namespace GeneXus.Security.API
 				AV11SecurityPolicy.gxTpr_Minimumuppercasecharacterspassword = A406SecPolAmoCharUpperCasePwd;
 				AV11SecurityPolicy.gxTpr_Minimumspecialcharacterspassword = A407SecPolAmoCharSpecialPwd;
 				AV11SecurityPolicy.gxTpr_Maximumpasswordhistoryentries = A408SecPolAmoHisPwd;
+				AV11SecurityPolicy.gxTpr_Oauthaccesscodeexpire = 0;
+				AV11SecurityPolicy.gxTpr_Properties.Clear();
+				AV11SecurityPolicy.gxTpr_Descriptions.Clear();
 				/* Using cursor P00SP3 */
 				pr_default.execute(1, new Object[] {A1RepId, A16SecPolId});
 				while ( (pr_default.getStatus(1) != 101) )
