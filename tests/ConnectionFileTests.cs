@@ -112,5 +112,31 @@ namespace GeneXus.Security.API.Tests
 				NoConnectionFile();
 			}
 		}
+
+		[Fact]
+		public void MigrationTo405MovesTheConnectionsOfTheFileIntoSysConnectionConfig()
+		{
+			NoConnectionFile();
+			string guid = NewRepository(9, "erp");
+			File.WriteAllText(ConnectionFile, "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Connections><Connection><Repository>" + guid
+				+ "</Repository><Name>erp</Name><UserName>u</UserName><UserPassword>p</UserPassword></Connection></Connections>");
+			try
+			{
+				new migraconnectiongamfileto405(context).execute(out string key);
+				Assert.False(string.IsNullOrEmpty(key));
+				Assert.Equal("erp", Scalar("SELECT SysConnCfgName FROM SysConnectionConfig WHERE SysConnCfgKey = '" + key + "' AND SysConnCfgRep = '" + guid + "'"));
+				new getfileconnectionkey(context).execute(out string fileKey);
+				Assert.Equal(key, fileKey);
+
+				// Run again on the migrated file: nothing new.
+				new migraconnectiongamfileto405(context).execute(out string again);
+				Assert.Equal(key, again);
+				Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM SysConnectionConfig"));
+			}
+			finally
+			{
+				NoConnectionFile();
+			}
+		}
 	}
 }

@@ -43,7 +43,13 @@ namespace GeneXus.Security.API {
 				new savesysconnectionconfig(context ).execute(  AV11SysConnectionConfigSDT, out  AV9isOK, out  AV12Errors2) ;
 				if ( ! AV9isOK )
 				{
-					new gamconcaterrors(context ).execute( ref  AV10Errors,  AV12Errors2) ;
+					AV15GXV2 = 1;
+					while ( AV15GXV2 <= AV12Errors2.Count )
+					{
+						AV14Error = ((SdtErrorSDT)AV12Errors2.Item(AV15GXV2));
+						AV10Errors.Add(AV14Error, 0);
+						AV15GXV2 = (int)(AV15GXV2+1);
+					}
 					if (true) break;
 				}
 				AV13GXV1 = (int)(AV13GXV1+1);
@@ -69,14 +75,17 @@ namespace GeneXus.Security.API {
 		{
 			AV11SysConnectionConfigSDT = new SdtSysConnectionConfigSDT(context);
 			AV12Errors2 = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "genexus.security");
+			AV14Error = new SdtErrorSDT(context);
 		}
 
 		private int AV13GXV1 ;
+		private int AV15GXV2 ;
 		private bool AV9isOK ;
 		private GXBaseCollection<SdtSysConnectionConfigSDT> AV8SysConnectionConfigSDTColl ;
 		private GXBaseCollection<SdtErrorSDT> AV10Errors ;
 		private GXBaseCollection<SdtErrorSDT> AV12Errors2 ;
 		private SdtSysConnectionConfigSDT AV11SysConnectionConfigSDT ;
+		private SdtErrorSDT AV14Error ;
 	}
 
 }
