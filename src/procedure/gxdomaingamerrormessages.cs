@@ -15,6 +15,7 @@ namespace GeneXus.Programs.genexussecuritycommon
 			domain[(long)33] = "The password of the connection user %1 is not valid.";
 			domain[(long)39] = "Application not found.";
 			domain[(long)42] = "The default security policy of the repository cannot be deleted.";
+			domain[(long)43] = "Security policy %1 not found.";
 			domain[(long)46] = "The repository namespace is required.";
 			domain[(long)48] = "Invalid API mode.";
 			domain[(long)49] = "The administrator user already exists with another password.";
