@@ -539,6 +539,30 @@ CREATE TABLE "SecurityPolicyProp" (
   SecPolPropValue TEXT,
   PRIMARY KEY (RepId, SecPolId, SecPolPropId, SecPolPropToken)
 );
+CREATE TABLE "Session" (
+  RepId INTEGER,
+  SesToken TEXT,
+  SesSta TEXT,
+  SesEnd TEXT,
+  SesParToken TEXT,
+  UserGUID TEXT,
+  SesExtTokenRefresh TEXT,
+  SesExtTokenExpires TEXT,
+  SesExtToken3 TEXT,
+  SesExtToken2 TEXT,
+  SesReload INTEGER,
+  SesLastAcc TEXT,
+  PRIMARY KEY (RepId, SesToken)
+);
+CREATE TABLE "SysConnectionConfig" (
+  SysConnCfgRep TEXT,
+  SysConnCfgName TEXT,
+  SysConnCfgKey TEXT,
+  SysConnCfgUser TEXT,
+  SysConnCfgPwd TEXT,
+  SysConnCfgJson TEXT,
+  PRIMARY KEY (SysConnCfgKey, SysConnCfgRep, SysConnCfgName)
+);
 CREATE TABLE "SysPar" (
   SysParVal TEXT,
   SysParId TEXT,
@@ -619,5 +643,5 @@ CREATE TABLE "UserRepository" (
   UserRepUpdUser,
   UserRepCreUser,
   UserRepSecPolId INTEGER,
-  PRIMARY KEY (RepId, UserGUID)
+  PRIMARY KEY (RepId, UserRepSecPolId)
 );
