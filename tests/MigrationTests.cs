@@ -113,5 +113,20 @@ namespace GeneXus.Security.API.Tests
 			Assert.Equal("gamhost", Scalar("SELECT AppEnvSrvHost FROM AppEnvironment WHERE RepId = 1 AND AppId = 2 AND AppEnvId = 1"));
 			Assert.Equal(1L, Scalar("SELECT AppCurEnvId FROM Application WHERE AppId = 2"));
 		}
+
+		[Fact]
+		public void Migra306to400CreatesTheGamBackendInEachRepositoryAndGivesApplicationsTheirDefaultEnvironment()
+		{
+			Exec("INSERT INTO SysPar (SysParId, SysParVal) VALUES ('GAMVersion', '3.0.6')");
+			Exec("INSERT INTO Repository (RepId, RepGUID, RepName, RepNameSpace) VALUES (1, 'rep1', 'main', 'main')");
+			Exec("INSERT INTO Application (RepId, AppId, AppGUID, AppName, AppCurEnvId) VALUES (1, 1, 'app1', 'app', 1), (1, 2, 'app2', 'other', 0)");
+			Exec("INSERT INTO AppEnvironment (RepId, AppId, AppEnvId, AppEnvGUID, AppEnvName, AppEnvSrvHost, AppEnvSrvVirDir, AppEnvSrvHttps, AppEnvOrder, AppEnvCreUser) VALUES (1, 1, 1, 'env1', 'Default', 'apphost', 'app', 0, 1, 'admin')");
+			SdtRepositoryCreateSDT repositoryCreate = new SdtRepositoryCreateSDT(context);
+			new gammigra306to400(context).execute(ref repositoryCreate);
+			Assert.Equal("4.0.0", Version());
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM Application WHERE AppGUID = '8d9934db-05db-4d64-adba-5e0466c3a56f'"));
+			Assert.Equal("apphost", Scalar("SELECT AppEnvSrvHost FROM AppEnvironment WHERE RepId = 1 AND AppId = 2 AND AppEnvId = 1"));
+			Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM Application WHERE AppCurEnvId <> 1"));
+		}
 	}
 }
