@@ -579,10 +579,10 @@ CREATE TABLE "User" (
   UserNameSpace TEXT,
   UserUpdUser,
   UserCreUser,
+  UserIsAct INTEGER,
   UserEMail TEXT,
   UserFirstName TEXT,
   UserLastName TEXT,
-  UserIsAct INTEGER,
   PRIMARY KEY (UserGUID)
 );
 CREATE TABLE "UserAppPrm" (
@@ -622,11 +622,11 @@ CREATE TABLE "UserMemAppRole" (
   AppId
 );
 CREATE TABLE "UserMemRole" (
+  RepId INTEGER,
+  UserGUID TEXT,
   UserMemRoleRoleId INTEGER,
   UserMemRoleCreUser TEXT,
   UserMemRoleUpdUser TEXT,
-  UserGUID TEXT,
-  RepId INTEGER,
   PRIMARY KEY (UserGUID, RepId, UserMemRoleRoleId)
 );
 CREATE TABLE "UserProp" (

@@ -242,6 +242,9 @@ namespace GeneXus.Application
 
 		public int dfropen(string fileName, int recordLength, string separator, string delimiter, string encoding)
 		{
+			// Generated code joins paths with '\\' (Windows): elsewhere it is the directory separator.
+			if (Path.DirectorySeparatorChar != '\\' && fileName != null)
+				fileName = fileName.Replace('\\', Path.DirectorySeparatorChar);
 			try
 			{
 				reader = new StreamReader(fileName, System.Text.Encoding.GetEncoding(string.IsNullOrEmpty(encoding) ? "UTF-8" : encoding));

@@ -1,7 +1,6 @@
 // Stands in for namespaces of the GeneXus runtime that the built files name in a using directive and take
 // nothing from: a namespace exists for another assembly only when it holds a type, so each holds a marker.
 namespace GeneXus.Cache { internal class NamespaceMarker { } }
-namespace GeneXus.Attributes { internal class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Cursor { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Cursor.Data { internal class NamespaceMarker { } }

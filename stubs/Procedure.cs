@@ -165,3 +165,20 @@ namespace GeneXus.Http.Server
 		}
 	}
 }
+
+namespace GeneXus.Attributes
+{
+	// Marks on a generated procedure: whether it runs as a transaction's, whether it takes default values.
+	// Nothing reads them here.
+	[AttributeUsage(AttributeTargets.Class)]
+	public class GXUseTrnAttribute : Attribute
+	{
+		public GXUseTrnAttribute(bool useTrn, bool useTrnAttributes) { }
+	}
+
+	[AttributeUsage(AttributeTargets.Class)]
+	public class GXUseDefaultValuesAttribute : Attribute
+	{
+		public GXUseDefaultValuesAttribute(bool useDefaultValues) { }
+	}
+}

@@ -9,6 +9,7 @@ namespace GeneXus.Programs.genexussecuritycommon
 		static gxdomaingamerrormessages ()
 		{
 			domain[(long)2] = "Repository %1 not found.";
+			domain[(long)11] = "User unknown or password incorrect.";
 			domain[(long)13] = "The session has expired because of inactivity.";
 			domain[(long)30] = "Connection not found.";
 			domain[(long)32] = "The user %1 is not a connection user of the repository.";

@@ -11,6 +11,7 @@ using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
+using GeneXus.Programs.genexussecuritycommon;
 namespace GeneXus.Security.API
 {
    public partial class gamauthenticationlogin : GXProcedure

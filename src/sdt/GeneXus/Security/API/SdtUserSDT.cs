@@ -52,6 +52,21 @@ namespace GeneXus.Security.API
 
       }
 
+      [SoapElement(ElementName = "IsAutoRegisteredUser" )]
+      [XmlElement(ElementName = "IsAutoRegisteredUser" )]
+      public bool gxTpr_Isautoregistereduser
+      {
+         get {
+            return gxTv_SdtUserSDT_Isautoregistereduser ;
+         }
+
+         set {
+            gxTv_SdtUserSDT_Isautoregistereduser = value;
+            SetDirty("IsAutoRegisteredUser");
+         }
+
+      }
+
       public void initialize( )
       {
          gxTv_SdtUserSDT_Guid = "";
@@ -60,6 +75,7 @@ namespace GeneXus.Security.API
 
       protected string gxTv_SdtUserSDT_Guid ;
       protected GXBaseCollection<SdtUserAttributeSDT> gxTv_SdtUserSDT_Attributes ;
+      protected bool gxTv_SdtUserSDT_Isautoregistereduser ;
    }
 
 }

@@ -8,7 +8,7 @@ using GeneXus.Programs.genexussecuritycommon;
 using System;
 using GeneXus.Security.API;
 using GeneXus.Application;
-using GeneXus.Security.API.Attributes;
+using GeneXus.Attributes;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier.IBatches;
 namespace GeneXus.Security.API

@@ -10,7 +10,7 @@ using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.genexussecurity;
+using GeneXus.Security.API;
 using GeneXus.Programs.genexussecuritycommon;
 using GeneXus.Search;
 using GeneXus.Security;
@@ -114,11 +114,11 @@ namespace GeneXus.Security.API
 				return  ;
 			}
 			AV11CacheRepository.gxTpr_Guid = AV14GAMGX_IDE_Connection.gxTpr_Repository;
-			new GeneXus.Programs.gamapirepositorycache(context ).execute( "GET", ref  AV11CacheRepository, out  AV13Errors) ;
+			new GeneXus.Security.API.gamapirepositorycache(context ).execute( "GET", ref  AV11CacheRepository, out  AV13Errors) ;
 			if ( AV13Errors.Count > 0 )
 			{
 				AV13Errors.Clear();
-				new GeneXus.Programs.gamloadrepositorycache(context ).execute(  AV14GAMGX_IDE_Connection.gxTpr_Repository,  true, out  AV11CacheRepository, out  AV13Errors) ;
+				new GeneXus.Security.API.gamloadrepositorycache(context ).execute(  AV14GAMGX_IDE_Connection.gxTpr_Repository,  true, out  AV11CacheRepository, out  AV13Errors) ;
 				if ( AV13Errors.Count > 0 )
 				{
 					context.StatusMessage( StringUtil.Format( "%1 (GAM%2)", ((SdtErrorSDT)AV13Errors.Item(1)).gxTpr_Message, StringUtil.LTrimStr( (decimal)(((SdtErrorSDT)AV13Errors.Item(1)).gxTpr_Code), 12, 0), "", "", "", "", "", "", "") );
@@ -129,7 +129,7 @@ namespace GeneXus.Security.API
 			AV12Connection.gxTpr_Repository = AV14GAMGX_IDE_Connection.gxTpr_Repository;
 			AV12Connection.gxTpr_Username = AV14GAMGX_IDE_Connection.gxTpr_Connuser;
 			AV12Connection.gxTpr_Userpassword = AV14GAMGX_IDE_Connection.gxTpr_Connpassword;
-			new GeneXus.Programs.gam_gxdevenv_validconnection(context ).execute(  AV11CacheRepository, ref  AV12Connection, out  AV13Errors) ;
+			new GeneXus.Security.API.gam_gxdevenv_validconnection(context ).execute(  AV11CacheRepository, ref  AV12Connection, out  AV13Errors) ;
 			if ( AV13Errors.Count > 0 )
 			{
 				AV27Texto = StringUtil.Format( "%1 (GAM%2)", ((SdtErrorSDT)AV13Errors.Item(1)).gxTpr_Message, StringUtil.LTrimStr( (decimal)(((SdtErrorSDT)AV13Errors.Item(1)).gxTpr_Code), 12, 0), "", "", "", "", "", "", "");
@@ -160,7 +160,7 @@ namespace GeneXus.Security.API
 			AV26GAMAuthenticationLoginPar.gxTpr_Username = AV14GAMGX_IDE_Connection.gxTpr_Username;
 			AV26GAMAuthenticationLoginPar.gxTpr_Userpassword = AV14GAMGX_IDE_Connection.gxTpr_Userpassword;
 			AV26GAMAuthenticationLoginPar.gxTpr_Forceonefactorauthentication = true;
-			new GeneXus.Programs.gamauthenticationlogin(context ).execute(  AV11CacheRepository,  AV14GAMGX_IDE_Connection.gxTpr_Connname, ref  AV26GAMAuthenticationLoginPar, out  AV9AuthenticationType, out  AV30AuthenticationType2FA, out  AV19User, out  AV18SecurityPolicy, out  AV16RedirURL, out  AV28GAMExternalAuthenticationOutput, out  AV29GAMAuthenticationUserExecuteEventsSDT, out  AV13Errors) ;
+			new GeneXus.Security.API.gamauthenticationlogin(context ).execute(  AV11CacheRepository,  AV14GAMGX_IDE_Connection.gxTpr_Connname, ref  AV26GAMAuthenticationLoginPar, out  AV9AuthenticationType, out  AV30AuthenticationType2FA, out  AV19User, out  AV18SecurityPolicy, out  AV16RedirURL, out  AV28GAMExternalAuthenticationOutput, out  AV29GAMAuthenticationUserExecuteEventsSDT, out  AV13Errors) ;
 			if ( AV13Errors.Count > 0 )
 			{
 				context.StatusMessage( StringUtil.Format( "%1 (GAM%2)", ((SdtErrorSDT)AV13Errors.Item(1)).gxTpr_Message, StringUtil.LTrimStr( (decimal)(((SdtErrorSDT)AV13Errors.Item(1)).gxTpr_Code), 12, 0), "", "", "", "", "", "", "") );
