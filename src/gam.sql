@@ -307,6 +307,11 @@ CREATE TABLE "AuthenticationType" (
   PRIMARY KEY (RepId, AutTypeName)
 );
 CREATE TABLE "OauthGrantUserApp" (
+  OGUserAppUpdDate TEXT,
+  OGUserAppUpdUser TEXT,
+  OGUserAppStatus TEXT,
+  OGUserAppRevokedDate TEXT,
+  UserGUID TEXT,
   RepId INTEGER,
   AppId,
   OGUserAppCode TEXT,
@@ -405,10 +410,10 @@ CREATE TABLE "RepositoryNum" (
   PRIMARY KEY (RepId, RepNumId)
 );
 CREATE TABLE "RepositoryProp" (
-  RepPropVal TEXT,
-  RepId INTEGER,
-  RepPropId TEXT,
   RepPropToken TEXT,
+  RepPropId TEXT,
+  RepId INTEGER,
+  RepPropVal TEXT,
   PRIMARY KEY (RepId, RepPropId, RepPropToken)
 );
 CREATE TABLE "Role" (

@@ -117,6 +117,15 @@ namespace GeneXus.Utils
 		}
 	}
 
+	public static class BooleanUtil
+	{
+		// The boolean that StringUtil.BoolToStr writes: "true" (any case) is true, anything else false.
+		public static bool Val(string s)
+		{
+			return string.Equals((s ?? "").Trim(), "true", StringComparison.OrdinalIgnoreCase);
+		}
+	}
+
 	public static class DateTimeUtil
 	{
 		// GeneXus datetimes keep whole seconds.

@@ -4,7 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Security.Api;
+using GeneXus.Security.API;
 using GeneXus.Procedure;
 namespace GeneXus.Security.API
 {

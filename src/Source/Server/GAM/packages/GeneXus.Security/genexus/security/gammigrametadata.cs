@@ -41,7 +41,7 @@ namespace GeneXus.Security.API {
 
 		protected override void ExecutePrivate( )
 		{
-			new gamupdatesgamapplicationallrepositories(context ).execute(  AV9NewVersion) ;
+			new gamupdatesgamapplicationallrepositories(context ).execute( ) ;
 			cleanup();
 		}
 
