@@ -2,9 +2,10 @@
 -- SQLite reads it when it makes a new database; keys are those the UPDATE and DELETE statements look rows up by.
 CREATE TABLE "AppAuthReq" (
   RepId INTEGER,
-  AppId,
+  AppId INTEGER,
+  AppPrmGUID TEXT,
   AppAuthReqId TEXT,
-  AppPrmGUID
+  PRIMARY KEY (RepId, AppId, AppPrmGUID)
 );
 CREATE TABLE "AppEnvironment" (
   AppEnvGUID TEXT,
@@ -26,12 +27,12 @@ CREATE TABLE "AppEnvironment" (
   PRIMARY KEY (RepId, AppId, AppEnvId)
 );
 CREATE TABLE "AppEnvironmentLng" (
+  RepId INTEGER,
+  AppId INTEGER,
   AppEnvId INTEGER,
   AppEnvLngId TEXT,
   AppEnvNameLng TEXT,
   AppEnvDscLng TEXT,
-  RepId INTEGER,
-  AppId INTEGER,
   PRIMARY KEY (RepId, AppId, AppEnvId, AppEnvLngId)
 );
 CREATE TABLE "AppMenu" (
@@ -131,8 +132,8 @@ CREATE TABLE "AppPermissionLng" (
   AppId INTEGER,
   AppPrmGUID TEXT,
   AppPrmLngId TEXT,
-  AppPrmNameLng TEXT,
   AppPrmDscLng TEXT,
+  AppPrmNameLng TEXT,
   PRIMARY KEY (RepId, AppId, AppPrmGUID, AppPrmLngId)
 );
 CREATE TABLE "AppPermissionProp" (
@@ -141,11 +142,11 @@ CREATE TABLE "AppPermissionProp" (
   AppPrmGUID TEXT,
   AppPrmPropId TEXT,
   AppPrmPropToken TEXT,
-  AppPrmPropCreUser TEXT,
-  AppPrmPropCreDate TEXT,
-  AppPrmPropUpdUser TEXT,
-  AppPrmPropUpdDate TEXT,
   AppPrmPropValue TEXT,
+  AppPrmPropCreDate TEXT,
+  AppPrmPropCreUser TEXT,
+  AppPrmPropUpdDate TEXT,
+  AppPrmPropUpdUser TEXT,
   PRIMARY KEY (RepId, AppId, AppPrmGUID, AppPrmPropId, AppPrmPropToken)
 );
 CREATE TABLE "AppPrmMemPrm" (
@@ -307,15 +308,16 @@ CREATE TABLE "AuthenticationType" (
   PRIMARY KEY (RepId, AutTypeName)
 );
 CREATE TABLE "OauthGrantUserApp" (
+  RepId INTEGER,
+  AppId INTEGER,
+  AppPrmGUID TEXT,
   OGUserAppUpdDate TEXT,
   OGUserAppUpdUser TEXT,
   OGUserAppStatus TEXT,
   OGUserAppRevokedDate TEXT,
   UserGUID TEXT,
-  RepId INTEGER,
-  AppId,
   OGUserAppCode TEXT,
-  AppPrmGUID
+  PRIMARY KEY (RepId, AppId, AppPrmGUID)
 );
 CREATE TABLE "Repository" (
   RepGUID TEXT,
@@ -324,8 +326,23 @@ CREATE TABLE "Repository" (
   RepUpg TEXT,
   RepUpdUser TEXT,
   RepCreUser TEXT,
-  RepNameSpace TEXT,
   RepName TEXT,
+  RepDefSecPolId INTEGER,
+  RepUserReqEmail INTEGER,
+  RepUserReqFirstName INTEGER,
+  RepUserReqLastName INTEGER,
+  RepUserReqBir INTEGER,
+  RepUserReqGen INTEGER,
+  RepUserReqPhone INTEGER,
+  RepUserReqAddress INTEGER,
+  RepUserReqCity INTEGER,
+  RepUserReqState INTEGER,
+  RepUserReqCountry INTEGER,
+  RepUserReqPostCode INTEGER,
+  RepUserReqLng INTEGER,
+  RepUserReqTimeZone INTEGER,
+  RepUserReqPhoto INTEGER,
+  RepNameSpace TEXT,
   RepDsc TEXT,
   RepUserIdentification TEXT,
   RepAllowOauthAccess INTEGER,
@@ -348,26 +365,11 @@ CREATE TABLE "Repository" (
   RepGiveAnoSes INTEGER,
   RepAnoUserGUID TEXT,
   RepUserReqPwd INTEGER,
-  RepUserReqEmail INTEGER,
-  RepUserReqFirstName INTEGER,
-  RepUserReqLastName INTEGER,
-  RepUserReqBir INTEGER,
-  RepUserReqGen INTEGER,
-  RepUserReqPhone INTEGER,
-  RepUserReqAddress INTEGER,
-  RepUserReqCity INTEGER,
-  RepUserReqState INTEGER,
-  RepUserReqCountry INTEGER,
-  RepUserReqPostCode INTEGER,
-  RepUserReqLng INTEGER,
-  RepUserReqTimeZone INTEGER,
-  RepUserReqPhoto INTEGER,
   RepCreDate TEXT,
   RepUpdDate TEXT,
   RepDefRoleId INTEGER,
   RepAnoUserSDRoleId INTEGER,
   RepDefAutTypeName TEXT,
-  RepDefSecPolId INTEGER,
   PRIMARY KEY (RepId)
 );
 CREATE TABLE "RepositoryConnAdd" (
@@ -432,18 +434,18 @@ CREATE TABLE "Role" (
   PRIMARY KEY (RepId, RoleId)
 );
 CREATE TABLE "RoleAppPrm" (
-  RoleAppPrmToken TEXT,
-  AppPrmGUID TEXT,
-  AppId INTEGER,
-  RoleId INTEGER,
+  AppPrmName TEXT,
   RepId INTEGER,
+  AppId INTEGER,
+  AppPrmGUID TEXT,
+  RoleAppPrmToken TEXT,
+  RoleId INTEGER,
   RoleAppPrmType TEXT,
   RoleAppPrmInh INTEGER,
   RoleAppPrmCreDate TEXT,
   RoleAppPrmCreUser TEXT,
   RoleAppPrmUpdDate TEXT,
   RoleAppPrmUpdUser TEXT,
-  AppPrmName TEXT,
   PRIMARY KEY (RepId, RoleId, AppId, AppPrmGUID, RoleAppPrmToken)
 );
 CREATE TABLE "RoleAppPrmProp" (
@@ -534,6 +536,30 @@ CREATE TABLE "SecurityPolicyProp" (
   SecPolPropValue TEXT,
   PRIMARY KEY (RepId, SecPolId, SecPolPropId, SecPolPropToken)
 );
+CREATE TABLE "Session" (
+  RepId INTEGER,
+  SesToken TEXT,
+  SesSta TEXT,
+  SesEnd TEXT,
+  SesParToken TEXT,
+  UserGUID TEXT,
+  SesExtTokenRefresh TEXT,
+  SesExtTokenExpires TEXT,
+  SesExtToken3 TEXT,
+  SesExtToken2 TEXT,
+  SesReload INTEGER,
+  SesLastAcc TEXT,
+  PRIMARY KEY (RepId, SesToken)
+);
+CREATE TABLE "SysConnectionConfig" (
+  SysConnCfgRep TEXT,
+  SysConnCfgName TEXT,
+  SysConnCfgKey TEXT,
+  SysConnCfgUser TEXT,
+  SysConnCfgPwd TEXT,
+  SysConnCfgJson TEXT,
+  PRIMARY KEY (SysConnCfgKey, SysConnCfgRep, SysConnCfgName)
+);
 CREATE TABLE "SysPar" (
   SysParVal TEXT,
   SysParId TEXT,
@@ -545,6 +571,7 @@ CREATE TABLE "User" (
   UserIsDevice INTEGER,
   UserName TEXT,
   UserGUID TEXT,
+  UserLngId,
   UserIsDlt INTEGER,
   UserAutTypeName TEXT,
   UserNameSpace TEXT,
@@ -557,18 +584,18 @@ CREATE TABLE "User" (
   PRIMARY KEY (UserGUID)
 );
 CREATE TABLE "UserAppPrm" (
-  UserAppPrmToken TEXT,
-  AppPrmGUID TEXT,
-  AppId INTEGER,
-  UserGUID TEXT,
-  RepId INTEGER,
   AppPrmName TEXT,
+  RepId INTEGER,
+  AppId INTEGER,
+  AppPrmGUID TEXT,
+  UserAppPrmToken TEXT,
+  UserGUID TEXT,
   PRIMARY KEY (RepId, UserGUID, AppId, AppPrmGUID, UserAppPrmToken)
 );
 CREATE TABLE "UserAppPrmProp" (
   RepId INTEGER,
   UserGUID TEXT,
-  AppId NUMERIC,
+  AppId INTEGER,
   AppPrmGUID TEXT,
   UserAppPrmToken TEXT,
   PRIMARY KEY (RepId, UserGUID, AppId, AppPrmGUID, UserAppPrmToken)
@@ -614,5 +641,5 @@ CREATE TABLE "UserRepository" (
   UserRepUpdUser,
   UserRepCreUser,
   UserRepSecPolId INTEGER,
-  PRIMARY KEY (RepId, UserGUID)
+  PRIMARY KEY (RepId, UserRepSecPolId)
 );
