@@ -8,22 +8,24 @@ CREATE TABLE "AppAuthReq" (
   PRIMARY KEY (RepId, AppId, AppPrmGUID)
 );
 CREATE TABLE "AppEnvironment" (
-  AppEnvGUID TEXT,
-  AppId INTEGER,
-  RepId INTEGER,
-  AppEnvSrvHost TEXT,
-  AppEnvId INTEGER,
   AppEnvSrvVirDir TEXT,
   AppEnvName TEXT,
+  AppEnvId INTEGER,
+  RepId INTEGER,
   AppEnvSrvHttps INTEGER,
+  AppEnvSrvHost TEXT,
   AppEnvSrvPort INTEGER,
   AppEnvSrvPgmPac TEXT,
   AppEnvSrvPgmExt TEXT,
-  AppEnvUpdUser TEXT,
   AppEnvCreUser TEXT,
+  AppId INTEGER,
+  AppEnvUpdUser TEXT,
+  AppEnvGUID TEXT,
   AppEnvOrder INTEGER,
   AppEnvCreDate TEXT,
   AppEnvUpdDate TEXT,
+  AppEnvCreDateAux,
+  AppEnvUpdDateAux,
   PRIMARY KEY (RepId, AppId, AppEnvId)
 );
 CREATE TABLE "AppEnvironmentLng" (
@@ -70,9 +72,9 @@ CREATE TABLE "AppMenuOption" (
   AppMnuOptType TEXT,
   AppMnuOptResource TEXT,
   AppMnuOptRelPrmPar TEXT,
-  AppMnuOptName TEXT,
   AppMnuOptGUID TEXT,
   AppMnuOptOrder INTEGER,
+  AppMnuOptName TEXT,
   AppMnuOptDsc TEXT,
   AppMnuOptCreDate TEXT,
   AppMnuOptCreUser TEXT,
@@ -234,8 +236,9 @@ CREATE TABLE "AppTypeRes" (
   AppTypeResId
 );
 CREATE TABLE "Application" (
-  RepId INTEGER,
   AppId INTEGER,
+  RepId INTEGER,
+  AppCurEnvId INTEGER,
   AppAccessReqPrm INTEGER,
   AppCliId TEXT,
   AppName TEXT,
@@ -260,7 +263,6 @@ CREATE TABLE "Application" (
   AppTypeId INTEGER,
   AppParAppId INTEGER,
   AppCopyright TEXT,
-  AppCurEnvId INTEGER,
   AppBaseAppId INTEGER,
   AppCliImageURL TEXT,
   AppCliSiteURL TEXT,
@@ -281,11 +283,12 @@ CREATE TABLE "ApplicationLng" (
   PRIMARY KEY (RepId, AppId, AppLngId)
 );
 CREATE TABLE "ApplicationNum" (
-  AppNumId TEXT,
-  AppId INTEGER,
   RepId INTEGER,
+  AppId INTEGER,
+  AppNumId TEXT,
   AppNumLast INTEGER,
   AppNumDate TEXT,
+  AppNumDateAux,
   PRIMARY KEY (RepId, AppId, AppNumId)
 );
 CREATE TABLE "ApplicationProp" (
@@ -297,15 +300,22 @@ CREATE TABLE "ApplicationProp" (
   PRIMARY KEY (RepId, AppId, AppPropId, AppPropToken)
 );
 CREATE TABLE "AuthenticationType" (
+  AutTypeName TEXT,
+  RepId INTEGER,
+  AutTypeType TEXT,
   AutTypeUpdUser TEXT,
   AutTypeCreUser TEXT,
-  RepId INTEGER,
-  AutTypeName TEXT,
-  AutTypeType TEXT,
   AutTypeFunc TEXT,
   AutTypeIsEna INTEGER,
   AutTypeDsc TEXT,
   PRIMARY KEY (RepId, AutTypeName)
+);
+CREATE TABLE "AuthenticationTypeProp" (
+  RepId INTEGER,
+  AutTypeName TEXT,
+  AutTypePropId TEXT,
+  AutTypePropToken TEXT,
+  AutTypePropValue
 );
 CREATE TABLE "OauthGrantUserApp" (
   RepId INTEGER,
@@ -320,14 +330,28 @@ CREATE TABLE "OauthGrantUserApp" (
   PRIMARY KEY (RepId, AppId, AppPrmGUID)
 );
 CREATE TABLE "Repository" (
-  RepGUID TEXT,
   RepId INTEGER,
+  RepGUID TEXT,
   RepVer TEXT,
   RepUpg TEXT,
+  RepCanRegUser INTEGER,
   RepUpdUser TEXT,
   RepCreUser TEXT,
-  RepName TEXT,
-  RepDefSecPolId INTEGER,
+  RepNameSpace TEXT,
+  RepDsc TEXT,
+  RepCreDate TEXT,
+  RepDefAutTypeName TEXT,
+  RepUserActType TEXT,
+  RepUserActTimeOut INTEGER,
+  RepGenAud TEXT,
+  RepUserRemMeTimeOut INTEGER,
+  RepGenSesSta TEXT,
+  RepUserChrMinLog INTEGER,
+  RepUserRemMeType TEXT,
+  RepGiveAnoSes INTEGER,
+  RepUpdDate TEXT,
+  RepUserRecPwdKeyTimeOut INTEGER,
+  RepUserReqPwd INTEGER,
   RepUserReqEmail INTEGER,
   RepUserReqFirstName INTEGER,
   RepUserReqLastName INTEGER,
@@ -342,34 +366,20 @@ CREATE TABLE "Repository" (
   RepUserReqLng INTEGER,
   RepUserReqTimeZone INTEGER,
   RepUserReqPhoto INTEGER,
-  RepNameSpace TEXT,
-  RepDsc TEXT,
-  RepUserIdentification TEXT,
-  RepAllowOauthAccess INTEGER,
-  RepGenAud TEXT,
-  RepGenSesSta TEXT,
-  RepUserEmailUnique INTEGER,
-  RepKeepSesOnlyOriIP INTEGER,
-  RepUserActType TEXT,
-  RepUserActTimeOut INTEGER,
-  RepUserRemMeType TEXT,
-  RepUserRemMeTimeOut INTEGER,
-  RepUserRecPwdKeyTimeOut INTEGER,
-  RepUserChrMinLog INTEGER,
   RepUserAttLogLockUser INTEGER,
   RepUserAttLogLockSession INTEGER,
-  RepUserSessionCacheTimeout INTEGER,
-  RepUserEmailSecAdm TEXT,
   RepUserTimeToUnblock INTEGER,
-  RepCanRegUser INTEGER,
-  RepGiveAnoSes INTEGER,
+  RepName TEXT,
+  RepUserEmailUnique INTEGER,
+  RepAllowOauthAccess INTEGER,
+  RepUserIdentification TEXT,
+  RepKeepSesOnlyOriIP INTEGER,
+  RepUserSessionCacheTimeout INTEGER,
+  RepDefSecPolId INTEGER,
   RepAnoUserGUID TEXT,
-  RepUserReqPwd INTEGER,
-  RepCreDate TEXT,
-  RepUpdDate TEXT,
   RepDefRoleId INTEGER,
+  RepUserEmailSecAdm TEXT,
   RepAnoUserSDRoleId INTEGER,
-  RepDefAutTypeName TEXT,
   PRIMARY KEY (RepId)
 );
 CREATE TABLE "RepositoryConnAdd" (
@@ -566,14 +576,14 @@ CREATE TABLE "SysPar" (
   PRIMARY KEY (SysParId)
 );
 CREATE TABLE "User" (
+  UserAutTypeName TEXT,
+  UserGUID TEXT,
+  UserLngId,
   UserPwdEncryption TEXT,
   UserPwd TEXT,
   UserIsDevice INTEGER,
   UserName TEXT,
-  UserGUID TEXT,
-  UserLngId,
   UserIsDlt INTEGER,
-  UserAutTypeName TEXT,
   UserNameSpace TEXT,
   UserUpdUser,
   UserCreUser,

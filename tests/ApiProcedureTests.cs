@@ -225,3 +225,24 @@ namespace GeneXus.Security.API.Tests
 		}
 	}
 }
+
+namespace GeneXus.Security.API.Tests
+{
+	public class GamApplicationUpdateTests : GamDatabase
+	{
+		[Fact]
+		public void UpdatesGamApplicationAllRepositoriesUpdatesTheGamApplicationOfEachRepositoryThatHasIt()
+		{
+			Exec("INSERT INTO Repository (RepId, RepGUID, RepName) VALUES (1, 'rep-1', 'GAM')");
+			Exec("INSERT INTO Repository (RepId, RepGUID, RepName) VALUES (2, 'rep-2', 'shop')");
+			Exec("INSERT INTO Repository (RepId, RepGUID, RepName) VALUES (3, 'rep-3', 'crm')");
+			Exec("INSERT INTO Application (RepId, AppId, AppGUID, AppName, AppVer) VALUES (2, 4, '8d9934db-05db-4d64-adba-5e0466c3appU', 'GAM Backend', '4.0.8')");
+
+			new gamupdatesgamapplicationallrepositories(context).execute();
+
+			Assert.Equal("4.0.9", Scalar("SELECT AppVer FROM Application WHERE RepId = 1 AND AppGUID = '8d9934db-05db-4d64-adba-5e0466c3a56f'"));
+			Assert.Equal("4.0.9", Scalar("SELECT AppVer FROM Application WHERE RepId = 2 AND AppId = 4"));
+			Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM Application WHERE RepId = 3"));
+		}
+	}
+}
