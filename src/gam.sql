@@ -327,7 +327,7 @@ CREATE TABLE "OauthGrantUserApp" (
   OGUserAppRevokedDate TEXT,
   UserGUID TEXT,
   OGUserAppCode TEXT,
-  PRIMARY KEY (RepId, AppId, AppPrmGUID)
+  PRIMARY KEY (RepId, AppId, AppPrmGUID, UserGUID)
 );
 CREATE TABLE "Repository" (
   RepId INTEGER,
@@ -600,7 +600,7 @@ CREATE TABLE "UserAppPrm" (
   AppPrmGUID TEXT,
   UserAppPrmToken TEXT,
   UserGUID TEXT,
-  PRIMARY KEY (RepId, UserGUID, AppId, AppPrmGUID, UserAppPrmToken)
+  PRIMARY KEY (RepId, AppId, AppPrmGUID, UserGUID, UserAppPrmToken)
 );
 CREATE TABLE "UserAppPrmProp" (
   RepId INTEGER,
@@ -635,7 +635,7 @@ CREATE TABLE "UserMemRole" (
   UserMemRoleUpdUser TEXT,
   UserGUID TEXT,
   RepId INTEGER,
-  PRIMARY KEY (UserGUID, RepId, UserMemRoleRoleId)
+  PRIMARY KEY (RepId, UserGUID, UserMemRoleRoleId)
 );
 CREATE TABLE "UserProp" (
   UserGUID TEXT,
@@ -651,5 +651,5 @@ CREATE TABLE "UserRepository" (
   UserRepUpdUser,
   UserRepCreUser,
   UserRepSecPolId INTEGER,
-  PRIMARY KEY (RepId, UserRepSecPolId)
+  PRIMARY KEY (RepId, UserGUID)
 );
