@@ -587,10 +587,10 @@ CREATE TABLE "User" (
   UserNameSpace TEXT,
   UserUpdUser,
   UserCreUser,
+  UserIsAct INTEGER,
   UserEMail TEXT,
   UserFirstName TEXT,
   UserLastName TEXT,
-  UserIsAct INTEGER,
   PRIMARY KEY (UserGUID)
 );
 CREATE TABLE "UserAppPrm" (
@@ -630,11 +630,11 @@ CREATE TABLE "UserMemAppRole" (
   AppId
 );
 CREATE TABLE "UserMemRole" (
+  RepId INTEGER,
+  UserGUID TEXT,
   UserMemRoleRoleId INTEGER,
   UserMemRoleCreUser TEXT,
   UserMemRoleUpdUser TEXT,
-  UserGUID TEXT,
-  RepId INTEGER,
   PRIMARY KEY (RepId, UserGUID, UserMemRoleRoleId)
 );
 CREATE TABLE "UserProp" (
