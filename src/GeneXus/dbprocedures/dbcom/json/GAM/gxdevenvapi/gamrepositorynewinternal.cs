@@ -887,7 +887,7 @@ namespace GeneXus.Security.API
          context.CommitDataStores("gamrepositorynewinternal",pr_default);
          if ( AV38RepositoryCreate.gxTpr_Creategamapplication )
          {
-            new createappgam(context).execute(  AV38RepositoryCreate.gxTpr_Application,  AV32RepId,  AV11AdminUserGUID) ;
+            GXt_SdtApplicationSDT4 = AV38RepositoryCreate.gxTpr_Application; new createappgam(context).executeUdp( ref  GXt_SdtApplicationSDT4,  AV32RepId,  AV11AdminUserGUID) ; AV38RepositoryCreate.gxTpr_Application = GXt_SdtApplicationSDT4;
          }
          if ( AV65EnableTracing > 0 )
          {
