@@ -2,9 +2,10 @@
 -- SQLite reads it when it makes a new database; keys are those the UPDATE and DELETE statements look rows up by.
 CREATE TABLE "AppAuthReq" (
   RepId INTEGER,
-  AppId,
+  AppId INTEGER,
+  AppPrmGUID TEXT,
   AppAuthReqId TEXT,
-  AppPrmGUID
+  PRIMARY KEY (RepId, AppId, AppPrmGUID)
 );
 CREATE TABLE "AppEnvironment" (
   AppEnvSrvVirDir TEXT,
@@ -28,12 +29,12 @@ CREATE TABLE "AppEnvironment" (
   PRIMARY KEY (RepId, AppId, AppEnvId)
 );
 CREATE TABLE "AppEnvironmentLng" (
+  RepId INTEGER,
+  AppId INTEGER,
   AppEnvId INTEGER,
   AppEnvLngId TEXT,
   AppEnvNameLng TEXT,
   AppEnvDscLng TEXT,
-  RepId INTEGER,
-  AppId INTEGER,
   PRIMARY KEY (RepId, AppId, AppEnvId, AppEnvLngId)
 );
 CREATE TABLE "AppMenu" (
@@ -133,8 +134,8 @@ CREATE TABLE "AppPermissionLng" (
   AppId INTEGER,
   AppPrmGUID TEXT,
   AppPrmLngId TEXT,
-  AppPrmNameLng TEXT,
   AppPrmDscLng TEXT,
+  AppPrmNameLng TEXT,
   PRIMARY KEY (RepId, AppId, AppPrmGUID, AppPrmLngId)
 );
 CREATE TABLE "AppPermissionProp" (
@@ -143,11 +144,11 @@ CREATE TABLE "AppPermissionProp" (
   AppPrmGUID TEXT,
   AppPrmPropId TEXT,
   AppPrmPropToken TEXT,
-  AppPrmPropCreUser TEXT,
-  AppPrmPropCreDate TEXT,
-  AppPrmPropUpdUser TEXT,
-  AppPrmPropUpdDate TEXT,
   AppPrmPropValue TEXT,
+  AppPrmPropCreDate TEXT,
+  AppPrmPropCreUser TEXT,
+  AppPrmPropUpdDate TEXT,
+  AppPrmPropUpdUser TEXT,
   PRIMARY KEY (RepId, AppId, AppPrmGUID, AppPrmPropId, AppPrmPropToken)
 );
 CREATE TABLE "AppPrmMemPrm" (
@@ -318,9 +319,15 @@ CREATE TABLE "AuthenticationTypeProp" (
 );
 CREATE TABLE "OauthGrantUserApp" (
   RepId INTEGER,
-  AppId,
+  AppId INTEGER,
+  AppPrmGUID TEXT,
+  OGUserAppUpdDate TEXT,
+  OGUserAppUpdUser TEXT,
+  OGUserAppStatus TEXT,
+  OGUserAppRevokedDate TEXT,
+  UserGUID TEXT,
   OGUserAppCode TEXT,
-  AppPrmGUID
+  PRIMARY KEY (RepId, AppId, AppPrmGUID, UserGUID)
 );
 CREATE TABLE "Repository" (
   RepId INTEGER,
@@ -415,9 +422,9 @@ CREATE TABLE "RepositoryNum" (
   PRIMARY KEY (RepId, RepNumId)
 );
 CREATE TABLE "RepositoryProp" (
-  RepId INTEGER,
-  RepPropId TEXT,
   RepPropToken TEXT,
+  RepPropId TEXT,
+  RepId INTEGER,
   RepPropVal TEXT,
   PRIMARY KEY (RepId, RepPropId, RepPropToken)
 );
@@ -437,18 +444,18 @@ CREATE TABLE "Role" (
   PRIMARY KEY (RepId, RoleId)
 );
 CREATE TABLE "RoleAppPrm" (
-  RoleAppPrmToken TEXT,
-  AppPrmGUID TEXT,
-  AppId INTEGER,
-  RoleId INTEGER,
+  AppPrmName TEXT,
   RepId INTEGER,
+  AppId INTEGER,
+  AppPrmGUID TEXT,
+  RoleAppPrmToken TEXT,
+  RoleId INTEGER,
   RoleAppPrmType TEXT,
   RoleAppPrmInh INTEGER,
   RoleAppPrmCreDate TEXT,
   RoleAppPrmCreUser TEXT,
   RoleAppPrmUpdDate TEXT,
   RoleAppPrmUpdUser TEXT,
-  AppPrmName TEXT,
   PRIMARY KEY (RepId, RoleId, AppId, AppPrmGUID, RoleAppPrmToken)
 );
 CREATE TABLE "RoleAppPrmProp" (
@@ -570,11 +577,12 @@ CREATE TABLE "SysPar" (
 );
 CREATE TABLE "User" (
   UserAutTypeName TEXT,
+  UserGUID TEXT,
+  UserLngId,
   UserPwdEncryption TEXT,
   UserPwd TEXT,
   UserIsDevice INTEGER,
   UserName TEXT,
-  UserGUID TEXT,
   UserIsDlt INTEGER,
   UserNameSpace TEXT,
   UserUpdUser,
@@ -586,18 +594,18 @@ CREATE TABLE "User" (
   PRIMARY KEY (UserGUID)
 );
 CREATE TABLE "UserAppPrm" (
-  UserAppPrmToken TEXT,
-  AppPrmGUID TEXT,
-  AppId INTEGER,
-  UserGUID TEXT,
-  RepId INTEGER,
   AppPrmName TEXT,
-  PRIMARY KEY (RepId, UserGUID, AppId, AppPrmGUID, UserAppPrmToken)
+  RepId INTEGER,
+  AppId INTEGER,
+  AppPrmGUID TEXT,
+  UserAppPrmToken TEXT,
+  UserGUID TEXT,
+  PRIMARY KEY (RepId, AppId, AppPrmGUID, UserGUID, UserAppPrmToken)
 );
 CREATE TABLE "UserAppPrmProp" (
   RepId INTEGER,
   UserGUID TEXT,
-  AppId NUMERIC,
+  AppId INTEGER,
   AppPrmGUID TEXT,
   UserAppPrmToken TEXT,
   PRIMARY KEY (RepId, UserGUID, AppId, AppPrmGUID, UserAppPrmToken)
@@ -627,7 +635,7 @@ CREATE TABLE "UserMemRole" (
   UserMemRoleUpdUser TEXT,
   UserGUID TEXT,
   RepId INTEGER,
-  PRIMARY KEY (UserGUID, RepId, UserMemRoleRoleId)
+  PRIMARY KEY (RepId, UserGUID, UserMemRoleRoleId)
 );
 CREATE TABLE "UserProp" (
   UserGUID TEXT,
@@ -643,5 +651,5 @@ CREATE TABLE "UserRepository" (
   UserRepUpdUser,
   UserRepCreUser,
   UserRepSecPolId INTEGER,
-  PRIMARY KEY (RepId, UserRepSecPolId)
+  PRIMARY KEY (RepId, UserGUID)
 );
