@@ -41,6 +41,34 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppEnvironment_Repid != value )
+            {
+               gxTv_SdtAppEnvironment_Mode = "INS";
+               gxTv_SdtAppEnvironment_Repid_Z = 0;
+               gxTv_SdtAppEnvironment_Appid_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvid_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvorder_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvsrvhost_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvport_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvsrvvirdir_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvpgmpac_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvpgmext_Z = "";
+               gxTv_SdtAppEnvironment_Appenvname_Z = "";
+               gxTv_SdtAppEnvironment_Appenvupduser_Z = "";
+               gxTv_SdtAppEnvironment_Appenvguid_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvhttps_Z = false;
+               gxTv_SdtAppEnvironment_Appenvcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppEnvironment_Appenvcreuser_Z = "";
+               gxTv_SdtAppEnvironment_Appenvupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppEnvironment_Lng != null )
+               {
+                  foreach ( SdtAppEnvironment_Language currItem in gxTv_SdtAppEnvironment_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppEnvironment_Repid = value;
             SetDirty("RepId");
          }
@@ -56,6 +84,34 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppEnvironment_Appid != value )
+            {
+               gxTv_SdtAppEnvironment_Mode = "INS";
+               gxTv_SdtAppEnvironment_Repid_Z = 0;
+               gxTv_SdtAppEnvironment_Appid_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvid_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvorder_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvsrvhost_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvport_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvsrvvirdir_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvpgmpac_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvpgmext_Z = "";
+               gxTv_SdtAppEnvironment_Appenvname_Z = "";
+               gxTv_SdtAppEnvironment_Appenvupduser_Z = "";
+               gxTv_SdtAppEnvironment_Appenvguid_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvhttps_Z = false;
+               gxTv_SdtAppEnvironment_Appenvcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppEnvironment_Appenvcreuser_Z = "";
+               gxTv_SdtAppEnvironment_Appenvupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppEnvironment_Lng != null )
+               {
+                  foreach ( SdtAppEnvironment_Language currItem in gxTv_SdtAppEnvironment_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppEnvironment_Appid = value;
             SetDirty("AppId");
          }
@@ -71,6 +127,34 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppEnvironment_Appenvid != value )
+            {
+               gxTv_SdtAppEnvironment_Mode = "INS";
+               gxTv_SdtAppEnvironment_Repid_Z = 0;
+               gxTv_SdtAppEnvironment_Appid_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvid_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvorder_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvsrvhost_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvport_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvsrvvirdir_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvpgmpac_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvpgmext_Z = "";
+               gxTv_SdtAppEnvironment_Appenvname_Z = "";
+               gxTv_SdtAppEnvironment_Appenvupduser_Z = "";
+               gxTv_SdtAppEnvironment_Appenvguid_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvhttps_Z = false;
+               gxTv_SdtAppEnvironment_Appenvcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppEnvironment_Appenvcreuser_Z = "";
+               gxTv_SdtAppEnvironment_Appenvupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppEnvironment_Lng != null )
+               {
+                  foreach ( SdtAppEnvironment_Language currItem in gxTv_SdtAppEnvironment_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppEnvironment_Appenvid = value;
             SetDirty("AppEnvId");
          }

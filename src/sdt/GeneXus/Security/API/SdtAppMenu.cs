@@ -41,6 +41,38 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppMenu_Repid != value )
+            {
+               gxTv_SdtAppMenu_Mode = "INS";
+               gxTv_SdtAppMenu_Repid_Z = 0;
+               gxTv_SdtAppMenu_Appid_Z = 0;
+               gxTv_SdtAppMenu_Appmnuid_Z = 0;
+               gxTv_SdtAppMenu_Appmnuguid_Z = "";
+               gxTv_SdtAppMenu_Appmnutoken_Z = "";
+               gxTv_SdtAppMenu_Appmnuname_Z = "";
+               gxTv_SdtAppMenu_Appmnudsc_Z = "";
+               gxTv_SdtAppMenu_Appmnuupduser_Z = "";
+               gxTv_SdtAppMenu_Appmnuseropt_Z = 0;
+               gxTv_SdtAppMenu_Appmnucredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenu_Appmnucreuser_Z = "";
+               gxTv_SdtAppMenu_Appmnuupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppMenu_Lng != null )
+               {
+                  foreach ( SdtAppMenu_Language currItem in gxTv_SdtAppMenu_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppMenu_Prop != null )
+               {
+                  foreach ( SdtAppMenu_Property currItem in gxTv_SdtAppMenu_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppMenu_Repid = value;
             SetDirty("RepId");
          }
@@ -56,6 +88,38 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppMenu_Appid != value )
+            {
+               gxTv_SdtAppMenu_Mode = "INS";
+               gxTv_SdtAppMenu_Repid_Z = 0;
+               gxTv_SdtAppMenu_Appid_Z = 0;
+               gxTv_SdtAppMenu_Appmnuid_Z = 0;
+               gxTv_SdtAppMenu_Appmnuguid_Z = "";
+               gxTv_SdtAppMenu_Appmnutoken_Z = "";
+               gxTv_SdtAppMenu_Appmnuname_Z = "";
+               gxTv_SdtAppMenu_Appmnudsc_Z = "";
+               gxTv_SdtAppMenu_Appmnuupduser_Z = "";
+               gxTv_SdtAppMenu_Appmnuseropt_Z = 0;
+               gxTv_SdtAppMenu_Appmnucredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenu_Appmnucreuser_Z = "";
+               gxTv_SdtAppMenu_Appmnuupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppMenu_Lng != null )
+               {
+                  foreach ( SdtAppMenu_Language currItem in gxTv_SdtAppMenu_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppMenu_Prop != null )
+               {
+                  foreach ( SdtAppMenu_Property currItem in gxTv_SdtAppMenu_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppMenu_Appid = value;
             SetDirty("AppId");
          }
@@ -71,6 +135,38 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppMenu_Appmnuid != value )
+            {
+               gxTv_SdtAppMenu_Mode = "INS";
+               gxTv_SdtAppMenu_Repid_Z = 0;
+               gxTv_SdtAppMenu_Appid_Z = 0;
+               gxTv_SdtAppMenu_Appmnuid_Z = 0;
+               gxTv_SdtAppMenu_Appmnuguid_Z = "";
+               gxTv_SdtAppMenu_Appmnutoken_Z = "";
+               gxTv_SdtAppMenu_Appmnuname_Z = "";
+               gxTv_SdtAppMenu_Appmnudsc_Z = "";
+               gxTv_SdtAppMenu_Appmnuupduser_Z = "";
+               gxTv_SdtAppMenu_Appmnuseropt_Z = 0;
+               gxTv_SdtAppMenu_Appmnucredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenu_Appmnucreuser_Z = "";
+               gxTv_SdtAppMenu_Appmnuupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppMenu_Lng != null )
+               {
+                  foreach ( SdtAppMenu_Language currItem in gxTv_SdtAppMenu_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppMenu_Prop != null )
+               {
+                  foreach ( SdtAppMenu_Property currItem in gxTv_SdtAppMenu_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppMenu_Appmnuid = value;
             SetDirty("AppMnuId");
          }

@@ -42,6 +42,44 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppMenuOption_Repid != value )
+            {
+               gxTv_SdtAppMenuOption_Mode = "INS";
+               gxTv_SdtAppMenuOption_Repid_Z = 0;
+               gxTv_SdtAppMenuOption_Appid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptname_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptdsc_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelappid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptresource_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmpar_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptupduser_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptorder_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuopttype_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptcreuser_Z = "";
+               if ( gxTv_SdtAppMenuOption_Lng != null )
+               {
+                  foreach ( SdtAppMenuOption_Language currItem in gxTv_SdtAppMenuOption_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppMenuOption_Prop != null )
+               {
+                  foreach ( SdtAppMenuOption_Property currItem in gxTv_SdtAppMenuOption_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppMenuOption_Repid = value;
             SetDirty("RepId");
          }
@@ -57,6 +95,44 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppMenuOption_Appid != value )
+            {
+               gxTv_SdtAppMenuOption_Mode = "INS";
+               gxTv_SdtAppMenuOption_Repid_Z = 0;
+               gxTv_SdtAppMenuOption_Appid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptname_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptdsc_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelappid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptresource_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmpar_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptupduser_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptorder_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuopttype_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptcreuser_Z = "";
+               if ( gxTv_SdtAppMenuOption_Lng != null )
+               {
+                  foreach ( SdtAppMenuOption_Language currItem in gxTv_SdtAppMenuOption_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppMenuOption_Prop != null )
+               {
+                  foreach ( SdtAppMenuOption_Property currItem in gxTv_SdtAppMenuOption_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppMenuOption_Appid = value;
             SetDirty("AppId");
          }
@@ -72,6 +148,44 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppMenuOption_Appmnuid != value )
+            {
+               gxTv_SdtAppMenuOption_Mode = "INS";
+               gxTv_SdtAppMenuOption_Repid_Z = 0;
+               gxTv_SdtAppMenuOption_Appid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptname_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptdsc_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelappid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptresource_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmpar_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptupduser_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptorder_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuopttype_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptcreuser_Z = "";
+               if ( gxTv_SdtAppMenuOption_Lng != null )
+               {
+                  foreach ( SdtAppMenuOption_Language currItem in gxTv_SdtAppMenuOption_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppMenuOption_Prop != null )
+               {
+                  foreach ( SdtAppMenuOption_Property currItem in gxTv_SdtAppMenuOption_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppMenuOption_Appmnuid = value;
             SetDirty("AppMnuId");
          }
@@ -87,6 +201,44 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppMenuOption_Appmnuoptid != value )
+            {
+               gxTv_SdtAppMenuOption_Mode = "INS";
+               gxTv_SdtAppMenuOption_Repid_Z = 0;
+               gxTv_SdtAppMenuOption_Appid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptname_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptdsc_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelappid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptresource_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmpar_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptupduser_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptorder_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuopttype_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptcreuser_Z = "";
+               if ( gxTv_SdtAppMenuOption_Lng != null )
+               {
+                  foreach ( SdtAppMenuOption_Language currItem in gxTv_SdtAppMenuOption_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppMenuOption_Prop != null )
+               {
+                  foreach ( SdtAppMenuOption_Property currItem in gxTv_SdtAppMenuOption_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppMenuOption_Appmnuoptid = value;
             SetDirty("AppMnuOptId");
          }

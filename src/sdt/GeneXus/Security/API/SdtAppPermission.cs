@@ -41,6 +41,42 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppPermission_Repid != value )
+            {
+               gxTv_SdtAppPermission_Mode = "INS";
+               gxTv_SdtAppPermission_Repid_Z = 0;
+               gxTv_SdtAppPermission_Appid_Z = 0;
+               gxTv_SdtAppPermission_Appprmguid_Z = "";
+               gxTv_SdtAppPermission_Appprmname_Z = "";
+               gxTv_SdtAppPermission_Appprmdsc_Z = "";
+               gxTv_SdtAppPermission_Appprmcurenvid_Z = 0;
+               gxTv_SdtAppPermission_Appprmcurenvorder_Z = 0;
+               gxTv_SdtAppPermission_Appprmpgmname_Z = "";
+               gxTv_SdtAppPermission_Appprmpgmpar_Z = "";
+               gxTv_SdtAppPermission_Appprmtokentypeguid_Z = "";
+               gxTv_SdtAppPermission_Appprmupduser_Z = "";
+               gxTv_SdtAppPermission_Appprmdeftype_Z = "";
+               gxTv_SdtAppPermission_Appprmisgxauto_Z = false;
+               gxTv_SdtAppPermission_Appprmcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppPermission_Appprmcreuser_Z = "";
+               gxTv_SdtAppPermission_Appprmupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppPermission_Lng != null )
+               {
+                  foreach ( SdtAppPermission_Language currItem in gxTv_SdtAppPermission_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppPermission_Prop != null )
+               {
+                  foreach ( SdtAppPermission_Property currItem in gxTv_SdtAppPermission_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppPermission_Repid = value;
             SetDirty("RepId");
          }
@@ -56,6 +92,42 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppPermission_Appid != value )
+            {
+               gxTv_SdtAppPermission_Mode = "INS";
+               gxTv_SdtAppPermission_Repid_Z = 0;
+               gxTv_SdtAppPermission_Appid_Z = 0;
+               gxTv_SdtAppPermission_Appprmguid_Z = "";
+               gxTv_SdtAppPermission_Appprmname_Z = "";
+               gxTv_SdtAppPermission_Appprmdsc_Z = "";
+               gxTv_SdtAppPermission_Appprmcurenvid_Z = 0;
+               gxTv_SdtAppPermission_Appprmcurenvorder_Z = 0;
+               gxTv_SdtAppPermission_Appprmpgmname_Z = "";
+               gxTv_SdtAppPermission_Appprmpgmpar_Z = "";
+               gxTv_SdtAppPermission_Appprmtokentypeguid_Z = "";
+               gxTv_SdtAppPermission_Appprmupduser_Z = "";
+               gxTv_SdtAppPermission_Appprmdeftype_Z = "";
+               gxTv_SdtAppPermission_Appprmisgxauto_Z = false;
+               gxTv_SdtAppPermission_Appprmcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppPermission_Appprmcreuser_Z = "";
+               gxTv_SdtAppPermission_Appprmupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppPermission_Lng != null )
+               {
+                  foreach ( SdtAppPermission_Language currItem in gxTv_SdtAppPermission_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppPermission_Prop != null )
+               {
+                  foreach ( SdtAppPermission_Property currItem in gxTv_SdtAppPermission_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppPermission_Appid = value;
             SetDirty("AppId");
          }
@@ -71,6 +143,42 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppPermission_Appprmguid != value )
+            {
+               gxTv_SdtAppPermission_Mode = "INS";
+               gxTv_SdtAppPermission_Repid_Z = 0;
+               gxTv_SdtAppPermission_Appid_Z = 0;
+               gxTv_SdtAppPermission_Appprmguid_Z = "";
+               gxTv_SdtAppPermission_Appprmname_Z = "";
+               gxTv_SdtAppPermission_Appprmdsc_Z = "";
+               gxTv_SdtAppPermission_Appprmcurenvid_Z = 0;
+               gxTv_SdtAppPermission_Appprmcurenvorder_Z = 0;
+               gxTv_SdtAppPermission_Appprmpgmname_Z = "";
+               gxTv_SdtAppPermission_Appprmpgmpar_Z = "";
+               gxTv_SdtAppPermission_Appprmtokentypeguid_Z = "";
+               gxTv_SdtAppPermission_Appprmupduser_Z = "";
+               gxTv_SdtAppPermission_Appprmdeftype_Z = "";
+               gxTv_SdtAppPermission_Appprmisgxauto_Z = false;
+               gxTv_SdtAppPermission_Appprmcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppPermission_Appprmcreuser_Z = "";
+               gxTv_SdtAppPermission_Appprmupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppPermission_Lng != null )
+               {
+                  foreach ( SdtAppPermission_Language currItem in gxTv_SdtAppPermission_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppPermission_Prop != null )
+               {
+                  foreach ( SdtAppPermission_Property currItem in gxTv_SdtAppPermission_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppPermission_Appprmguid = value;
             SetDirty("AppPrmGUID");
          }

@@ -41,6 +41,31 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppRole_Repid != value )
+            {
+               gxTv_SdtAppRole_Mode = "INS";
+               gxTv_SdtAppRole_Repid_Z = 0;
+               gxTv_SdtAppRole_Approleappid_Z = 0;
+               gxTv_SdtAppRole_Approleroleid_Z = 0;
+               gxTv_SdtAppRole_Approletokentypeguid_Z = "";
+               gxTv_SdtAppRole_Approleroleguid_Z = "";
+               gxTv_SdtAppRole_Approleroleextid_Z = "";
+               gxTv_SdtAppRole_Approlerolename_Z = "";
+               gxTv_SdtAppRole_Approleroledsc_Z = "";
+               gxTv_SdtAppRole_Approlerolesecpolid_Z = 0;
+               gxTv_SdtAppRole_Approleupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppRole_Approleupduser_Z = "";
+               gxTv_SdtAppRole_Approlecredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppRole_Approlecreuser_Z = "";
+               if ( gxTv_SdtAppRole_Rest != null )
+               {
+                  foreach ( SdtAppRole_Rest currItem in gxTv_SdtAppRole_Rest )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppRole_Repid = value;
             SetDirty("RepId");
          }
@@ -56,6 +81,31 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppRole_Approleappid != value )
+            {
+               gxTv_SdtAppRole_Mode = "INS";
+               gxTv_SdtAppRole_Repid_Z = 0;
+               gxTv_SdtAppRole_Approleappid_Z = 0;
+               gxTv_SdtAppRole_Approleroleid_Z = 0;
+               gxTv_SdtAppRole_Approletokentypeguid_Z = "";
+               gxTv_SdtAppRole_Approleroleguid_Z = "";
+               gxTv_SdtAppRole_Approleroleextid_Z = "";
+               gxTv_SdtAppRole_Approlerolename_Z = "";
+               gxTv_SdtAppRole_Approleroledsc_Z = "";
+               gxTv_SdtAppRole_Approlerolesecpolid_Z = 0;
+               gxTv_SdtAppRole_Approleupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppRole_Approleupduser_Z = "";
+               gxTv_SdtAppRole_Approlecredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppRole_Approlecreuser_Z = "";
+               if ( gxTv_SdtAppRole_Rest != null )
+               {
+                  foreach ( SdtAppRole_Rest currItem in gxTv_SdtAppRole_Rest )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppRole_Approleappid = value;
             SetDirty("AppRoleAppId");
          }
@@ -71,6 +121,31 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppRole_Approleroleid != value )
+            {
+               gxTv_SdtAppRole_Mode = "INS";
+               gxTv_SdtAppRole_Repid_Z = 0;
+               gxTv_SdtAppRole_Approleappid_Z = 0;
+               gxTv_SdtAppRole_Approleroleid_Z = 0;
+               gxTv_SdtAppRole_Approletokentypeguid_Z = "";
+               gxTv_SdtAppRole_Approleroleguid_Z = "";
+               gxTv_SdtAppRole_Approleroleextid_Z = "";
+               gxTv_SdtAppRole_Approlerolename_Z = "";
+               gxTv_SdtAppRole_Approleroledsc_Z = "";
+               gxTv_SdtAppRole_Approlerolesecpolid_Z = 0;
+               gxTv_SdtAppRole_Approleupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppRole_Approleupduser_Z = "";
+               gxTv_SdtAppRole_Approlecredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppRole_Approlecreuser_Z = "";
+               if ( gxTv_SdtAppRole_Rest != null )
+               {
+                  foreach ( SdtAppRole_Rest currItem in gxTv_SdtAppRole_Rest )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppRole_Approleroleid = value;
             SetDirty("AppRoleRoleId");
          }

@@ -40,6 +40,71 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtApplication_Repid != value )
+            {
+               gxTv_SdtApplication_Mode = "INS";
+               gxTv_SdtApplication_Repid_Z = 0;
+               gxTv_SdtApplication_Appid_Z = 0;
+               gxTv_SdtApplication_Apporder_Z = 0;
+               gxTv_SdtApplication_Appname_Z = "";
+               gxTv_SdtApplication_Appdsc_Z = "";
+               gxTv_SdtApplication_Appcurenvid_Z = 0;
+               gxTv_SdtApplication_Appcurenvorder_Z = 0;
+               gxTv_SdtApplication_Appcomname_Z = "";
+               gxTv_SdtApplication_Appcopyright_Z = "";
+               gxTv_SdtApplication_Appparappid_Z = 0;
+               gxTv_SdtApplication_Appbaseappid_Z = 0;
+               gxTv_SdtApplication_Appcliid_Z = "";
+               gxTv_SdtApplication_Appclisecret_Z = "";
+               gxTv_SdtApplication_Appclirevoked_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtApplication_Appcliallowremoteauth_Z = false;
+               gxTv_SdtApplication_Appcliallowgetuserroles_Z = false;
+               gxTv_SdtApplication_Appcliallowgetuseradditionaldata_Z = false;
+               gxTv_SdtApplication_Appclilocalloginurl_Z = "";
+               gxTv_SdtApplication_Appclisitedomain_Z = "";
+               gxTv_SdtApplication_Appclisiteurl_Z = "";
+               gxTv_SdtApplication_Appcliimageurl_Z = "";
+               gxTv_SdtApplication_Appclienckey_Z = "";
+               gxTv_SdtApplication_Appcliuserguid_Z = "";
+               gxTv_SdtApplication_Appclidefprmguid_Z = "";
+               gxTv_SdtApplication_Apptypeid_Z = 0;
+               gxTv_SdtApplication_Appupduser_Z = "";
+               gxTv_SdtApplication_Appver_Z = "";
+               gxTv_SdtApplication_Appguid_Z = "";
+               gxTv_SdtApplication_Appretmnuoptwithoutprm_Z = false;
+               gxTv_SdtApplication_Appaccessreqprm_Z = false;
+               gxTv_SdtApplication_Appisbaseapplication_Z = false;
+               gxTv_SdtApplication_Appcliaccessuniquebyuser_Z = false;
+               gxTv_SdtApplication_Appcliautoreganomymoususer_Z = false;
+               gxTv_SdtApplication_Apptype_Z = 0;
+               gxTv_SdtApplication_Appcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtApplication_Appcreuser_Z = "";
+               gxTv_SdtApplication_Appupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtApplication_Lng != null )
+               {
+                  foreach ( SdtApplication_Language currItem in gxTv_SdtApplication_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtApplication_Prop != null )
+               {
+                  foreach ( SdtApplication_Property currItem in gxTv_SdtApplication_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtApplication_Num != null )
+               {
+                  foreach ( SdtApplication_Numerator currItem in gxTv_SdtApplication_Num )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtApplication_Repid = value;
             SetDirty("RepId");
          }
@@ -55,6 +120,71 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtApplication_Appid != value )
+            {
+               gxTv_SdtApplication_Mode = "INS";
+               gxTv_SdtApplication_Repid_Z = 0;
+               gxTv_SdtApplication_Appid_Z = 0;
+               gxTv_SdtApplication_Apporder_Z = 0;
+               gxTv_SdtApplication_Appname_Z = "";
+               gxTv_SdtApplication_Appdsc_Z = "";
+               gxTv_SdtApplication_Appcurenvid_Z = 0;
+               gxTv_SdtApplication_Appcurenvorder_Z = 0;
+               gxTv_SdtApplication_Appcomname_Z = "";
+               gxTv_SdtApplication_Appcopyright_Z = "";
+               gxTv_SdtApplication_Appparappid_Z = 0;
+               gxTv_SdtApplication_Appbaseappid_Z = 0;
+               gxTv_SdtApplication_Appcliid_Z = "";
+               gxTv_SdtApplication_Appclisecret_Z = "";
+               gxTv_SdtApplication_Appclirevoked_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtApplication_Appcliallowremoteauth_Z = false;
+               gxTv_SdtApplication_Appcliallowgetuserroles_Z = false;
+               gxTv_SdtApplication_Appcliallowgetuseradditionaldata_Z = false;
+               gxTv_SdtApplication_Appclilocalloginurl_Z = "";
+               gxTv_SdtApplication_Appclisitedomain_Z = "";
+               gxTv_SdtApplication_Appclisiteurl_Z = "";
+               gxTv_SdtApplication_Appcliimageurl_Z = "";
+               gxTv_SdtApplication_Appclienckey_Z = "";
+               gxTv_SdtApplication_Appcliuserguid_Z = "";
+               gxTv_SdtApplication_Appclidefprmguid_Z = "";
+               gxTv_SdtApplication_Apptypeid_Z = 0;
+               gxTv_SdtApplication_Appupduser_Z = "";
+               gxTv_SdtApplication_Appver_Z = "";
+               gxTv_SdtApplication_Appguid_Z = "";
+               gxTv_SdtApplication_Appretmnuoptwithoutprm_Z = false;
+               gxTv_SdtApplication_Appaccessreqprm_Z = false;
+               gxTv_SdtApplication_Appisbaseapplication_Z = false;
+               gxTv_SdtApplication_Appcliaccessuniquebyuser_Z = false;
+               gxTv_SdtApplication_Appcliautoreganomymoususer_Z = false;
+               gxTv_SdtApplication_Apptype_Z = 0;
+               gxTv_SdtApplication_Appcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtApplication_Appcreuser_Z = "";
+               gxTv_SdtApplication_Appupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtApplication_Lng != null )
+               {
+                  foreach ( SdtApplication_Language currItem in gxTv_SdtApplication_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtApplication_Prop != null )
+               {
+                  foreach ( SdtApplication_Property currItem in gxTv_SdtApplication_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtApplication_Num != null )
+               {
+                  foreach ( SdtApplication_Numerator currItem in gxTv_SdtApplication_Num )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtApplication_Appid = value;
             SetDirty("AppId");
          }

@@ -1,0 +1,122 @@
+using GeneXus.Utils;
+using Xunit;
+
+namespace GeneXus.Security.API.Tests
+{
+	// The program's methods gaminitmetadata and gamrepositorynew, called with the arguments lorleren gives them.
+	public class ProgramTests : GamDatabase
+	{
+		bool InitMetadata(out string errorMessage)
+		{
+			SdtRepositoryCreateSDT repositoryCreate = new SdtRepositoryCreateSDT(context);
+			repositoryCreate.gxTpr_Administratorusername = "gamadmin";
+			repositoryCreate.gxTpr_Administratoruserpassword = "gamadmin123";
+			SdtRepositoryCreateNewSDT repositoryNew;
+			bool isOK;
+			new gaminitmetadata(context).execute(repositoryCreate, true, out repositoryNew, out isOK, out errorMessage);
+			return isOK;
+		}
+
+		bool RepositoryNew(string json, out SdtRepositoryCreateNewSDT repositoryNew, out GXBaseCollection<SdtErrorSDT> errors)
+		{
+			SdtRepositoryCreateSDT repositoryCreate = new SdtRepositoryCreateSDT(context);
+			repositoryCreate.FromJSonString(json);
+			repositoryCreate.gxTpr_Creategamapplication = true;
+			bool isOK;
+			new gamrepositorynew(context).execute(repositoryCreate, 0, out repositoryNew, out isOK, out errors);
+			return isOK;
+		}
+
+		[Fact]
+		public void InitMetadataOnANewDatabaseCreatesTheGamManagerRepository()
+		{
+			string errorMessage;
+			Assert.True(InitMetadata(out errorMessage));
+			Assert.Equal("", errorMessage);
+			Assert.Equal("4.0.9", Scalar("SELECT SysParVal FROM SysPar WHERE SysParId = 'GAMVersion'"));
+			Assert.Equal("GAM-Manager", Scalar("SELECT RepName FROM Repository WHERE RepId = 1 AND RepNameSpace = 'GAM' AND RepGUID = '92b783a2-2a50-4261-8ba7-684fb780967d'"));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM \"User\" U JOIN UserRepository R ON R.UserGUID = U.UserGUID AND R.RepId = 1 WHERE U.UserName = 'gamadmin' AND U.UserNameSpace = 'GAM'"));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM RepositoryConnection WHERE RepId = 1"));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM Role WHERE RepId = 1 AND RoleName = 'Administrator'"));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM SecurityPolicy WHERE RepId = 1"));
+			Assert.Equal("GAM Backend", Scalar("SELECT AppName FROM Application WHERE RepId = 1 AND AppGUID = '8d9934db-05db-4d64-adba-5e0466c3a56f'"));
+		}
+
+		[Fact]
+		public void InitMetadataOnADatabaseAt401RunsTheMigrationsUpTo409()
+		{
+			Exec("INSERT INTO SysPar (SysParId, SysParVal) VALUES ('GAMVersion', '4.0.1')");
+			Exec("INSERT INTO Repository (RepId, RepGUID, RepName, RepNameSpace) VALUES (1, 'rep1', 'main', 'main')");
+			Exec("INSERT INTO Application (RepId, AppId, AppGUID, AppName, AppCurEnvId, AppCliAllowRemoteAuth) VALUES (1, 2, 'app2', 'web', 1, 1)");
+			string errorMessage;
+			Assert.True(InitMetadata(out errorMessage));
+			Assert.Equal("", errorMessage);
+			Assert.Equal("4.0.9", Scalar("SELECT SysParVal FROM SysPar WHERE SysParId = 'GAMVersion'"));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM ApplicationProp WHERE RepId = 1 AND AppId = 2 AND AppPropId = 'ClientAllowGetUserData'"));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM Repository"));
+		}
+
+		[Fact]
+		public void RepositoryNewCreatesARepositoryWithItsConnectionRolesAndAdministrator()
+		{
+			string errorMessage;
+			InitMetadata(out errorMessage);
+			SdtRepositoryCreateNewSDT repositoryNew;
+			GXBaseCollection<SdtErrorSDT> errors;
+			Assert.True(RepositoryNew("{\"Name\":\"Sales\",\"NameSpace\":\"sales\",\"Description\":\"Sales repository\",\"AdministratorUserName\":\"admin\",\"AdministratorUserPassword\":\"admin123\",\"ConnectionUserName\":\"salesconn\",\"ConnectionUserPassword\":\"sales123\"}", out repositoryNew, out errors));
+			Assert.Empty(errors);
+			Assert.Equal(2, repositoryNew.gxTpr_Id);
+			Assert.Equal(repositoryNew.gxTpr_Guid, Scalar("SELECT RepGUID FROM Repository WHERE RepId = 2 AND RepName = 'Sales' AND RepNameSpace = 'sales'"));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM RepositoryConnection WHERE RepId = 2"));
+			// The connection file names the key its connection is saved under.
+			string key = System.Text.RegularExpressions.Regex.Match(repositoryNew.gxTpr_Connectionfile, "<key>([^<]*)</key>").Groups[1].Value;
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM SysConnectionConfig WHERE SysConnCfgKey = '" + key + "' AND SysConnCfgRep = '" + repositoryNew.gxTpr_Guid + "' AND SysConnCfgName = 'Sales'"));
+			Assert.Contains("<Repository>" + repositoryNew.gxTpr_Guid + "</Repository>", repositoryNew.gxTpr_Connectionfile);
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM Role WHERE RepId = 2 AND RoleId = " + repositoryNew.gxTpr_Adminroleid));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM \"User\" U JOIN UserRepository R ON R.UserGUID = U.UserGUID AND R.RepId = 2 WHERE U.UserName = 'admin' AND U.UserNameSpace = 'sales' AND U.UserGUID = '" + repositoryNew.gxTpr_Adminuserguid + "'"));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM UserMemRole WHERE RepId = 2 AND UserGUID = '" + repositoryNew.gxTpr_Adminuserguid + "' AND UserMemRoleRoleId = " + repositoryNew.gxTpr_Adminroleid));
+		}
+
+		[Fact]
+		public void RepositoryNewWithANamespaceInUseFails()
+		{
+			string errorMessage;
+			InitMetadata(out errorMessage);
+			SdtRepositoryCreateNewSDT repositoryNew;
+			GXBaseCollection<SdtErrorSDT> errors;
+			Assert.False(RepositoryNew("{\"Name\":\"Other\",\"NameSpace\":\"GAM\",\"AdministratorUserName\":\"admin\",\"AdministratorUserPassword\":\"admin123\"}", out repositoryNew, out errors));
+			Assert.Equal(170, ((SdtErrorSDT)errors.Item(1)).gxTpr_Code);
+			Assert.Equal("The namespace GAM belongs to another repository.", ((SdtErrorSDT)errors.Item(1)).gxTpr_Message);
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM Repository"));
+		}
+
+		[Fact]
+		public void RepositoryNewWithAnEmptyNameFails()
+		{
+			string errorMessage;
+			InitMetadata(out errorMessage);
+			SdtRepositoryCreateNewSDT repositoryNew;
+			GXBaseCollection<SdtErrorSDT> errors;
+			Assert.False(RepositoryNew("{\"Name\":\"\",\"NameSpace\":\"sales\",\"AdministratorUserName\":\"admin\",\"AdministratorUserPassword\":\"admin123\"}", out repositoryNew, out errors));
+			Assert.Equal(42, ((SdtErrorSDT)errors.Item(1)).gxTpr_Code);
+			Assert.Equal("RepositoryBC Update: The repository name is required.", ((SdtErrorSDT)errors.Item(1)).gxTpr_Message);
+		}
+
+		[Fact]
+		public void RepositoryNewCopiesAnApplicationOfAnotherRepository()
+		{
+			string errorMessage;
+			InitMetadata(out errorMessage);
+			SdtRepositoryCreateNewSDT repositoryNew;
+			GXBaseCollection<SdtErrorSDT> errors;
+			Assert.True(RepositoryNew("{\"Name\":\"Copy\",\"NameSpace\":\"copy\",\"AdministratorUserName\":\"admin\",\"AdministratorUserPassword\":\"admin123\",\"CopyFromRepositoryId\":1,\"CopyFromApplicationId\":1,\"CopyApplication\":true}", out repositoryNew, out errors));
+			Assert.Empty(errors);
+			// The copy is a new application of the new repository (next to its own GAM Backend), with the environments, permissions, menus and options of the original.
+			Assert.Equal(2L, Scalar("SELECT AppId FROM Application WHERE RepId = 2 AND AppGUID = '8d9934db-05db-4d64-adba-5e0466c3a56f' AND AppCurEnvId = 1"));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM AppEnvironment WHERE RepId = 2 AND AppId = 2"));
+			Assert.Equal(Scalar("SELECT COUNT(*) FROM AppPermission WHERE RepId = 1 AND AppId = 1"), Scalar("SELECT COUNT(*) FROM AppPermission WHERE RepId = 2 AND AppId = 2"));
+			Assert.Equal(Scalar("SELECT COUNT(*) FROM AppMenuOption WHERE RepId = 1 AND AppId = 1"), Scalar("SELECT COUNT(*) FROM AppMenuOption WHERE RepId = 2 AND AppId = 2 AND AppMnuOptRelAppId = 2"));
+			Assert.Equal(Scalar("SELECT COUNT(*) FROM ApplicationProp WHERE RepId = 1 AND AppId = 1"), Scalar("SELECT COUNT(*) FROM ApplicationProp WHERE RepId = 2 AND AppId = 2"));
+		}
+	}
+}
