@@ -302,6 +302,39 @@ namespace GeneXus.Utils
 	{
 	}
 
+	// A level of a business component's SDT (its rows): Clear() and RemoveItem() leave a row that is in the
+	// database marked for deletion, which the transaction carries out on Save; a new row just goes.
+	public class GXBCLevelCollection<T> : GXBaseCollection<T> where T : GxUserType
+	{
+		public GXBCLevelCollection()
+		{
+		}
+
+		public GXBCLevelCollection(IGxContext context, string type, string nameSpace) : base(context, type, nameSpace)
+		{
+		}
+
+		public new void Clear()
+		{
+			for (int i = Count; i >= 1; i--)
+				RemoveItem(i);
+		}
+
+		public new void RemoveItem(int i)
+		{
+			T item = this[i - 1];
+			PropertyInfo mode = item.GetType().GetProperty("gxTpr_Mode");
+			string current = (string)mode.GetValue(item);
+			if (string.IsNullOrEmpty(current) || current == "INS")
+			{
+				RemoveAt(i - 1);
+				return;
+			}
+			mode.SetValue(item, "DLT");
+			item.GetType().GetProperty("gxTpr_Modified")?.SetValue(item, (short)1);
+		}
+	}
+
 	// A collection of objects of any type (e.g. the matches of a regular expression).
 	public class GxUnknownObjectCollection : GxSimpleCollection<object>
 	{

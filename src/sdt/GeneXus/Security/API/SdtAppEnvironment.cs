@@ -430,7 +430,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Lng" )]
       [XmlElement(ElementName = "Lng" )]
-      public GXBaseCollection<SdtAppEnvironment_Language> gxTpr_Lng
+      public GXBCLevelCollection<SdtAppEnvironment_Language> gxTpr_Lng
       {
          get {
             return gxTv_SdtAppEnvironment_Lng ;
@@ -833,7 +833,7 @@ namespace GeneXus.Security.API
          gxTv_SdtAppEnvironment_Appenvcredate = (DateTime)(DateTime.MinValue);
          gxTv_SdtAppEnvironment_Appenvcreuser = "";
          gxTv_SdtAppEnvironment_Appenvupddate = (DateTime)(DateTime.MinValue);
-         gxTv_SdtAppEnvironment_Lng = new GXBaseCollection<SdtAppEnvironment_Language>( context, "AppEnvironment.Language", "genexus.security");
+         gxTv_SdtAppEnvironment_Lng = new GXBCLevelCollection<SdtAppEnvironment_Language>( context, "AppEnvironment.Language", "genexus.security");
          gxTv_SdtAppEnvironment_Mode = "";
          gxTv_SdtAppEnvironment_Appenvsrvhost_Z = "";
          gxTv_SdtAppEnvironment_Appenvsrvvirdir_Z = "";
@@ -863,7 +863,7 @@ namespace GeneXus.Security.API
       protected DateTime gxTv_SdtAppEnvironment_Appenvcredate ;
       protected string gxTv_SdtAppEnvironment_Appenvcreuser ;
       protected DateTime gxTv_SdtAppEnvironment_Appenvupddate ;
-      protected GXBaseCollection<SdtAppEnvironment_Language> gxTv_SdtAppEnvironment_Lng ;
+      protected GXBCLevelCollection<SdtAppEnvironment_Language> gxTv_SdtAppEnvironment_Lng ;
       protected string gxTv_SdtAppEnvironment_Mode ;
       protected short gxTv_SdtAppEnvironment_Initialized ;
       protected int gxTv_SdtAppEnvironment_Repid_Z ;

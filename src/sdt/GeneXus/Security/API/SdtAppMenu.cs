@@ -326,7 +326,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Lng" )]
       [XmlElement(ElementName = "Lng" )]
-      public GXBaseCollection<SdtAppMenu_Language> gxTpr_Lng
+      public GXBCLevelCollection<SdtAppMenu_Language> gxTpr_Lng
       {
          get {
             return gxTv_SdtAppMenu_Lng ;
@@ -341,7 +341,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Prop" )]
       [XmlElement(ElementName = "Prop" )]
-      public GXBaseCollection<SdtAppMenu_Property> gxTpr_Prop
+      public GXBCLevelCollection<SdtAppMenu_Property> gxTpr_Prop
       {
          get {
             return gxTv_SdtAppMenu_Prop ;
@@ -588,8 +588,8 @@ namespace GeneXus.Security.API
          gxTv_SdtAppMenu_Appmnucredate = (DateTime)(DateTime.MinValue);
          gxTv_SdtAppMenu_Appmnucreuser = "";
          gxTv_SdtAppMenu_Appmnuupddate = (DateTime)(DateTime.MinValue);
-         gxTv_SdtAppMenu_Lng = new GXBaseCollection<SdtAppMenu_Language>( context, "AppMenu.Language", "genexus.security");
-         gxTv_SdtAppMenu_Prop = new GXBaseCollection<SdtAppMenu_Property>( context, "AppMenu.Property", "genexus.security");
+         gxTv_SdtAppMenu_Lng = new GXBCLevelCollection<SdtAppMenu_Language>( context, "AppMenu.Language", "genexus.security");
+         gxTv_SdtAppMenu_Prop = new GXBCLevelCollection<SdtAppMenu_Property>( context, "AppMenu.Property", "genexus.security");
          gxTv_SdtAppMenu_Mode = "";
          gxTv_SdtAppMenu_Appmnuguid_Z = "";
          gxTv_SdtAppMenu_Appmnutoken_Z = "";
@@ -613,8 +613,8 @@ namespace GeneXus.Security.API
       protected DateTime gxTv_SdtAppMenu_Appmnucredate ;
       protected string gxTv_SdtAppMenu_Appmnucreuser ;
       protected DateTime gxTv_SdtAppMenu_Appmnuupddate ;
-      protected GXBaseCollection<SdtAppMenu_Language> gxTv_SdtAppMenu_Lng ;
-      protected GXBaseCollection<SdtAppMenu_Property> gxTv_SdtAppMenu_Prop ;
+      protected GXBCLevelCollection<SdtAppMenu_Language> gxTv_SdtAppMenu_Lng ;
+      protected GXBCLevelCollection<SdtAppMenu_Property> gxTv_SdtAppMenu_Prop ;
       protected string gxTv_SdtAppMenu_Mode ;
       protected short gxTv_SdtAppMenu_Initialized ;
       protected int gxTv_SdtAppMenu_Repid_Z ;

@@ -545,7 +545,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Lng" )]
       [XmlElement(ElementName = "Lng" )]
-      public GXBaseCollection<SdtAppMenuOption_Language> gxTpr_Lng
+      public GXBCLevelCollection<SdtAppMenuOption_Language> gxTpr_Lng
       {
          get {
             return gxTv_SdtAppMenuOption_Lng ;
@@ -560,7 +560,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Prop" )]
       [XmlElement(ElementName = "Prop" )]
-      public GXBaseCollection<SdtAppMenuOption_Property> gxTpr_Prop
+      public GXBCLevelCollection<SdtAppMenuOption_Property> gxTpr_Prop
       {
          get {
             return gxTv_SdtAppMenuOption_Prop ;
@@ -1020,8 +1020,8 @@ namespace GeneXus.Security.API
          gxTv_SdtAppMenuOption_Appmnuoptrelprmguid = "";
          gxTv_SdtAppMenuOption_Appmnuoptcredate = (DateTime)(DateTime.MinValue);
          gxTv_SdtAppMenuOption_Appmnuoptcreuser = "";
-         gxTv_SdtAppMenuOption_Lng = new GXBaseCollection<SdtAppMenuOption_Language>( context, "AppMenuOption.Language", "genexus.security");
-         gxTv_SdtAppMenuOption_Prop = new GXBaseCollection<SdtAppMenuOption_Property>( context, "AppMenuOption.Property", "genexus.security");
+         gxTv_SdtAppMenuOption_Lng = new GXBCLevelCollection<SdtAppMenuOption_Language>( context, "AppMenuOption.Language", "genexus.security");
+         gxTv_SdtAppMenuOption_Prop = new GXBCLevelCollection<SdtAppMenuOption_Property>( context, "AppMenuOption.Property", "genexus.security");
          gxTv_SdtAppMenuOption_Mode = "";
          gxTv_SdtAppMenuOption_Appmnuoptguid_Z = "";
          gxTv_SdtAppMenuOption_Appmnuoptname_Z = "";
@@ -1054,8 +1054,8 @@ namespace GeneXus.Security.API
       protected string gxTv_SdtAppMenuOption_Appmnuoptrelprmguid ;
       protected DateTime gxTv_SdtAppMenuOption_Appmnuoptcredate ;
       protected string gxTv_SdtAppMenuOption_Appmnuoptcreuser ;
-      protected GXBaseCollection<SdtAppMenuOption_Language> gxTv_SdtAppMenuOption_Lng ;
-      protected GXBaseCollection<SdtAppMenuOption_Property> gxTv_SdtAppMenuOption_Prop ;
+      protected GXBCLevelCollection<SdtAppMenuOption_Language> gxTv_SdtAppMenuOption_Lng ;
+      protected GXBCLevelCollection<SdtAppMenuOption_Property> gxTv_SdtAppMenuOption_Prop ;
       protected string gxTv_SdtAppMenuOption_Mode ;
       protected short gxTv_SdtAppMenuOption_Initialized ;
       protected int gxTv_SdtAppMenuOption_Repid_Z ;

@@ -454,7 +454,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Lng" )]
       [XmlElement(ElementName = "Lng" )]
-      public GXBaseCollection<SdtAppPermission_Language> gxTpr_Lng
+      public GXBCLevelCollection<SdtAppPermission_Language> gxTpr_Lng
       {
          get {
             return gxTv_SdtAppPermission_Lng ;
@@ -469,7 +469,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Prop" )]
       [XmlElement(ElementName = "Prop" )]
-      public GXBaseCollection<SdtAppPermission_Property> gxTpr_Prop
+      public GXBCLevelCollection<SdtAppPermission_Property> gxTpr_Prop
       {
          get {
             return gxTv_SdtAppPermission_Prop ;
@@ -873,8 +873,8 @@ namespace GeneXus.Security.API
          gxTv_SdtAppPermission_Appprmcredate = (DateTime)(DateTime.MinValue);
          gxTv_SdtAppPermission_Appprmcreuser = "";
          gxTv_SdtAppPermission_Appprmupddate = (DateTime)(DateTime.MinValue);
-         gxTv_SdtAppPermission_Lng = new GXBaseCollection<SdtAppPermission_Language>( context, "AppPermission.Language", "genexus.security");
-         gxTv_SdtAppPermission_Prop = new GXBaseCollection<SdtAppPermission_Property>( context, "AppPermission.Property", "genexus.security");
+         gxTv_SdtAppPermission_Lng = new GXBCLevelCollection<SdtAppPermission_Language>( context, "AppPermission.Language", "genexus.security");
+         gxTv_SdtAppPermission_Prop = new GXBCLevelCollection<SdtAppPermission_Property>( context, "AppPermission.Property", "genexus.security");
          gxTv_SdtAppPermission_Mode = "";
          gxTv_SdtAppPermission_Appprmguid_Z = "";
          gxTv_SdtAppPermission_Appprmname_Z = "";
@@ -905,8 +905,8 @@ namespace GeneXus.Security.API
       protected DateTime gxTv_SdtAppPermission_Appprmcredate ;
       protected string gxTv_SdtAppPermission_Appprmcreuser ;
       protected DateTime gxTv_SdtAppPermission_Appprmupddate ;
-      protected GXBaseCollection<SdtAppPermission_Language> gxTv_SdtAppPermission_Lng ;
-      protected GXBaseCollection<SdtAppPermission_Property> gxTv_SdtAppPermission_Prop ;
+      protected GXBCLevelCollection<SdtAppPermission_Language> gxTv_SdtAppPermission_Lng ;
+      protected GXBCLevelCollection<SdtAppPermission_Property> gxTv_SdtAppPermission_Prop ;
       protected string gxTv_SdtAppPermission_Mode ;
       protected short gxTv_SdtAppPermission_Initialized ;
       protected int gxTv_SdtAppPermission_Repid_Z ;

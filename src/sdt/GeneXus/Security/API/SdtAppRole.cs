@@ -376,7 +376,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Rest" )]
       [XmlElement(ElementName = "Rest" )]
-      public GXBaseCollection<SdtAppRole_Rest> gxTpr_Rest
+      public GXBCLevelCollection<SdtAppRole_Rest> gxTpr_Rest
       {
          get {
             return gxTv_SdtAppRole_Rest ;
@@ -736,7 +736,7 @@ namespace GeneXus.Security.API
          gxTv_SdtAppRole_Approleupduser = "";
          gxTv_SdtAppRole_Approlecredate = (DateTime)(DateTime.MinValue);
          gxTv_SdtAppRole_Approlecreuser = "";
-         gxTv_SdtAppRole_Rest = new GXBaseCollection<SdtAppRole_Rest>( context, "AppRole.Rest", "genexus.security");
+         gxTv_SdtAppRole_Rest = new GXBCLevelCollection<SdtAppRole_Rest>( context, "AppRole.Rest", "genexus.security");
          gxTv_SdtAppRole_Mode = "";
          gxTv_SdtAppRole_Approletokentypeguid_Z = "";
          gxTv_SdtAppRole_Approleroleguid_Z = "";
@@ -762,7 +762,7 @@ namespace GeneXus.Security.API
       protected string gxTv_SdtAppRole_Approleupduser ;
       protected DateTime gxTv_SdtAppRole_Approlecredate ;
       protected string gxTv_SdtAppRole_Approlecreuser ;
-      protected GXBaseCollection<SdtAppRole_Rest> gxTv_SdtAppRole_Rest ;
+      protected GXBCLevelCollection<SdtAppRole_Rest> gxTv_SdtAppRole_Rest ;
       protected string gxTv_SdtAppRole_Mode ;
       protected short gxTv_SdtAppRole_Initialized ;
       protected int gxTv_SdtAppRole_Repid_Z ;

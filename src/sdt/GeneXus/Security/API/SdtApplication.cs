@@ -910,7 +910,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Lng" )]
       [XmlElement(ElementName = "Lng" )]
-      public GXBaseCollection<SdtApplication_Language> gxTpr_Lng
+      public GXBCLevelCollection<SdtApplication_Language> gxTpr_Lng
       {
          get {
             return gxTv_SdtApplication_Lng ;
@@ -925,7 +925,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Prop" )]
       [XmlElement(ElementName = "Prop" )]
-      public GXBaseCollection<SdtApplication_Property> gxTpr_Prop
+      public GXBCLevelCollection<SdtApplication_Property> gxTpr_Prop
       {
          get {
             return gxTv_SdtApplication_Prop ;
@@ -940,7 +940,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Num" )]
       [XmlElement(ElementName = "Num" )]
-      public GXBaseCollection<SdtApplication_Numerator> gxTpr_Num
+      public GXBCLevelCollection<SdtApplication_Numerator> gxTpr_Num
       {
          get {
             return gxTv_SdtApplication_Num ;
@@ -1857,9 +1857,9 @@ namespace GeneXus.Security.API
          gxTv_SdtApplication_Appcredate = (DateTime)(DateTime.MinValue);
          gxTv_SdtApplication_Appcreuser = "";
          gxTv_SdtApplication_Appupddate = (DateTime)(DateTime.MinValue);
-         gxTv_SdtApplication_Lng = new GXBaseCollection<SdtApplication_Language>( context, "Application.Language", "genexus.security");
-         gxTv_SdtApplication_Prop = new GXBaseCollection<SdtApplication_Property>( context, "Application.Property", "genexus.security");
-         gxTv_SdtApplication_Num = new GXBaseCollection<SdtApplication_Numerator>( context, "Application.Numerator", "genexus.security");
+         gxTv_SdtApplication_Lng = new GXBCLevelCollection<SdtApplication_Language>( context, "Application.Language", "genexus.security");
+         gxTv_SdtApplication_Prop = new GXBCLevelCollection<SdtApplication_Property>( context, "Application.Property", "genexus.security");
+         gxTv_SdtApplication_Num = new GXBCLevelCollection<SdtApplication_Numerator>( context, "Application.Numerator", "genexus.security");
          gxTv_SdtApplication_Mode = "";
          gxTv_SdtApplication_Appname_Z = "";
          gxTv_SdtApplication_Appdsc_Z = "";
@@ -1920,9 +1920,9 @@ namespace GeneXus.Security.API
       protected DateTime gxTv_SdtApplication_Appcredate ;
       protected string gxTv_SdtApplication_Appcreuser ;
       protected DateTime gxTv_SdtApplication_Appupddate ;
-      protected GXBaseCollection<SdtApplication_Language> gxTv_SdtApplication_Lng ;
-      protected GXBaseCollection<SdtApplication_Property> gxTv_SdtApplication_Prop ;
-      protected GXBaseCollection<SdtApplication_Numerator> gxTv_SdtApplication_Num ;
+      protected GXBCLevelCollection<SdtApplication_Language> gxTv_SdtApplication_Lng ;
+      protected GXBCLevelCollection<SdtApplication_Property> gxTv_SdtApplication_Prop ;
+      protected GXBCLevelCollection<SdtApplication_Numerator> gxTv_SdtApplication_Num ;
       protected string gxTv_SdtApplication_Mode ;
       protected short gxTv_SdtApplication_Initialized ;
       protected int gxTv_SdtApplication_Repid_Z ;

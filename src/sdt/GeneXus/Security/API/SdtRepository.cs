@@ -838,7 +838,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Lng" )]
       [XmlElement(ElementName = "Lng" )]
-      public GXBaseCollection<SdtRepository_Language> gxTpr_Lng
+      public GXBCLevelCollection<SdtRepository_Language> gxTpr_Lng
       {
          get {
             return gxTv_SdtRepository_Lng ;
@@ -853,7 +853,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Prop" )]
       [XmlElement(ElementName = "Prop" )]
-      public GXBaseCollection<SdtRepository_Property> gxTpr_Prop
+      public GXBCLevelCollection<SdtRepository_Property> gxTpr_Prop
       {
          get {
             return gxTv_SdtRepository_Prop ;
@@ -868,7 +868,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Num" )]
       [XmlElement(ElementName = "Num" )]
-      public GXBaseCollection<SdtRepository_Numerator> gxTpr_Num
+      public GXBCLevelCollection<SdtRepository_Numerator> gxTpr_Num
       {
          get {
             return gxTv_SdtRepository_Num ;
@@ -1727,9 +1727,9 @@ namespace GeneXus.Security.API
          gxTv_SdtRepository_Repcredate = (DateTime)(DateTime.MinValue);
          gxTv_SdtRepository_Repcreuser = "";
          gxTv_SdtRepository_Repupddate = (DateTime)(DateTime.MinValue);
-         gxTv_SdtRepository_Lng = new GXBaseCollection<SdtRepository_Language>( context, "Repository.Language", "genexus.security");
-         gxTv_SdtRepository_Prop = new GXBaseCollection<SdtRepository_Property>( context, "Repository.Property", "genexus.security");
-         gxTv_SdtRepository_Num = new GXBaseCollection<SdtRepository_Numerator>( context, "Repository.Numerator", "genexus.security");
+         gxTv_SdtRepository_Lng = new GXBCLevelCollection<SdtRepository_Language>( context, "Repository.Language", "genexus.security");
+         gxTv_SdtRepository_Prop = new GXBCLevelCollection<SdtRepository_Property>( context, "Repository.Property", "genexus.security");
+         gxTv_SdtRepository_Num = new GXBCLevelCollection<SdtRepository_Numerator>( context, "Repository.Numerator", "genexus.security");
          gxTv_SdtRepository_Mode = "";
          gxTv_SdtRepository_Repver_Z = "";
          gxTv_SdtRepository_Repupg_Z = "";
@@ -1801,9 +1801,9 @@ namespace GeneXus.Security.API
       protected DateTime gxTv_SdtRepository_Repcredate ;
       protected string gxTv_SdtRepository_Repcreuser ;
       protected DateTime gxTv_SdtRepository_Repupddate ;
-      protected GXBaseCollection<SdtRepository_Language> gxTv_SdtRepository_Lng ;
-      protected GXBaseCollection<SdtRepository_Property> gxTv_SdtRepository_Prop ;
-      protected GXBaseCollection<SdtRepository_Numerator> gxTv_SdtRepository_Num ;
+      protected GXBCLevelCollection<SdtRepository_Language> gxTv_SdtRepository_Lng ;
+      protected GXBCLevelCollection<SdtRepository_Property> gxTv_SdtRepository_Prop ;
+      protected GXBCLevelCollection<SdtRepository_Numerator> gxTv_SdtRepository_Num ;
       protected string gxTv_SdtRepository_Mode ;
       protected short gxTv_SdtRepository_Initialized ;
       protected int gxTv_SdtRepository_Repid_Z ;

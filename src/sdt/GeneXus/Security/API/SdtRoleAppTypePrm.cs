@@ -247,7 +247,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Property" )]
       [XmlElement(ElementName = "Property" )]
-      public GXBaseCollection<SdtRoleAppTypePrm_Property> gxTpr_Property
+      public GXBCLevelCollection<SdtRoleAppTypePrm_Property> gxTpr_Property
       {
          get {
             return gxTv_SdtRoleAppTypePrm_Property ;
@@ -520,7 +520,7 @@ namespace GeneXus.Security.API
          gxTv_SdtRoleAppTypePrm_Roleapptypeprmupduser = "";
          gxTv_SdtRoleAppTypePrm_Roleapptypeprmcredate = (DateTime)(DateTime.MinValue);
          gxTv_SdtRoleAppTypePrm_Roleapptypeprmcreuser = "";
-         gxTv_SdtRoleAppTypePrm_Property = new GXBaseCollection<SdtRoleAppTypePrm_Property>( context, "RoleAppTypePrm.Property", "genexus.security");
+         gxTv_SdtRoleAppTypePrm_Property = new GXBCLevelCollection<SdtRoleAppTypePrm_Property>( context, "RoleAppTypePrm.Property", "genexus.security");
          gxTv_SdtRoleAppTypePrm_Mode = "";
          gxTv_SdtRoleAppTypePrm_Apptypeprmname_Z = "";
          gxTv_SdtRoleAppTypePrm_Roleapptypeprmtype_Z = "";
@@ -542,7 +542,7 @@ namespace GeneXus.Security.API
       protected bool gxTv_SdtRoleAppTypePrm_Roleapptypeprmallitems ;
       protected DateTime gxTv_SdtRoleAppTypePrm_Roleapptypeprmcredate ;
       protected string gxTv_SdtRoleAppTypePrm_Roleapptypeprmcreuser ;
-      protected GXBaseCollection<SdtRoleAppTypePrm_Property> gxTv_SdtRoleAppTypePrm_Property ;
+      protected GXBCLevelCollection<SdtRoleAppTypePrm_Property> gxTv_SdtRoleAppTypePrm_Property ;
       protected string gxTv_SdtRoleAppTypePrm_Mode ;
       protected short gxTv_SdtRoleAppTypePrm_Initialized ;
       protected int gxTv_SdtRoleAppTypePrm_Repid_Z ;

@@ -58,6 +58,22 @@ namespace GeneXus.Security.API
                gxTv_SdtSecurityPolicy_Secpolamocharuppercasepwd_Z = 0;
                gxTv_SdtSecurityPolicy_Secpolamocharspecialpwd_Z = 0;
                gxTv_SdtSecurityPolicy_Secpolamohispwd_Z = 0;
+               if ( gxTv_SdtSecurityPolicy_Prop != null )
+               {
+                  foreach ( SdtSecurityPolicy_Property currItem in gxTv_SdtSecurityPolicy_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtSecurityPolicy_Lng != null )
+               {
+                  foreach ( SdtSecurityPolicy_Language currItem in gxTv_SdtSecurityPolicy_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
             }
             gxTv_SdtSecurityPolicy_Repid = value;
             SetDirty("RepId");
@@ -92,6 +108,22 @@ namespace GeneXus.Security.API
                gxTv_SdtSecurityPolicy_Secpolamocharuppercasepwd_Z = 0;
                gxTv_SdtSecurityPolicy_Secpolamocharspecialpwd_Z = 0;
                gxTv_SdtSecurityPolicy_Secpolamohispwd_Z = 0;
+               if ( gxTv_SdtSecurityPolicy_Prop != null )
+               {
+                  foreach ( SdtSecurityPolicy_Property currItem in gxTv_SdtSecurityPolicy_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtSecurityPolicy_Lng != null )
+               {
+                  foreach ( SdtSecurityPolicy_Language currItem in gxTv_SdtSecurityPolicy_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
             }
             gxTv_SdtSecurityPolicy_Secpolid = value;
             SetDirty("SecPolId");
@@ -296,7 +328,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Prop" )]
       [XmlElement(ElementName = "Prop" )]
-      public GXBaseCollection<SdtSecurityPolicy_Property> gxTpr_Prop
+      public GXBCLevelCollection<SdtSecurityPolicy_Property> gxTpr_Prop
       {
          get {
             return gxTv_SdtSecurityPolicy_Prop ;
@@ -311,7 +343,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Lng" )]
       [XmlElement(ElementName = "Lng" )]
-      public GXBaseCollection<SdtSecurityPolicy_Language> gxTpr_Lng
+      public GXBCLevelCollection<SdtSecurityPolicy_Language> gxTpr_Lng
       {
          get {
             return gxTv_SdtSecurityPolicy_Lng ;
@@ -566,8 +598,8 @@ namespace GeneXus.Security.API
       {
          gxTv_SdtSecurityPolicy_Secpolname = "";
          gxTv_SdtSecurityPolicy_Secpolguid = "";
-         gxTv_SdtSecurityPolicy_Prop = new GXBaseCollection<SdtSecurityPolicy_Property>( context, "SecurityPolicy.Property", "genexus.security");
-         gxTv_SdtSecurityPolicy_Lng = new GXBaseCollection<SdtSecurityPolicy_Language>( context, "SecurityPolicy.Language", "genexus.security");
+         gxTv_SdtSecurityPolicy_Prop = new GXBCLevelCollection<SdtSecurityPolicy_Property>( context, "SecurityPolicy.Property", "genexus.security");
+         gxTv_SdtSecurityPolicy_Lng = new GXBCLevelCollection<SdtSecurityPolicy_Language>( context, "SecurityPolicy.Language", "genexus.security");
          gxTv_SdtSecurityPolicy_Mode = "";
          gxTv_SdtSecurityPolicy_Secpolname_Z = "";
          gxTv_SdtSecurityPolicy_Secpolguid_Z = "";
@@ -588,8 +620,8 @@ namespace GeneXus.Security.API
       protected short gxTv_SdtSecurityPolicy_Secpolamocharuppercasepwd ;
       protected short gxTv_SdtSecurityPolicy_Secpolamocharspecialpwd ;
       protected short gxTv_SdtSecurityPolicy_Secpolamohispwd ;
-      protected GXBaseCollection<SdtSecurityPolicy_Property> gxTv_SdtSecurityPolicy_Prop ;
-      protected GXBaseCollection<SdtSecurityPolicy_Language> gxTv_SdtSecurityPolicy_Lng ;
+      protected GXBCLevelCollection<SdtSecurityPolicy_Property> gxTv_SdtSecurityPolicy_Prop ;
+      protected GXBCLevelCollection<SdtSecurityPolicy_Language> gxTv_SdtSecurityPolicy_Lng ;
       protected string gxTv_SdtSecurityPolicy_Mode ;
       protected short gxTv_SdtSecurityPolicy_Initialized ;
       protected int gxTv_SdtSecurityPolicy_Repid_Z ;
