@@ -259,7 +259,7 @@ namespace GeneXus.Security.API
 				AV9Application.gxTpr_Clientsecret = GXt_char1;
 			}
 			AV10ApplicationBC.gxTpr_Appclisecret = StringUtil.Trim( AV9Application.gxTpr_Clientsecret);
-			new gamapplicationsaveattinproperties(context ).execute(  AV13CacheRepository,  AV9Application, ref  AV10ApplicationBC) ;
+			new gamapplicationsaveattinproperties(context ).execute(  AV13CacheRepository,  AV9Application, ref  AV10ApplicationBC, out  AV48ErrorsProperties) ;
 			if ( AV48ErrorsProperties.Count > 0 )
 			{
 				new gamconcaterrors(context).execute( ref  AV16Errors,  AV48ErrorsProperties) ;

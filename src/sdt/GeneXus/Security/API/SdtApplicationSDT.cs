@@ -397,6 +397,96 @@ namespace GeneXus.Security.API
 
       }
 
+      [SoapElement(ElementName = "ClientAccessUniqueByUser" )]
+      [XmlElement(ElementName = "ClientAccessUniqueByUser" )]
+      public bool gxTpr_Clientaccessuniquebyuser
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientaccessuniquebyuser ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientaccessuniquebyuser = value;
+            SetDirty("ClientAccessUniqueByUser");
+         }
+
+      }
+
+      [SoapElement(ElementName = "ClientAllowGetUserRoles" )]
+      [XmlElement(ElementName = "ClientAllowGetUserRoles" )]
+      public bool gxTpr_Clientallowgetuserroles
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientallowgetuserroles ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientallowgetuserroles = value;
+            SetDirty("ClientAllowGetUserRoles");
+         }
+
+      }
+
+      [SoapElement(ElementName = "ClientAllowGetUserAdditionalData" )]
+      [XmlElement(ElementName = "ClientAllowGetUserAdditionalData" )]
+      public bool gxTpr_Clientallowgetuseradditionaldata
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientallowgetuseradditionaldata ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientallowgetuseradditionaldata = value;
+            SetDirty("ClientAllowGetUserAdditionalData");
+         }
+
+      }
+
+      [SoapElement(ElementName = "ClientLocalLoginURL" )]
+      [XmlElement(ElementName = "ClientLocalLoginURL" )]
+      public string gxTpr_Clientlocalloginurl
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientlocalloginurl ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientlocalloginurl = value;
+            SetDirty("ClientLocalLoginURL");
+         }
+
+      }
+
+      [SoapElement(ElementName = "ClientCallbackURL" )]
+      [XmlElement(ElementName = "ClientCallbackURL" )]
+      public string gxTpr_Clientcallbackurl
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientcallbackurl ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientcallbackurl = value;
+            SetDirty("ClientCallbackURL");
+         }
+
+      }
+
+      [SoapElement(ElementName = "ClientImageURL" )]
+      [XmlElement(ElementName = "ClientImageURL" )]
+      public string gxTpr_Clientimageurl
+      {
+         get {
+            return gxTv_SdtApplicationSDT_Clientimageurl ;
+         }
+
+         set {
+            gxTv_SdtApplicationSDT_Clientimageurl = value;
+            SetDirty("ClientImageURL");
+         }
+
+      }
+
       [SoapElement(ElementName = "IsAuthorizationDelegated" )]
       [XmlElement(ElementName = "IsAuthorizationDelegated" )]
       public bool gxTpr_Isauthorizationdelegated
@@ -502,6 +592,9 @@ namespace GeneXus.Security.API
          gxTv_SdtApplicationSDT_Clientsecret = "";
          gxTv_SdtApplicationSDT_Clientencryptionkey = "";
          gxTv_SdtApplicationSDT_Clientrepositoryguid = "";
+         gxTv_SdtApplicationSDT_Clientlocalloginurl = "";
+         gxTv_SdtApplicationSDT_Clientcallbackurl = "";
+         gxTv_SdtApplicationSDT_Clientimageurl = "";
          gxTv_SdtApplicationSDT_Delegateauthorization = new SdtApplicationSDT_DelegateAuthorization(context);
          gxTv_SdtApplicationSDT_Environment = new SdtApplicationSDT_Environment(context);
          gxTv_SdtApplicationSDT_Languages = new GXBaseCollection<SdtApplicationLanguageSDT>( context, "ApplicationLanguageSDT", "genexus.security");
@@ -534,6 +627,12 @@ namespace GeneXus.Security.API
       protected string gxTv_SdtApplicationSDT_Clientrepositoryguid ;
       protected bool gxTv_SdtApplicationSDT_Clientallowremoteauthentication ;
       protected bool gxTv_SdtApplicationSDT_Clientautoregisteranomymoususer ;
+      protected bool gxTv_SdtApplicationSDT_Clientaccessuniquebyuser ;
+      protected bool gxTv_SdtApplicationSDT_Clientallowgetuserroles ;
+      protected bool gxTv_SdtApplicationSDT_Clientallowgetuseradditionaldata ;
+      protected string gxTv_SdtApplicationSDT_Clientlocalloginurl ;
+      protected string gxTv_SdtApplicationSDT_Clientcallbackurl ;
+      protected string gxTv_SdtApplicationSDT_Clientimageurl ;
       protected bool gxTv_SdtApplicationSDT_Isauthorizationdelegated ;
       protected SdtApplicationSDT_DelegateAuthorization gxTv_SdtApplicationSDT_Delegateauthorization ;
       protected SdtApplicationSDT_Environment gxTv_SdtApplicationSDT_Environment ;

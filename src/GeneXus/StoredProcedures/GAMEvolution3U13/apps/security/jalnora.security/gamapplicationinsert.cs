@@ -6,7 +6,8 @@ using GeneXus.Utils;
 using System;
 using System.Data.Common;
 using System.Threading;
-namespace Jalnora.Security.API
+using GeneXus.Programs.genexussecuritycommon;
+namespace GeneXus.Security.API
 {
     public class gamapplicationinsert : GXProcedure
     {
