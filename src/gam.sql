@@ -303,10 +303,10 @@ CREATE TABLE "AuthenticationType" (
   AutTypeName TEXT,
   RepId INTEGER,
   AutTypeType TEXT,
+  AutTypeIsEna INTEGER,
   AutTypeUpdUser TEXT,
   AutTypeCreUser TEXT,
   AutTypeFunc TEXT,
-  AutTypeIsEna INTEGER,
   AutTypeDsc TEXT,
   PRIMARY KEY (RepId, AutTypeName)
 );
@@ -315,7 +315,7 @@ CREATE TABLE "AuthenticationTypeProp" (
   AutTypeName TEXT,
   AutTypePropId TEXT,
   AutTypePropToken TEXT,
-  AutTypePropValue
+  AutTypePropValue TEXT
 );
 CREATE TABLE "OauthGrantUserApp" (
   RepId INTEGER,
@@ -562,9 +562,9 @@ CREATE TABLE "Session" (
   PRIMARY KEY (RepId, SesToken)
 );
 CREATE TABLE "SysConnectionConfig" (
+  SysConnCfgKey TEXT,
   SysConnCfgRep TEXT,
   SysConnCfgName TEXT,
-  SysConnCfgKey TEXT,
   SysConnCfgUser TEXT,
   SysConnCfgPwd TEXT,
   SysConnCfgJson TEXT,
@@ -578,19 +578,64 @@ CREATE TABLE "SysPar" (
 CREATE TABLE "User" (
   UserAutTypeName TEXT,
   UserGUID TEXT,
-  UserLngId,
-  UserPwdEncryption TEXT,
-  UserPwd TEXT,
-  UserIsDevice INTEGER,
+  UserLngId TEXT,
   UserName TEXT,
-  UserIsDlt INTEGER,
   UserNameSpace TEXT,
-  UserUpdUser,
-  UserCreUser,
-  UserIsAct INTEGER,
   UserEMail TEXT,
+  UserPwd TEXT,
   UserFirstName TEXT,
   UserLastName TEXT,
+  UserGender TEXT,
+  UserNotRcvInf INTEGER,
+  UserIsBlk INTEGER,
+  UserIsAct INTEGER,
+  UserActKey TEXT,
+  UserNotChgPwd INTEGER,
+  UserChgPwdNexLog INTEGER,
+  UserPwdNevExp INTEGER,
+  UserDateLastChgPwd TEXT,
+  UserIsDlt INTEGER,
+  UserCreDate TEXT,
+  UserCreUser TEXT,
+  UserUpdDate TEXT,
+  UserUpdUser TEXT,
+  UserDataReqComplete INTEGER,
+  UserIsDevice INTEGER,
+  UserExtId TEXT,
+  UserBirthday,
+  UserPhone TEXT,
+  UserAddress TEXT,
+  UserAddress2 TEXT,
+  UserCity TEXT,
+  UserState TEXT,
+  CountryId TEXT,
+  UserPostCode TEXT,
+  UserLng TEXT,
+  UserTimeZone TEXT,
+  UserPhoto,
+  UserPhoto_GXI TEXT,
+  UserBlkLastDate,
+  UserActDate,
+  UserRecPwdKey TEXT,
+  UserRecPwdKeyExp,
+  UserDateLastAuth,
+  UserURLImage TEXT,
+  UserURLProf TEXT,
+  UserDataReqCompleteKey TEXT,
+  UserPwdEncryption TEXT,
+  UserEnableTwoFactorAuth,
+  UserOTPNumberLocked,
+  UserOTPLastLockedDate,
+  UserOTPDailyNumberCodes,
+  UserOTPLastDateRequestCode,
+  UserOTPFailedAttempts,
+  UserFailedLoginAttempts,
+  UserLastFailedLoginAttempt,
+  UserRecPwdKeyDailyNumber,
+  UserRecPwdKeyMonthNumber,
+  UserRecPwdKeyLastDate,
+  UserTOTPEnable,
+  UserTOTPSecretKey TEXT,
   PRIMARY KEY (UserGUID)
 );
 CREATE TABLE "UserAppPrm" (
@@ -630,11 +675,11 @@ CREATE TABLE "UserMemAppRole" (
   AppId
 );
 CREATE TABLE "UserMemRole" (
-  RepId INTEGER,
-  UserGUID TEXT,
   UserMemRoleRoleId INTEGER,
   UserMemRoleCreUser TEXT,
   UserMemRoleUpdUser TEXT,
+  UserGUID TEXT,
+  RepId INTEGER,
   PRIMARY KEY (RepId, UserGUID, UserMemRoleRoleId)
 );
 CREATE TABLE "UserProp" (

@@ -41,6 +41,34 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppEnvironment_Repid != value )
+            {
+               gxTv_SdtAppEnvironment_Mode = "INS";
+               gxTv_SdtAppEnvironment_Repid_Z = 0;
+               gxTv_SdtAppEnvironment_Appid_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvid_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvorder_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvsrvhost_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvport_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvsrvvirdir_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvpgmpac_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvpgmext_Z = "";
+               gxTv_SdtAppEnvironment_Appenvname_Z = "";
+               gxTv_SdtAppEnvironment_Appenvupduser_Z = "";
+               gxTv_SdtAppEnvironment_Appenvguid_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvhttps_Z = false;
+               gxTv_SdtAppEnvironment_Appenvcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppEnvironment_Appenvcreuser_Z = "";
+               gxTv_SdtAppEnvironment_Appenvupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppEnvironment_Lng != null )
+               {
+                  foreach ( SdtAppEnvironment_Language currItem in gxTv_SdtAppEnvironment_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppEnvironment_Repid = value;
             SetDirty("RepId");
          }
@@ -56,6 +84,34 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppEnvironment_Appid != value )
+            {
+               gxTv_SdtAppEnvironment_Mode = "INS";
+               gxTv_SdtAppEnvironment_Repid_Z = 0;
+               gxTv_SdtAppEnvironment_Appid_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvid_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvorder_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvsrvhost_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvport_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvsrvvirdir_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvpgmpac_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvpgmext_Z = "";
+               gxTv_SdtAppEnvironment_Appenvname_Z = "";
+               gxTv_SdtAppEnvironment_Appenvupduser_Z = "";
+               gxTv_SdtAppEnvironment_Appenvguid_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvhttps_Z = false;
+               gxTv_SdtAppEnvironment_Appenvcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppEnvironment_Appenvcreuser_Z = "";
+               gxTv_SdtAppEnvironment_Appenvupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppEnvironment_Lng != null )
+               {
+                  foreach ( SdtAppEnvironment_Language currItem in gxTv_SdtAppEnvironment_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppEnvironment_Appid = value;
             SetDirty("AppId");
          }
@@ -71,6 +127,34 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppEnvironment_Appenvid != value )
+            {
+               gxTv_SdtAppEnvironment_Mode = "INS";
+               gxTv_SdtAppEnvironment_Repid_Z = 0;
+               gxTv_SdtAppEnvironment_Appid_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvid_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvorder_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvsrvhost_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvport_Z = 0;
+               gxTv_SdtAppEnvironment_Appenvsrvvirdir_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvpgmpac_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvpgmext_Z = "";
+               gxTv_SdtAppEnvironment_Appenvname_Z = "";
+               gxTv_SdtAppEnvironment_Appenvupduser_Z = "";
+               gxTv_SdtAppEnvironment_Appenvguid_Z = "";
+               gxTv_SdtAppEnvironment_Appenvsrvhttps_Z = false;
+               gxTv_SdtAppEnvironment_Appenvcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppEnvironment_Appenvcreuser_Z = "";
+               gxTv_SdtAppEnvironment_Appenvupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppEnvironment_Lng != null )
+               {
+                  foreach ( SdtAppEnvironment_Language currItem in gxTv_SdtAppEnvironment_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppEnvironment_Appenvid = value;
             SetDirty("AppEnvId");
          }
@@ -346,7 +430,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Lng" )]
       [XmlElement(ElementName = "Lng" )]
-      public GXBaseCollection<SdtAppEnvironment_Language> gxTpr_Lng
+      public GXBCLevelCollection<SdtAppEnvironment_Language> gxTpr_Lng
       {
          get {
             return gxTv_SdtAppEnvironment_Lng ;
@@ -749,7 +833,7 @@ namespace GeneXus.Security.API
          gxTv_SdtAppEnvironment_Appenvcredate = (DateTime)(DateTime.MinValue);
          gxTv_SdtAppEnvironment_Appenvcreuser = "";
          gxTv_SdtAppEnvironment_Appenvupddate = (DateTime)(DateTime.MinValue);
-         gxTv_SdtAppEnvironment_Lng = new GXBaseCollection<SdtAppEnvironment_Language>( context, "AppEnvironment.Language", "genexus.security");
+         gxTv_SdtAppEnvironment_Lng = new GXBCLevelCollection<SdtAppEnvironment_Language>( context, "AppEnvironment.Language", "genexus.security");
          gxTv_SdtAppEnvironment_Mode = "";
          gxTv_SdtAppEnvironment_Appenvsrvhost_Z = "";
          gxTv_SdtAppEnvironment_Appenvsrvvirdir_Z = "";
@@ -779,7 +863,7 @@ namespace GeneXus.Security.API
       protected DateTime gxTv_SdtAppEnvironment_Appenvcredate ;
       protected string gxTv_SdtAppEnvironment_Appenvcreuser ;
       protected DateTime gxTv_SdtAppEnvironment_Appenvupddate ;
-      protected GXBaseCollection<SdtAppEnvironment_Language> gxTv_SdtAppEnvironment_Lng ;
+      protected GXBCLevelCollection<SdtAppEnvironment_Language> gxTv_SdtAppEnvironment_Lng ;
       protected string gxTv_SdtAppEnvironment_Mode ;
       protected short gxTv_SdtAppEnvironment_Initialized ;
       protected int gxTv_SdtAppEnvironment_Repid_Z ;

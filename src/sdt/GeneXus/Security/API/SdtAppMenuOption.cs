@@ -42,6 +42,44 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppMenuOption_Repid != value )
+            {
+               gxTv_SdtAppMenuOption_Mode = "INS";
+               gxTv_SdtAppMenuOption_Repid_Z = 0;
+               gxTv_SdtAppMenuOption_Appid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptname_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptdsc_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelappid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptresource_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmpar_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptupduser_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptorder_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuopttype_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptcreuser_Z = "";
+               if ( gxTv_SdtAppMenuOption_Lng != null )
+               {
+                  foreach ( SdtAppMenuOption_Language currItem in gxTv_SdtAppMenuOption_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppMenuOption_Prop != null )
+               {
+                  foreach ( SdtAppMenuOption_Property currItem in gxTv_SdtAppMenuOption_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppMenuOption_Repid = value;
             SetDirty("RepId");
          }
@@ -57,6 +95,44 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppMenuOption_Appid != value )
+            {
+               gxTv_SdtAppMenuOption_Mode = "INS";
+               gxTv_SdtAppMenuOption_Repid_Z = 0;
+               gxTv_SdtAppMenuOption_Appid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptname_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptdsc_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelappid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptresource_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmpar_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptupduser_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptorder_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuopttype_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptcreuser_Z = "";
+               if ( gxTv_SdtAppMenuOption_Lng != null )
+               {
+                  foreach ( SdtAppMenuOption_Language currItem in gxTv_SdtAppMenuOption_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppMenuOption_Prop != null )
+               {
+                  foreach ( SdtAppMenuOption_Property currItem in gxTv_SdtAppMenuOption_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppMenuOption_Appid = value;
             SetDirty("AppId");
          }
@@ -72,6 +148,44 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppMenuOption_Appmnuid != value )
+            {
+               gxTv_SdtAppMenuOption_Mode = "INS";
+               gxTv_SdtAppMenuOption_Repid_Z = 0;
+               gxTv_SdtAppMenuOption_Appid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptname_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptdsc_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelappid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptresource_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmpar_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptupduser_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptorder_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuopttype_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptcreuser_Z = "";
+               if ( gxTv_SdtAppMenuOption_Lng != null )
+               {
+                  foreach ( SdtAppMenuOption_Language currItem in gxTv_SdtAppMenuOption_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppMenuOption_Prop != null )
+               {
+                  foreach ( SdtAppMenuOption_Property currItem in gxTv_SdtAppMenuOption_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppMenuOption_Appmnuid = value;
             SetDirty("AppMnuId");
          }
@@ -87,6 +201,44 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppMenuOption_Appmnuoptid != value )
+            {
+               gxTv_SdtAppMenuOption_Mode = "INS";
+               gxTv_SdtAppMenuOption_Repid_Z = 0;
+               gxTv_SdtAppMenuOption_Appid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptname_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptdsc_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelappid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptresource_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmpar_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelmnuid_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuoptupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptupduser_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptorder_Z = 0;
+               gxTv_SdtAppMenuOption_Appmnuopttype_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptrelprmguid_Z = "";
+               gxTv_SdtAppMenuOption_Appmnuoptcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppMenuOption_Appmnuoptcreuser_Z = "";
+               if ( gxTv_SdtAppMenuOption_Lng != null )
+               {
+                  foreach ( SdtAppMenuOption_Language currItem in gxTv_SdtAppMenuOption_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppMenuOption_Prop != null )
+               {
+                  foreach ( SdtAppMenuOption_Property currItem in gxTv_SdtAppMenuOption_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppMenuOption_Appmnuoptid = value;
             SetDirty("AppMnuOptId");
          }
@@ -393,7 +545,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Lng" )]
       [XmlElement(ElementName = "Lng" )]
-      public GXBaseCollection<SdtAppMenuOption_Language> gxTpr_Lng
+      public GXBCLevelCollection<SdtAppMenuOption_Language> gxTpr_Lng
       {
          get {
             return gxTv_SdtAppMenuOption_Lng ;
@@ -408,7 +560,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Prop" )]
       [XmlElement(ElementName = "Prop" )]
-      public GXBaseCollection<SdtAppMenuOption_Property> gxTpr_Prop
+      public GXBCLevelCollection<SdtAppMenuOption_Property> gxTpr_Prop
       {
          get {
             return gxTv_SdtAppMenuOption_Prop ;
@@ -868,8 +1020,8 @@ namespace GeneXus.Security.API
          gxTv_SdtAppMenuOption_Appmnuoptrelprmguid = "";
          gxTv_SdtAppMenuOption_Appmnuoptcredate = (DateTime)(DateTime.MinValue);
          gxTv_SdtAppMenuOption_Appmnuoptcreuser = "";
-         gxTv_SdtAppMenuOption_Lng = new GXBaseCollection<SdtAppMenuOption_Language>( context, "AppMenuOption.Language", "genexus.security");
-         gxTv_SdtAppMenuOption_Prop = new GXBaseCollection<SdtAppMenuOption_Property>( context, "AppMenuOption.Property", "genexus.security");
+         gxTv_SdtAppMenuOption_Lng = new GXBCLevelCollection<SdtAppMenuOption_Language>( context, "AppMenuOption.Language", "genexus.security");
+         gxTv_SdtAppMenuOption_Prop = new GXBCLevelCollection<SdtAppMenuOption_Property>( context, "AppMenuOption.Property", "genexus.security");
          gxTv_SdtAppMenuOption_Mode = "";
          gxTv_SdtAppMenuOption_Appmnuoptguid_Z = "";
          gxTv_SdtAppMenuOption_Appmnuoptname_Z = "";
@@ -902,8 +1054,8 @@ namespace GeneXus.Security.API
       protected string gxTv_SdtAppMenuOption_Appmnuoptrelprmguid ;
       protected DateTime gxTv_SdtAppMenuOption_Appmnuoptcredate ;
       protected string gxTv_SdtAppMenuOption_Appmnuoptcreuser ;
-      protected GXBaseCollection<SdtAppMenuOption_Language> gxTv_SdtAppMenuOption_Lng ;
-      protected GXBaseCollection<SdtAppMenuOption_Property> gxTv_SdtAppMenuOption_Prop ;
+      protected GXBCLevelCollection<SdtAppMenuOption_Language> gxTv_SdtAppMenuOption_Lng ;
+      protected GXBCLevelCollection<SdtAppMenuOption_Property> gxTv_SdtAppMenuOption_Prop ;
       protected string gxTv_SdtAppMenuOption_Mode ;
       protected short gxTv_SdtAppMenuOption_Initialized ;
       protected int gxTv_SdtAppMenuOption_Repid_Z ;

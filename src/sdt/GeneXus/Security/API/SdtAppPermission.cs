@@ -41,6 +41,42 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppPermission_Repid != value )
+            {
+               gxTv_SdtAppPermission_Mode = "INS";
+               gxTv_SdtAppPermission_Repid_Z = 0;
+               gxTv_SdtAppPermission_Appid_Z = 0;
+               gxTv_SdtAppPermission_Appprmguid_Z = "";
+               gxTv_SdtAppPermission_Appprmname_Z = "";
+               gxTv_SdtAppPermission_Appprmdsc_Z = "";
+               gxTv_SdtAppPermission_Appprmcurenvid_Z = 0;
+               gxTv_SdtAppPermission_Appprmcurenvorder_Z = 0;
+               gxTv_SdtAppPermission_Appprmpgmname_Z = "";
+               gxTv_SdtAppPermission_Appprmpgmpar_Z = "";
+               gxTv_SdtAppPermission_Appprmtokentypeguid_Z = "";
+               gxTv_SdtAppPermission_Appprmupduser_Z = "";
+               gxTv_SdtAppPermission_Appprmdeftype_Z = "";
+               gxTv_SdtAppPermission_Appprmisgxauto_Z = false;
+               gxTv_SdtAppPermission_Appprmcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppPermission_Appprmcreuser_Z = "";
+               gxTv_SdtAppPermission_Appprmupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppPermission_Lng != null )
+               {
+                  foreach ( SdtAppPermission_Language currItem in gxTv_SdtAppPermission_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppPermission_Prop != null )
+               {
+                  foreach ( SdtAppPermission_Property currItem in gxTv_SdtAppPermission_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppPermission_Repid = value;
             SetDirty("RepId");
          }
@@ -56,6 +92,42 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppPermission_Appid != value )
+            {
+               gxTv_SdtAppPermission_Mode = "INS";
+               gxTv_SdtAppPermission_Repid_Z = 0;
+               gxTv_SdtAppPermission_Appid_Z = 0;
+               gxTv_SdtAppPermission_Appprmguid_Z = "";
+               gxTv_SdtAppPermission_Appprmname_Z = "";
+               gxTv_SdtAppPermission_Appprmdsc_Z = "";
+               gxTv_SdtAppPermission_Appprmcurenvid_Z = 0;
+               gxTv_SdtAppPermission_Appprmcurenvorder_Z = 0;
+               gxTv_SdtAppPermission_Appprmpgmname_Z = "";
+               gxTv_SdtAppPermission_Appprmpgmpar_Z = "";
+               gxTv_SdtAppPermission_Appprmtokentypeguid_Z = "";
+               gxTv_SdtAppPermission_Appprmupduser_Z = "";
+               gxTv_SdtAppPermission_Appprmdeftype_Z = "";
+               gxTv_SdtAppPermission_Appprmisgxauto_Z = false;
+               gxTv_SdtAppPermission_Appprmcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppPermission_Appprmcreuser_Z = "";
+               gxTv_SdtAppPermission_Appprmupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppPermission_Lng != null )
+               {
+                  foreach ( SdtAppPermission_Language currItem in gxTv_SdtAppPermission_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppPermission_Prop != null )
+               {
+                  foreach ( SdtAppPermission_Property currItem in gxTv_SdtAppPermission_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppPermission_Appid = value;
             SetDirty("AppId");
          }
@@ -71,6 +143,42 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppPermission_Appprmguid != value )
+            {
+               gxTv_SdtAppPermission_Mode = "INS";
+               gxTv_SdtAppPermission_Repid_Z = 0;
+               gxTv_SdtAppPermission_Appid_Z = 0;
+               gxTv_SdtAppPermission_Appprmguid_Z = "";
+               gxTv_SdtAppPermission_Appprmname_Z = "";
+               gxTv_SdtAppPermission_Appprmdsc_Z = "";
+               gxTv_SdtAppPermission_Appprmcurenvid_Z = 0;
+               gxTv_SdtAppPermission_Appprmcurenvorder_Z = 0;
+               gxTv_SdtAppPermission_Appprmpgmname_Z = "";
+               gxTv_SdtAppPermission_Appprmpgmpar_Z = "";
+               gxTv_SdtAppPermission_Appprmtokentypeguid_Z = "";
+               gxTv_SdtAppPermission_Appprmupduser_Z = "";
+               gxTv_SdtAppPermission_Appprmdeftype_Z = "";
+               gxTv_SdtAppPermission_Appprmisgxauto_Z = false;
+               gxTv_SdtAppPermission_Appprmcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppPermission_Appprmcreuser_Z = "";
+               gxTv_SdtAppPermission_Appprmupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtAppPermission_Lng != null )
+               {
+                  foreach ( SdtAppPermission_Language currItem in gxTv_SdtAppPermission_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtAppPermission_Prop != null )
+               {
+                  foreach ( SdtAppPermission_Property currItem in gxTv_SdtAppPermission_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppPermission_Appprmguid = value;
             SetDirty("AppPrmGUID");
          }
@@ -346,7 +454,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Lng" )]
       [XmlElement(ElementName = "Lng" )]
-      public GXBaseCollection<SdtAppPermission_Language> gxTpr_Lng
+      public GXBCLevelCollection<SdtAppPermission_Language> gxTpr_Lng
       {
          get {
             return gxTv_SdtAppPermission_Lng ;
@@ -361,7 +469,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Prop" )]
       [XmlElement(ElementName = "Prop" )]
-      public GXBaseCollection<SdtAppPermission_Property> gxTpr_Prop
+      public GXBCLevelCollection<SdtAppPermission_Property> gxTpr_Prop
       {
          get {
             return gxTv_SdtAppPermission_Prop ;
@@ -765,8 +873,8 @@ namespace GeneXus.Security.API
          gxTv_SdtAppPermission_Appprmcredate = (DateTime)(DateTime.MinValue);
          gxTv_SdtAppPermission_Appprmcreuser = "";
          gxTv_SdtAppPermission_Appprmupddate = (DateTime)(DateTime.MinValue);
-         gxTv_SdtAppPermission_Lng = new GXBaseCollection<SdtAppPermission_Language>( context, "AppPermission.Language", "genexus.security");
-         gxTv_SdtAppPermission_Prop = new GXBaseCollection<SdtAppPermission_Property>( context, "AppPermission.Property", "genexus.security");
+         gxTv_SdtAppPermission_Lng = new GXBCLevelCollection<SdtAppPermission_Language>( context, "AppPermission.Language", "genexus.security");
+         gxTv_SdtAppPermission_Prop = new GXBCLevelCollection<SdtAppPermission_Property>( context, "AppPermission.Property", "genexus.security");
          gxTv_SdtAppPermission_Mode = "";
          gxTv_SdtAppPermission_Appprmguid_Z = "";
          gxTv_SdtAppPermission_Appprmname_Z = "";
@@ -797,8 +905,8 @@ namespace GeneXus.Security.API
       protected DateTime gxTv_SdtAppPermission_Appprmcredate ;
       protected string gxTv_SdtAppPermission_Appprmcreuser ;
       protected DateTime gxTv_SdtAppPermission_Appprmupddate ;
-      protected GXBaseCollection<SdtAppPermission_Language> gxTv_SdtAppPermission_Lng ;
-      protected GXBaseCollection<SdtAppPermission_Property> gxTv_SdtAppPermission_Prop ;
+      protected GXBCLevelCollection<SdtAppPermission_Language> gxTv_SdtAppPermission_Lng ;
+      protected GXBCLevelCollection<SdtAppPermission_Property> gxTv_SdtAppPermission_Prop ;
       protected string gxTv_SdtAppPermission_Mode ;
       protected short gxTv_SdtAppPermission_Initialized ;
       protected int gxTv_SdtAppPermission_Repid_Z ;

@@ -41,6 +41,31 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppRole_Repid != value )
+            {
+               gxTv_SdtAppRole_Mode = "INS";
+               gxTv_SdtAppRole_Repid_Z = 0;
+               gxTv_SdtAppRole_Approleappid_Z = 0;
+               gxTv_SdtAppRole_Approleroleid_Z = 0;
+               gxTv_SdtAppRole_Approletokentypeguid_Z = "";
+               gxTv_SdtAppRole_Approleroleguid_Z = "";
+               gxTv_SdtAppRole_Approleroleextid_Z = "";
+               gxTv_SdtAppRole_Approlerolename_Z = "";
+               gxTv_SdtAppRole_Approleroledsc_Z = "";
+               gxTv_SdtAppRole_Approlerolesecpolid_Z = 0;
+               gxTv_SdtAppRole_Approleupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppRole_Approleupduser_Z = "";
+               gxTv_SdtAppRole_Approlecredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppRole_Approlecreuser_Z = "";
+               if ( gxTv_SdtAppRole_Rest != null )
+               {
+                  foreach ( SdtAppRole_Rest currItem in gxTv_SdtAppRole_Rest )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppRole_Repid = value;
             SetDirty("RepId");
          }
@@ -56,6 +81,31 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppRole_Approleappid != value )
+            {
+               gxTv_SdtAppRole_Mode = "INS";
+               gxTv_SdtAppRole_Repid_Z = 0;
+               gxTv_SdtAppRole_Approleappid_Z = 0;
+               gxTv_SdtAppRole_Approleroleid_Z = 0;
+               gxTv_SdtAppRole_Approletokentypeguid_Z = "";
+               gxTv_SdtAppRole_Approleroleguid_Z = "";
+               gxTv_SdtAppRole_Approleroleextid_Z = "";
+               gxTv_SdtAppRole_Approlerolename_Z = "";
+               gxTv_SdtAppRole_Approleroledsc_Z = "";
+               gxTv_SdtAppRole_Approlerolesecpolid_Z = 0;
+               gxTv_SdtAppRole_Approleupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppRole_Approleupduser_Z = "";
+               gxTv_SdtAppRole_Approlecredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppRole_Approlecreuser_Z = "";
+               if ( gxTv_SdtAppRole_Rest != null )
+               {
+                  foreach ( SdtAppRole_Rest currItem in gxTv_SdtAppRole_Rest )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppRole_Approleappid = value;
             SetDirty("AppRoleAppId");
          }
@@ -71,6 +121,31 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtAppRole_Approleroleid != value )
+            {
+               gxTv_SdtAppRole_Mode = "INS";
+               gxTv_SdtAppRole_Repid_Z = 0;
+               gxTv_SdtAppRole_Approleappid_Z = 0;
+               gxTv_SdtAppRole_Approleroleid_Z = 0;
+               gxTv_SdtAppRole_Approletokentypeguid_Z = "";
+               gxTv_SdtAppRole_Approleroleguid_Z = "";
+               gxTv_SdtAppRole_Approleroleextid_Z = "";
+               gxTv_SdtAppRole_Approlerolename_Z = "";
+               gxTv_SdtAppRole_Approleroledsc_Z = "";
+               gxTv_SdtAppRole_Approlerolesecpolid_Z = 0;
+               gxTv_SdtAppRole_Approleupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppRole_Approleupduser_Z = "";
+               gxTv_SdtAppRole_Approlecredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtAppRole_Approlecreuser_Z = "";
+               if ( gxTv_SdtAppRole_Rest != null )
+               {
+                  foreach ( SdtAppRole_Rest currItem in gxTv_SdtAppRole_Rest )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtAppRole_Approleroleid = value;
             SetDirty("AppRoleRoleId");
          }
@@ -301,7 +376,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Rest" )]
       [XmlElement(ElementName = "Rest" )]
-      public GXBaseCollection<SdtAppRole_Rest> gxTpr_Rest
+      public GXBCLevelCollection<SdtAppRole_Rest> gxTpr_Rest
       {
          get {
             return gxTv_SdtAppRole_Rest ;
@@ -661,7 +736,7 @@ namespace GeneXus.Security.API
          gxTv_SdtAppRole_Approleupduser = "";
          gxTv_SdtAppRole_Approlecredate = (DateTime)(DateTime.MinValue);
          gxTv_SdtAppRole_Approlecreuser = "";
-         gxTv_SdtAppRole_Rest = new GXBaseCollection<SdtAppRole_Rest>( context, "AppRole.Rest", "genexus.security");
+         gxTv_SdtAppRole_Rest = new GXBCLevelCollection<SdtAppRole_Rest>( context, "AppRole.Rest", "genexus.security");
          gxTv_SdtAppRole_Mode = "";
          gxTv_SdtAppRole_Approletokentypeguid_Z = "";
          gxTv_SdtAppRole_Approleroleguid_Z = "";
@@ -687,7 +762,7 @@ namespace GeneXus.Security.API
       protected string gxTv_SdtAppRole_Approleupduser ;
       protected DateTime gxTv_SdtAppRole_Approlecredate ;
       protected string gxTv_SdtAppRole_Approlecreuser ;
-      protected GXBaseCollection<SdtAppRole_Rest> gxTv_SdtAppRole_Rest ;
+      protected GXBCLevelCollection<SdtAppRole_Rest> gxTv_SdtAppRole_Rest ;
       protected string gxTv_SdtAppRole_Mode ;
       protected short gxTv_SdtAppRole_Initialized ;
       protected int gxTv_SdtAppRole_Repid_Z ;

@@ -40,6 +40,71 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtApplication_Repid != value )
+            {
+               gxTv_SdtApplication_Mode = "INS";
+               gxTv_SdtApplication_Repid_Z = 0;
+               gxTv_SdtApplication_Appid_Z = 0;
+               gxTv_SdtApplication_Apporder_Z = 0;
+               gxTv_SdtApplication_Appname_Z = "";
+               gxTv_SdtApplication_Appdsc_Z = "";
+               gxTv_SdtApplication_Appcurenvid_Z = 0;
+               gxTv_SdtApplication_Appcurenvorder_Z = 0;
+               gxTv_SdtApplication_Appcomname_Z = "";
+               gxTv_SdtApplication_Appcopyright_Z = "";
+               gxTv_SdtApplication_Appparappid_Z = 0;
+               gxTv_SdtApplication_Appbaseappid_Z = 0;
+               gxTv_SdtApplication_Appcliid_Z = "";
+               gxTv_SdtApplication_Appclisecret_Z = "";
+               gxTv_SdtApplication_Appclirevoked_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtApplication_Appcliallowremoteauth_Z = false;
+               gxTv_SdtApplication_Appcliallowgetuserroles_Z = false;
+               gxTv_SdtApplication_Appcliallowgetuseradditionaldata_Z = false;
+               gxTv_SdtApplication_Appclilocalloginurl_Z = "";
+               gxTv_SdtApplication_Appclisitedomain_Z = "";
+               gxTv_SdtApplication_Appclisiteurl_Z = "";
+               gxTv_SdtApplication_Appcliimageurl_Z = "";
+               gxTv_SdtApplication_Appclienckey_Z = "";
+               gxTv_SdtApplication_Appcliuserguid_Z = "";
+               gxTv_SdtApplication_Appclidefprmguid_Z = "";
+               gxTv_SdtApplication_Apptypeid_Z = 0;
+               gxTv_SdtApplication_Appupduser_Z = "";
+               gxTv_SdtApplication_Appver_Z = "";
+               gxTv_SdtApplication_Appguid_Z = "";
+               gxTv_SdtApplication_Appretmnuoptwithoutprm_Z = false;
+               gxTv_SdtApplication_Appaccessreqprm_Z = false;
+               gxTv_SdtApplication_Appisbaseapplication_Z = false;
+               gxTv_SdtApplication_Appcliaccessuniquebyuser_Z = false;
+               gxTv_SdtApplication_Appcliautoreganomymoususer_Z = false;
+               gxTv_SdtApplication_Apptype_Z = 0;
+               gxTv_SdtApplication_Appcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtApplication_Appcreuser_Z = "";
+               gxTv_SdtApplication_Appupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtApplication_Lng != null )
+               {
+                  foreach ( SdtApplication_Language currItem in gxTv_SdtApplication_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtApplication_Prop != null )
+               {
+                  foreach ( SdtApplication_Property currItem in gxTv_SdtApplication_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtApplication_Num != null )
+               {
+                  foreach ( SdtApplication_Numerator currItem in gxTv_SdtApplication_Num )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtApplication_Repid = value;
             SetDirty("RepId");
          }
@@ -55,6 +120,71 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtApplication_Appid != value )
+            {
+               gxTv_SdtApplication_Mode = "INS";
+               gxTv_SdtApplication_Repid_Z = 0;
+               gxTv_SdtApplication_Appid_Z = 0;
+               gxTv_SdtApplication_Apporder_Z = 0;
+               gxTv_SdtApplication_Appname_Z = "";
+               gxTv_SdtApplication_Appdsc_Z = "";
+               gxTv_SdtApplication_Appcurenvid_Z = 0;
+               gxTv_SdtApplication_Appcurenvorder_Z = 0;
+               gxTv_SdtApplication_Appcomname_Z = "";
+               gxTv_SdtApplication_Appcopyright_Z = "";
+               gxTv_SdtApplication_Appparappid_Z = 0;
+               gxTv_SdtApplication_Appbaseappid_Z = 0;
+               gxTv_SdtApplication_Appcliid_Z = "";
+               gxTv_SdtApplication_Appclisecret_Z = "";
+               gxTv_SdtApplication_Appclirevoked_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtApplication_Appcliallowremoteauth_Z = false;
+               gxTv_SdtApplication_Appcliallowgetuserroles_Z = false;
+               gxTv_SdtApplication_Appcliallowgetuseradditionaldata_Z = false;
+               gxTv_SdtApplication_Appclilocalloginurl_Z = "";
+               gxTv_SdtApplication_Appclisitedomain_Z = "";
+               gxTv_SdtApplication_Appclisiteurl_Z = "";
+               gxTv_SdtApplication_Appcliimageurl_Z = "";
+               gxTv_SdtApplication_Appclienckey_Z = "";
+               gxTv_SdtApplication_Appcliuserguid_Z = "";
+               gxTv_SdtApplication_Appclidefprmguid_Z = "";
+               gxTv_SdtApplication_Apptypeid_Z = 0;
+               gxTv_SdtApplication_Appupduser_Z = "";
+               gxTv_SdtApplication_Appver_Z = "";
+               gxTv_SdtApplication_Appguid_Z = "";
+               gxTv_SdtApplication_Appretmnuoptwithoutprm_Z = false;
+               gxTv_SdtApplication_Appaccessreqprm_Z = false;
+               gxTv_SdtApplication_Appisbaseapplication_Z = false;
+               gxTv_SdtApplication_Appcliaccessuniquebyuser_Z = false;
+               gxTv_SdtApplication_Appcliautoreganomymoususer_Z = false;
+               gxTv_SdtApplication_Apptype_Z = 0;
+               gxTv_SdtApplication_Appcredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtApplication_Appcreuser_Z = "";
+               gxTv_SdtApplication_Appupddate_Z = (DateTime)(DateTime.MinValue);
+               if ( gxTv_SdtApplication_Lng != null )
+               {
+                  foreach ( SdtApplication_Language currItem in gxTv_SdtApplication_Lng )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtApplication_Prop != null )
+               {
+                  foreach ( SdtApplication_Property currItem in gxTv_SdtApplication_Prop )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+               if ( gxTv_SdtApplication_Num != null )
+               {
+                  foreach ( SdtApplication_Numerator currItem in gxTv_SdtApplication_Num )
+                  {
+                     currItem.gxTpr_Mode = "INS";
+                     currItem.gxTpr_Modified = 1;
+                  }
+               }
+            }
             gxTv_SdtApplication_Appid = value;
             SetDirty("AppId");
          }
@@ -780,7 +910,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Lng" )]
       [XmlElement(ElementName = "Lng" )]
-      public GXBaseCollection<SdtApplication_Language> gxTpr_Lng
+      public GXBCLevelCollection<SdtApplication_Language> gxTpr_Lng
       {
          get {
             return gxTv_SdtApplication_Lng ;
@@ -795,7 +925,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Prop" )]
       [XmlElement(ElementName = "Prop" )]
-      public GXBaseCollection<SdtApplication_Property> gxTpr_Prop
+      public GXBCLevelCollection<SdtApplication_Property> gxTpr_Prop
       {
          get {
             return gxTv_SdtApplication_Prop ;
@@ -810,7 +940,7 @@ namespace GeneXus.Security.API
 
       [SoapElement(ElementName = "Num" )]
       [XmlElement(ElementName = "Num" )]
-      public GXBaseCollection<SdtApplication_Numerator> gxTpr_Num
+      public GXBCLevelCollection<SdtApplication_Numerator> gxTpr_Num
       {
          get {
             return gxTv_SdtApplication_Num ;
@@ -1727,9 +1857,9 @@ namespace GeneXus.Security.API
          gxTv_SdtApplication_Appcredate = (DateTime)(DateTime.MinValue);
          gxTv_SdtApplication_Appcreuser = "";
          gxTv_SdtApplication_Appupddate = (DateTime)(DateTime.MinValue);
-         gxTv_SdtApplication_Lng = new GXBaseCollection<SdtApplication_Language>( context, "Application.Language", "genexus.security");
-         gxTv_SdtApplication_Prop = new GXBaseCollection<SdtApplication_Property>( context, "Application.Property", "genexus.security");
-         gxTv_SdtApplication_Num = new GXBaseCollection<SdtApplication_Numerator>( context, "Application.Numerator", "genexus.security");
+         gxTv_SdtApplication_Lng = new GXBCLevelCollection<SdtApplication_Language>( context, "Application.Language", "genexus.security");
+         gxTv_SdtApplication_Prop = new GXBCLevelCollection<SdtApplication_Property>( context, "Application.Property", "genexus.security");
+         gxTv_SdtApplication_Num = new GXBCLevelCollection<SdtApplication_Numerator>( context, "Application.Numerator", "genexus.security");
          gxTv_SdtApplication_Mode = "";
          gxTv_SdtApplication_Appname_Z = "";
          gxTv_SdtApplication_Appdsc_Z = "";
@@ -1790,9 +1920,9 @@ namespace GeneXus.Security.API
       protected DateTime gxTv_SdtApplication_Appcredate ;
       protected string gxTv_SdtApplication_Appcreuser ;
       protected DateTime gxTv_SdtApplication_Appupddate ;
-      protected GXBaseCollection<SdtApplication_Language> gxTv_SdtApplication_Lng ;
-      protected GXBaseCollection<SdtApplication_Property> gxTv_SdtApplication_Prop ;
-      protected GXBaseCollection<SdtApplication_Numerator> gxTv_SdtApplication_Num ;
+      protected GXBCLevelCollection<SdtApplication_Language> gxTv_SdtApplication_Lng ;
+      protected GXBCLevelCollection<SdtApplication_Property> gxTv_SdtApplication_Prop ;
+      protected GXBCLevelCollection<SdtApplication_Numerator> gxTv_SdtApplication_Num ;
       protected string gxTv_SdtApplication_Mode ;
       protected short gxTv_SdtApplication_Initialized ;
       protected int gxTv_SdtApplication_Repid_Z ;
