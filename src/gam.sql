@@ -675,11 +675,11 @@ CREATE TABLE "UserMemAppRole" (
   AppId
 );
 CREATE TABLE "UserMemRole" (
+  RepId INTEGER,
+  UserGUID TEXT,
   UserMemRoleRoleId INTEGER,
   UserMemRoleCreUser TEXT,
   UserMemRoleUpdUser TEXT,
-  UserGUID TEXT,
-  RepId INTEGER,
   PRIMARY KEY (RepId, UserGUID, UserMemRoleRoleId)
 );
 CREATE TABLE "UserProp" (
