@@ -5,23 +5,13 @@ using Xunit;
 namespace GeneXus.Security.API.Tests
 {
 	// The program's methods as the GeneXus IDE runs them: lorleren METHOD INPUT.json OUTPUT.json.
-	public class GxDevEnvMethodTests : GamDatabase, IDisposable
+	public class GxDevEnvMethodTests : LorlerenRun
 	{
-		static readonly string Samples = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../samples"));
-		readonly string folder = Path.Combine(Path.GetTempPath(), "lorleren-" + Guid.NewGuid().ToString("N"));
 		readonly string repository;
 
 		public GxDevEnvMethodTests()
 		{
-			Directory.CreateDirectory(folder);
-			GX.GXRuntime.ExitCode = 0;
 			repository = GamManagerRepository();
-		}
-
-		public new void Dispose()
-		{
-			Directory.Delete(folder, true);
-			base.Dispose();
 		}
 
 		// A new GAM database set up by the program's own gaminitmetadata: the GAM-Manager repository, its connection
@@ -42,19 +32,6 @@ namespace GeneXus.Security.API.Tests
 		{
 			return "{\"GUID\":\"" + guid + "\",\"Name\":\"" + name + "\",\"Description\":\"" + name + "\",\"Version\":\"1.0\",\"ClientId\":\"" + clientId
 				+ "\",\"Environment\":{\"Name\":\"Default\",\"URL\":\"" + url + "\"},\"Languages\":[{\"Culture\":\"en-US\",\"Name\":\"English\",\"Online\":true}]}";
-		}
-
-		// Runs a method with the given input as the IDE does and reads the output file back.
-		SdtGAM_GXDevEnvOutput Run(string method, string input)
-		{
-			string inputFile = Path.Combine(folder, method + ".json");
-			string outputFile = Path.Combine(folder, method + ".out.json");
-			File.WriteAllText(inputFile, input);
-			File.Delete(outputFile);
-			new lorleren(context).execute(method, inputFile, outputFile);
-			var output = new SdtGAM_GXDevEnvOutput(context);
-			Assert.True(output.FromJSonString(File.ReadAllText(outputFile)));
-			return output;
 		}
 
 		static long Code(SdtGAM_GXDevEnvOutput output)

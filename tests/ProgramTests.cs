@@ -3,28 +3,22 @@ using Xunit;
 
 namespace GeneXus.Security.API.Tests
 {
-	// The program's methods gaminitmetadata and gamrepositorynew, called with the arguments lorleren gives them.
-	public class ProgramTests : GamDatabase
+	// The program's methods gaminitmetadata and gamrepositorynew, run through the program's start with real files.
+	public class ProgramTests : LorlerenRun
 	{
 		bool InitMetadata(out string errorMessage)
 		{
-			SdtRepositoryCreateSDT repositoryCreate = new SdtRepositoryCreateSDT(context);
-			repositoryCreate.gxTpr_Administratorusername = "gamadmin";
-			repositoryCreate.gxTpr_Administratoruserpassword = "gamadmin123";
-			SdtRepositoryCreateNewSDT repositoryNew;
-			bool isOK;
-			new gaminitmetadata(context).execute(repositoryCreate, true, out repositoryNew, out isOK, out errorMessage);
-			return isOK;
+			var output = Run("gaminitmetadata", System.IO.File.ReadAllText(System.IO.Path.Combine(Samples, "gaminitmetadata.json")));
+			errorMessage = ((SdtErrorSDT)output.gxTpr_Errors.Item(1)).gxTpr_Message;
+			return output.gxTpr_Isok;
 		}
 
 		bool RepositoryNew(string json, out SdtRepositoryCreateNewSDT repositoryNew, out GXBaseCollection<SdtErrorSDT> errors)
 		{
-			SdtRepositoryCreateSDT repositoryCreate = new SdtRepositoryCreateSDT(context);
-			repositoryCreate.FromJSonString(json);
-			repositoryCreate.gxTpr_Creategamapplication = true;
-			bool isOK;
-			new gamrepositorynew(context).execute(repositoryCreate, 0, out repositoryNew, out isOK, out errors);
-			return isOK;
+			var output = Run("gamrepositorynew", json);
+			repositoryNew = output.gxTpr_Repositorynew;
+			errors = output.gxTpr_Errors;
+			return output.gxTpr_Isok;
 		}
 
 		[Fact]
