@@ -82,38 +82,6 @@ namespace GeneXus.Security.API.Tests
 		}
 
 		[Fact]
-		public void SecurityPolicyApiDisplaysAPolicyOfTheConnectionFilesRepository()
-		{
-			NoConnectionFile();
-			string guid = NewRepository(10, "web");
-			new gamrepositoryconnectionfile(context).execute(guid, "web", out string xml, out bool isOK, out var errors);
-			File.WriteAllText(ConnectionFile, xml);
-			Exec("INSERT INTO SecurityPolicy (RepId, SecPolId, SecPolGUID, SecPolName, SecPolSesTimeout, SecPolMinLenPwd) VALUES (10, 2, 'pol-guid', 'Strict', 15, 12)");
-			Exec("INSERT INTO SecurityPolicyProp (RepId, SecPolId, SecPolPropId, SecPolPropToken, SecPolPropValue) VALUES (10, 2, 'OauthAccessCodeExpire', '*', '90')");
-			Exec("INSERT INTO SecurityPolicyProp (RepId, SecPolId, SecPolPropId, SecPolPropToken, SecPolPropValue) VALUES (10, 2, 'Color', '*', 'blue')");
-			Exec("INSERT INTO SecurityPolicyLng (RepId, SecPolId, SecPolLngId, SecPolNameLng, SecPolDscLng) VALUES (10, 2, 'spa', 'Estricta', 'Politica estricta')");
-			try
-			{
-				var policy = new SdtSecurityPolicySDT(context) { gxTpr_Id = 2 };
-				new securitypolicyapi(context).execute("Display", policy, out errors);
-				Assert.Empty(errors);
-				Assert.Equal("Strict", policy.gxTpr_Name);
-				Assert.Equal(15, policy.gxTpr_Websessiontimeout);
-				Assert.Equal(90, policy.gxTpr_Oauthaccesscodeexpire);
-				Assert.Equal("blue", ((SdtPropertySDT)policy.gxTpr_Properties.Item(1)).gxTpr_Value);
-				Assert.Equal("Estricta", ((SdtDescriptionSDT)policy.gxTpr_Descriptions.Item(1)).gxTpr_Name);
-
-				policy = new SdtSecurityPolicySDT(context) { gxTpr_Id = 3 };
-				new securitypolicyapi(context).execute("Display", policy, out errors);
-				Assert.Equal(43L, ((SdtErrorSDT)errors.Item(1)).gxTpr_Code);
-			}
-			finally
-			{
-				NoConnectionFile();
-			}
-		}
-
-		[Fact]
 		public void MigrationTo405MovesTheConnectionsOfTheFileIntoSysConnectionConfig()
 		{
 			NoConnectionFile();

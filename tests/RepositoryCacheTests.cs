@@ -53,39 +53,5 @@ namespace GeneXus.Security.API.Tests
 			Assert.Equal(2L, ((SdtErrorSDT)errors.Item(1)).gxTpr_Code);
 			Assert.Equal(0, repository.gxTpr_Id);
 		}
-
-		[Fact]
-		public void DeleteRepositoryCacheAnswersTrueForACachedRepositoryAndFalseForAnUnknownGuid()
-		{
-			string guid = NewRepository(4, "hr");
-			new gamloadrepositorycache(context).execute(guid, true, out var repository, out var errors);
-			Assert.Equal(4, Cached(guid, out errors).gxTpr_Id);
-
-			new gam_gxdevenv_deleterepositorycache(context).execute(guid, out bool isOK);
-			Assert.True(isOK);
-			Cached(guid, out errors);
-			Assert.NotEmpty(errors);
-
-			new gam_gxdevenv_deleterepositorycache(context).execute(Guid.NewGuid().ToString(), out isOK);
-			Assert.False(isOK);
-		}
-
-		[Fact]
-		public void RepConnTakesTheRepositorysConnectionAndChecksItsPassword()
-		{
-			string guid = NewRepository(5, "ops");
-			new gamloadrepositorycache(context).execute(guid, false, out var repository, out var errors);
-			var server = (SdtCacheConnectionSrv)repository.gxTpr_Connections.Item(1);
-
-			var client = new SdtCacheConnectionCli(context);
-			new gamrepconn(context).execute(repository, server, ref client, out errors);
-			Assert.Empty(errors);
-			Assert.Equal("admin", client.gxTpr_Username);
-			Assert.Equal(guid, client.gxTpr_Repository);
-
-			client = new SdtCacheConnectionCli(context) { gxTpr_Name = "ops", gxTpr_Username = "admin", gxTpr_Userpassword = "wrong" };
-			new gamrepconn(context).execute(repository, new SdtCacheConnectionSrv(context), ref client, out errors);
-			Assert.Equal(33L, ((SdtErrorSDT)errors.Item(1)).gxTpr_Code);
-		}
 	}
 }

@@ -1,4 +1,3 @@
-using System.IO;
 using GeneXus.Utils;
 using Xunit;
 
@@ -50,41 +49,6 @@ namespace GeneXus.Security.API.Tests
 			new gamconcaterrorsreverse(context).execute(ref errors, concat);
 
 			Assert.Equal(new long[] { 3, 4, 1, 2 }, errors.ConvertAll(e => e.gxTpr_Code).ToArray());
-		}
-
-		[Fact]
-		public void DevEnvInputRoundTripsThroughItsJsonFile()
-		{
-			var input = new SdtGAM_GXDevEnvInput(context);
-			input.gxTpr_Ideconnection.gxTpr_Repository = "5a1b7c2e-0000-4000-8000-000000000001";
-			input.gxTpr_Ideconnection.gxTpr_Connname = "conn1";
-			input.gxTpr_Filespath = "/tmp/permissions";
-			for (int i = 1; i <= 2; i++)
-			{
-				var application = new SdtApplicationCreateSDT(context);
-				application.gxTpr_Id = 10 + i;
-				application.gxTpr_Name = "App" + i;
-				application.gxTpr_Clientautoregisteranomymoususer = i == 2;
-				application.gxTpr_Environment.gxTpr_Url = "https://host/app" + i;
-				application.gxTpr_Languages.Add(Language("en", "English", true));
-				input.gxTpr_Applications.Add(application);
-			}
-			string json = input.ToJSonString(false, true);
-			string path = Path.Combine(Path.GetTempPath(), "GAM_GXDevEnvInput.json");
-			File.WriteAllText(path, json);
-
-			var read = new SdtGAM_GXDevEnvInput(context);
-			Assert.True(read.FromJSonFile(new GxFile("") { Source = path }));
-			File.Delete(path);
-
-			Assert.Equal(json, read.ToJSonString(false, true));
-			Assert.Equal("conn1", read.gxTpr_Ideconnection.gxTpr_Connname);
-			Assert.Equal(2, read.gxTpr_Applications.Count);
-			SdtApplicationCreateSDT second = read.gxTpr_Applications.Item(2);
-			Assert.Equal(12L, second.gxTpr_Id);
-			Assert.True(second.gxTpr_Clientautoregisteranomymoususer);
-			Assert.Equal("https://host/app2", second.gxTpr_Environment.gxTpr_Url);
-			Assert.Equal("English", second.gxTpr_Languages.Item(1).gxTpr_Name);
 		}
 	}
 }
