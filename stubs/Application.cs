@@ -214,7 +214,6 @@ namespace GeneXus.Application
 		void Set(string key, string value);
 		string Get(string key);
 		void Remove(string key);
-		void Destroy();
 	}
 
 	// The web session, kept in memory for the process.
@@ -231,7 +230,6 @@ namespace GeneXus.Application
 		}
 
 		public void Remove(string key) { values.Remove(key); }
-		public void Destroy() { values.Clear(); }
 	}
 
 	// Sequential text files, read line by line (dfropen, dfrnext, dfrgtxt, dfrclose); 0 means success.

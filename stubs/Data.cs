@@ -242,8 +242,6 @@ namespace GeneXus.Data.ADO
 		public int Scale { get; }
 		public bool Nullable { get; set; }
 		public bool ChkEmpty { get; set; }
-		public bool Return { get; set; }
-		public bool InOut { get; set; }
 	}
 }
 

@@ -221,7 +221,7 @@ namespace GeneXus.Application
 
 		class Item
 		{
-			public string Text, Id, Att;
+			public string Text, Id;
 			public int Type;
 		}
 
@@ -229,7 +229,7 @@ namespace GeneXus.Application
 
 		public void addItem(string text, string id, int type, string att, bool? gxMsg = null)
 		{
-			items.Add(new Item { Text = text ?? "", Id = id ?? "", Type = type, Att = att ?? "" });
+			items.Add(new Item { Text = text ?? "", Id = id ?? "", Type = type });
 		}
 
 		public void addItem(string text, int type, string att)
@@ -250,6 +250,5 @@ namespace GeneXus.Application
 		public string getItemValue(int i) { return i >= 1 && i <= items.Count ? items[i - 1].Id : ""; }
 		public string getItemText(int i) { return i >= 1 && i <= items.Count ? items[i - 1].Text : ""; }
 		public int getItemType(int i) { return i >= 1 && i <= items.Count ? items[i - 1].Type : 0; }
-		public string getItemAtt(int i) { return i >= 1 && i <= items.Count ? items[i - 1].Att : ""; }
 	}
 }
