@@ -668,7 +668,7 @@ CREATE TABLE "UserAttMultiValue" (
   UserAttId TEXT,
   UserAttMVId TEXT,
   UserAttMVVal TEXT,
-  PRIMARY KEY (UserGUID, UserAttId)
+  PRIMARY KEY (UserGUID, UserAttId, UserAttMVId)
 );
 CREATE TABLE "UserMemAppRole" (
   RepId,

@@ -171,9 +171,7 @@ namespace GeneXus.Application
 		{
 			switch (property)
 			{
-				case "code":
-					return "eng";
-				case "culture":
+				case "Culture":
 					return "en-US";
 				default:
 					return "";
@@ -199,7 +197,7 @@ namespace GeneXus.Application
 			{ "GXM_sucupdated", "Data has been successfully updated." },
 			{ "GXM_sucdeleted", "Data has been successfully deleted." },
 			{ "GXM_sucadded", "Data has been successfully added." },
-			{ "GXM_1004", "Field %1 is out of range" },
+			{ "GXM_1004", "The value of %1 already exists" },
 		};
 
 		public static string Get(string id)

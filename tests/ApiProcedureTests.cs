@@ -1,3 +1,4 @@
+using GeneXus.Utils;
 using Xunit;
 
 namespace GeneXus.Security.API.Tests
@@ -64,6 +65,26 @@ namespace GeneXus.Security.API.Tests
 			Assert.NotEqual("1753-01-01 00:00:00", Scalar("SELECT OGUserAppRevokedDate FROM OauthGrantUserApp WHERE UserGUID = 'u1'"));
 			Assert.Equal("A", Scalar("SELECT OGUserAppStatus FROM OauthGrantUserApp WHERE UserGUID = 'u2'"));
 			Assert.Equal("1753-01-01 00:00:00", Scalar("SELECT OGUserAppRevokedDate FROM OauthGrantUserApp WHERE UserGUID = 'u2'"));
+		}
+
+		[Fact]
+		public void AddUserDynamicAttributesStoresEachValueOfAMultiValueAttribute()
+		{
+			var user = new SdtUserSDT(context);
+			user.gxTpr_Guid = "u1";
+			var phones = new SdtUserAttributeSDT(context);
+			phones.gxTpr_Id = "Phones";
+			phones.gxTpr_Ismultivalue = true;
+			foreach (string id in new[] { "work", "mobile" })
+			{
+				phones.gxTpr_Multivalues.Add(new SdtUserAttributeSDT_MultiValue(context) { gxTpr_Id = id, gxTpr_Value = id + "-number" }, 0);
+			}
+			user.gxTpr_Attributes.Add(phones, 0);
+			GXBaseCollection<SdtErrorSDT> errors;
+
+			new gamauthenticationadduserdynamicattributes(context).execute(new SdtCacheRepository(context), new SdtCacheRepository_Authentication(context), user, out errors);
+
+			Assert.Equal("mobile-number work-number", Scalar("SELECT group_concat(UserAttMVVal, ' ') FROM (SELECT UserAttMVVal FROM UserAttMultiValue WHERE UserGUID = 'u1' AND UserAttId = 'Phones' ORDER BY UserAttMVId)"));
 		}
 	}
 }

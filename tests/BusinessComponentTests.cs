@@ -60,6 +60,11 @@ namespace GeneXus.Security.API.Tests
 			again.gxTpr_Appprmname = "Other name";
 			Assert.False(again.Insert());
 			Assert.Contains("DuplicatePrimaryKey: Record already exists", Messages(again));
+			// Another permission may not take the name of one that exists.
+			var sameName = Permission("prm-2");
+			sameName.gxTpr_Appprmname = "Customers prm-1";
+			sameName.Save();
+			Assert.Contains(": The value of Repository,Application Id,Name already exists", Messages(sameName));
 		}
 
 		[Fact]

@@ -103,8 +103,15 @@ namespace GeneXus.Security.API.Tests
 			InitMetadata(out errorMessage);
 			SdtRepositoryCreateNewSDT repositoryNew;
 			GXBaseCollection<SdtErrorSDT> errors;
-			Assert.True(RepositoryNew("{\"Name\":\"Copy\",\"NameSpace\":\"copy\",\"AdministratorUserName\":\"admin\",\"AdministratorUserPassword\":\"admin123\",\"CopyFromRepositoryId\":1,\"CopyFromApplicationId\":1,\"CopyApplication\":true}", out repositoryNew, out errors));
+			// The role Sales, a child of the Administrator role (2), with a permission of its own.
+			Exec("INSERT INTO Role (RepId, RoleId, RoleGUID, RoleName) VALUES (1, 5, 'sales-role', 'Sales')");
+			Exec("INSERT INTO RoleMemRole (RepId, RoleMemRoleParent, RoleMemRoleChild) VALUES (1, 2, 5)");
+			Exec("INSERT INTO RoleAppPrm (RepId, RoleId, AppId, AppPrmGUID, AppPrmName, RoleAppPrmToken, RoleAppPrmType, RoleAppPrmInh) VALUES (1, 5, 1, '8d9934db-05db-4d64-adba-5e0466gam010', 'gam_repositoryconfiguration_Execute', '', 'A', 0)");
+			Assert.True(RepositoryNew("{\"Name\":\"Copy\",\"NameSpace\":\"copy\",\"AdministratorUserName\":\"admin\",\"AdministratorUserPassword\":\"admin123\",\"CopyFromRepositoryId\":1,\"CopyFromApplicationId\":1,\"CopyApplication\":true,\"CopyRoles\":true,\"AdministratorRoleId\":2,\"CopyApplicationRolePermissions\":true}", out repositoryNew, out errors));
 			Assert.Empty(errors);
+			Assert.Equal(3L, Scalar("SELECT COUNT(*) FROM Role WHERE RepId = 2"));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM RoleMemRole WHERE RepId = 2 AND RoleMemRoleParent = 2 AND RoleMemRoleChild = 5"));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM RoleAppPrm WHERE RepId = 2 AND RoleId = 5 AND AppId = 2"));
 			// The copy is a new application of the new repository (next to its own GAM Backend), with the environments, permissions, menus and options of the original.
 			Assert.Equal(2L, Scalar("SELECT AppId FROM Application WHERE RepId = 2 AND AppGUID = '8d9934db-05db-4d64-adba-5e0466c3a56f' AND AppCurEnvId = 1"));
 			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM AppEnvironment WHERE RepId = 2 AND AppId = 2"));

@@ -41,6 +41,25 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtRoleMemRole_Repid != value )
+            {
+               gxTv_SdtRoleMemRole_Mode = "INS";
+               gxTv_SdtRoleMemRole_Repid_Z = 0;
+               gxTv_SdtRoleMemRole_Rolememroleparent_Z = 0;
+               gxTv_SdtRoleMemRole_Rolememrolechild_Z = 0;
+               gxTv_SdtRoleMemRole_Roleguidchild_Z = "";
+               gxTv_SdtRoleMemRole_Roleextidchild_Z = "";
+               gxTv_SdtRoleMemRole_Rolenamechild_Z = "";
+               gxTv_SdtRoleMemRole_Rolesecpolidchild_Z = 0;
+               gxTv_SdtRoleMemRole_Rolecredatechild_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtRoleMemRole_Rolecreuserchild_Z = "";
+               gxTv_SdtRoleMemRole_Roleupddatechild_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtRoleMemRole_Roleupduserchild_Z = "";
+               gxTv_SdtRoleMemRole_Rolememroleupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtRoleMemRole_Rolememroleupduser_Z = "";
+               gxTv_SdtRoleMemRole_Rolememrolecredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtRoleMemRole_Rolememrolecreuser_Z = "";
+            }
             gxTv_SdtRoleMemRole_Repid = value;
             SetDirty("RepId");
          }
@@ -56,6 +75,25 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtRoleMemRole_Rolememroleparent != value )
+            {
+               gxTv_SdtRoleMemRole_Mode = "INS";
+               gxTv_SdtRoleMemRole_Repid_Z = 0;
+               gxTv_SdtRoleMemRole_Rolememroleparent_Z = 0;
+               gxTv_SdtRoleMemRole_Rolememrolechild_Z = 0;
+               gxTv_SdtRoleMemRole_Roleguidchild_Z = "";
+               gxTv_SdtRoleMemRole_Roleextidchild_Z = "";
+               gxTv_SdtRoleMemRole_Rolenamechild_Z = "";
+               gxTv_SdtRoleMemRole_Rolesecpolidchild_Z = 0;
+               gxTv_SdtRoleMemRole_Rolecredatechild_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtRoleMemRole_Rolecreuserchild_Z = "";
+               gxTv_SdtRoleMemRole_Roleupddatechild_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtRoleMemRole_Roleupduserchild_Z = "";
+               gxTv_SdtRoleMemRole_Rolememroleupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtRoleMemRole_Rolememroleupduser_Z = "";
+               gxTv_SdtRoleMemRole_Rolememrolecredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtRoleMemRole_Rolememrolecreuser_Z = "";
+            }
             gxTv_SdtRoleMemRole_Rolememroleparent = value;
             SetDirty("RoleMemRoleParent");
          }
@@ -71,6 +109,25 @@ namespace GeneXus.Security.API
          }
 
          set {
+            if ( gxTv_SdtRoleMemRole_Rolememrolechild != value )
+            {
+               gxTv_SdtRoleMemRole_Mode = "INS";
+               gxTv_SdtRoleMemRole_Repid_Z = 0;
+               gxTv_SdtRoleMemRole_Rolememroleparent_Z = 0;
+               gxTv_SdtRoleMemRole_Rolememrolechild_Z = 0;
+               gxTv_SdtRoleMemRole_Roleguidchild_Z = "";
+               gxTv_SdtRoleMemRole_Roleextidchild_Z = "";
+               gxTv_SdtRoleMemRole_Rolenamechild_Z = "";
+               gxTv_SdtRoleMemRole_Rolesecpolidchild_Z = 0;
+               gxTv_SdtRoleMemRole_Rolecredatechild_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtRoleMemRole_Rolecreuserchild_Z = "";
+               gxTv_SdtRoleMemRole_Roleupddatechild_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtRoleMemRole_Roleupduserchild_Z = "";
+               gxTv_SdtRoleMemRole_Rolememroleupddate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtRoleMemRole_Rolememroleupduser_Z = "";
+               gxTv_SdtRoleMemRole_Rolememrolecredate_Z = (DateTime)(DateTime.MinValue);
+               gxTv_SdtRoleMemRole_Rolememrolecreuser_Z = "";
+            }
             gxTv_SdtRoleMemRole_Rolememrolechild = value;
             SetDirty("RoleMemRoleChild");
          }
