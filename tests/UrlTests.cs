@@ -22,5 +22,14 @@ namespace GeneXus.Security.API.Tests
 			Assert.Equal("localhost", host);
 			Assert.Equal(80, port);
 		}
+
+		[Fact]
+		public void ParseUrlOfAUrlWithoutHttpOrHttpsGivesNoHost()
+		{
+			new gamparseurl(context).execute("localhost/sales/", out bool secure, out string host, out int port, out string path);
+			Assert.False(secure);
+			Assert.Equal("", host);
+			Assert.Equal(0, port);
+		}
 	}
 }

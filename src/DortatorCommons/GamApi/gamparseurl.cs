@@ -96,6 +96,11 @@ namespace GeneXus.Security.API {
 			if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV16URL)) ) )
 			{
 				AV17urlParts = GxRegex.Matches(AV16URL,"(https?)://([^:/]*)(?::([0-9]*))?(?:/(.*)/|/)?([^?]*)\\??(.*)");
+				if ( AV17urlParts.Count == 0 )
+				{
+					cleanup();
+					return;
+				}
 				AV12Protocol = ((GxRegexMatch)AV17urlParts.Item(1)).Groups.Item(1).ToString();
 				AV14SecureProtocol = false;
 				if ( StringUtil.StrCmp(StringUtil.Trim( AV12Protocol), context.GetMessage( "https", "")) == 0 )
