@@ -119,6 +119,13 @@ namespace GeneXus.Security.API.Tests
 			Assert.NotEqual(first.gxTpr_Clientsecret, second.gxTpr_Clientsecret);
 			Assert.Equal("salesapp-client", Scalar("SELECT AppCliId FROM Application WHERE AppId = " + first.gxTpr_Id));
 			Assert.Equal("stockapp-client", Scalar("SELECT AppCliId FROM Application WHERE AppId = " + second.gxTpr_Id));
+
+			// A later application that fails is not reported as registered.
+			output = Run("gam_gxdevenv_applicationsdregister", "{\"IDEConnection\":" + Connection("gamadmin123") + ",\"Applications\":["
+				+ Application(Guid.NewGuid().ToString(), "ShopApp", "", "shopapp-client") + ","
+				+ Application(Guid.NewGuid().ToString(), "", "", "nameless-client") + "]}");
+			Assert.False(output.gxTpr_Isok);
+			Assert.Equal(140, ((SdtErrorSDT)output.gxTpr_Errors.Item(1)).gxTpr_Code);
 		}
 
 		[Fact]

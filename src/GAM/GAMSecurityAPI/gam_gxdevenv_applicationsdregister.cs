@@ -99,6 +99,7 @@ namespace GeneXus.Security.API
 			while ( AV33GXV1 <= AV29Applications.Count )
 			{
 				AV31ApplicationCreate = ((SdtApplicationCreateSDT)AV29Applications.Item(AV33GXV1));
+				AV11isOK = false;
 				if ( String.IsNullOrEmpty(StringUtil.RTrim( AV31ApplicationCreate.gxTpr_Name)) )
 				{
 					AV9Error = new SdtErrorSDT(context);
