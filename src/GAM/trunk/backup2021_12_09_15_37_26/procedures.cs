@@ -47,7 +47,7 @@ namespace GeneXus.Security.API
 			objgamconcaterrors.context.SetSubmitInitialConfig(context);
 			objgamconcaterrors.initialize();
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgamconcaterrors);
-			aP0_Errors=this.AV9Errors;
+			aP0_Errors=objgamconcaterrors.AV9Errors;
 		}
 
 		private void executePrivateCatch( object stateInfo )
