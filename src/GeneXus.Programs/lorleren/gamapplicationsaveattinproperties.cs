@@ -45,7 +45,7 @@ namespace GeneXus.Security.API
       {
          this.AV12CacheRepository = aP0_CacheRepository;
          this.AV9Application = aP1_Application;
-         this.AV8ApplicationBC = aP2_ApplicationBC;
+         this.AV8ApplicationBC = new SdtApplication(context);
          initialize();
          executePrivate();
          aP2_ApplicationBC=this.AV8ApplicationBC;
