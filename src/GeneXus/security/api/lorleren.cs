@@ -68,8 +68,14 @@ namespace GeneXus.Security.API
          if ( StringUtil.StrCmp(AV13GAMDevEnvMethod, "gaminitmetadata") == 0 )
          {
             AV18RepositoryCreate.FromJSonFile(AV22inputFile);
-            AV18RepositoryCreate.gxTpr_Administratorusername = "gamadmin";
-            AV18RepositoryCreate.gxTpr_Administratoruserpassword = "gamadmin123";
+            if ( String.IsNullOrEmpty(AV18RepositoryCreate.gxTpr_Administratorusername) )
+            {
+               AV18RepositoryCreate.gxTpr_Administratorusername = "gamadmin";
+            }
+            if ( String.IsNullOrEmpty(AV18RepositoryCreate.gxTpr_Administratoruserpassword) )
+            {
+               AV18RepositoryCreate.gxTpr_Administratoruserpassword = "gamadmin123";
+            }
             new GeneXus.Security.API.gaminitmetadata(context ).execute(  AV18RepositoryCreate,  true, out  AV28RepositoryNewOut, out  AV16isOK, out  AV10errorMessage) ;
             AV26ErrorSDT = new SdtErrorSDT(context);
             AV26ErrorSDT.gxTpr_Message = AV10errorMessage;
