@@ -174,7 +174,7 @@ namespace GeneXus.Security.API
 					,new CursorDef("P00GI6", "SAVEPOINT gxupdate;DELETE FROM AppEnvironment WHERE RepId = ? AND AppId = ?;RELEASE gxupdate;", GxErrorMask.GX_NOMASK,prmP00GI6)
 					,new CursorDef("P00GI7", "SAVEPOINT gxupdate;INSERT INTO AppEnvironment(RepId, AppId, AppEnvId, AppEnvGUID, AppEnvSrvHost, AppEnvSrvPort, AppEnvSrvVirDir, AppEnvSrvHttps, AppEnvSrvPgmPac, AppEnvSrvPgmExt, AppEnvOrder, AppEnvName, AppEnvCreDate, AppEnvCreUser, AppEnvUpdDate, AppEnvUpdUser) VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?);RELEASE gxupdate;", GxErrorMask.GX_NOMASK,prmP00GI7)
 					,new CursorDef("P00GI8", "SAVEPOINT gxupdate;UPDATE Application SET AppUpdDate=?, AppUpdUser=?, AppCreDate=?, AppCreUser=?, AppOrder=?, AppCurEnvId=?  WHERE RepId = ? AND AppId = ?;RELEASE gxupdate;", GxErrorMask.GX_NOMASK,prmP00GI8)
-					,new CursorDef("P00GI9", "SELECT Role.RoleExtId, T1.RepId, T1.RoleId FROM (Repository T2 LEFT JOIN Role Role ON Role.RoleId = T2.CorrespondingRoleId), Repository T1 WHERE T1.RepId = ? ORDER BY T1.RepId, T1.RoleId ",true, GxErrorMask.GX_NOMASK, false, this,prmP00GI9,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P00GI9", "SELECT Role.RoleExtId, T1.RepId, T1.RoleId FROM (Repository T2 LEFT JOIN Role Role ON Role.RoleId = T2.CorrespondingRoleId), Repository T1 WHERE T1.RepId = ? AND T2.RepId = T1.RepId ORDER BY T1.RepId, T1.RoleId ",true, GxErrorMask.GX_NOMASK, false, this,prmP00GI9,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00GI10", "SAVEPOINT gxupdate;UPDATE AppEnvironment SET AppEnvSrvPgmPac=?  WHERE RepId = ? AND AppId = ? AND AppEnvId = ?;RELEASE gxupdate;", GxErrorMask.GX_NOMASK,prmP00GI10)
 				 };
 			}
