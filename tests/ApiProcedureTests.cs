@@ -149,6 +149,12 @@ namespace GeneXus.Security.API.Tests
 				Assert.Equal("Read bills", Scalar($"SELECT AppPrmDsc FROM AppPermission WHERE AppPrmGUID = '{guid}'"));
 				Assert.Equal(0L, Scalar($"SELECT COUNT(*) FROM AppPermissionProp WHERE AppPrmGUID = '{guid}'"));
 
+				// A name the rules refuse leaves the stored permission as it was.
+				update.gxTpr_Name = "Read bills";
+				new applicationpermissionapi(context).execute("Update", 5, update, out errors);
+				Assert.Equal(152, ((SdtErrorSDT)errors.Item(1)).gxTpr_Code);
+				Assert.Equal("ReadBills", Scalar($"SELECT AppPrmName FROM AppPermission WHERE AppPrmGUID = '{guid}'"));
+
 				new applicationpermissionapi(context).execute("Delete", 5, update, out errors);
 				Assert.Empty(errors);
 				Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM AppPermission"));

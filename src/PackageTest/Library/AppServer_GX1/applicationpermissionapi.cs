@@ -224,6 +224,10 @@ namespace Jalnora.Security.API
                            cleanup();
                            return  ;
                         }
+                        if ( AV10Errors.Count > 0 )
+                        {
+                           break;
+                        }
                         if ( StringUtil.StrCmp(A599AppPrmName, AV9ApplicationPermission.gxTpr_Name) != 0 )
                         {
                            AV31UpdatePermissionNameRedundant = true;

@@ -225,6 +225,10 @@ namespace GeneXus.Security.API {
 									cleanup();
 									return;
 								}
+								if ( AV10Errors.Count > 0 )
+								{
+									break;
+								}
 								if ( StringUtil.StrCmp(A599AppPrmName, AV9ApplicationPermission.gxTpr_Name) != 0 )
 								{
 									AV31UpdatePermissionNameRedundant = true;
