@@ -51,6 +51,20 @@ namespace GeneXus.Security.API.Tests
 		}
 
 		[Fact]
+		public void InitMetadataOnADatabaseAt303RunsEachMigrationUpTo409()
+		{
+			Exec("INSERT INTO SysPar (SysParId, SysParVal) VALUES ('GAMVersion', '3.0.3')");
+			Exec("INSERT INTO Repository (RepId, RepGUID, RepName, RepNameSpace) VALUES (1, 'rep1', 'main', 'main')");
+			Exec("INSERT INTO \"User\" (UserGUID, UserAutTypeName) VALUES ('u1', 'Local')");
+			string errorMessage;
+			Assert.True(InitMetadata(out errorMessage));
+			Assert.Equal("", errorMessage);
+			Assert.Equal("4.0.9", Scalar("SELECT SysParVal FROM SysPar WHERE SysParId = 'GAMVersion'"));
+			Assert.Equal("local", Scalar("SELECT UserAutTypeName FROM \"User\" WHERE UserGUID = 'u1'"));
+			Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM Application WHERE RepId = 1 AND AppGUID = '8d9934db-05db-4d64-adba-5e0466c3a56f'"));
+		}
+
+		[Fact]
 		public void RepositoryNewCreatesARepositoryWithItsConnectionRolesAndAdministrator()
 		{
 			string errorMessage;

@@ -131,10 +131,12 @@ namespace GeneXus.Security.API
 				if ( ( StringUtil.StrCmp(AV64SysParVal, "3.0.1") == 0 ) || ( StringUtil.StrCmp(AV64SysParVal, "3.0.2") == 0 ) )
 				{
 					new gammigra302to303(context ).execute(  ref  AV65RepositoryCreate) ;
+					AV64SysParVal = "3.0.3";
 				}
 				if ( StringUtil.StrCmp(AV64SysParVal, "3.0.3") == 0 )
 				{
 					new gammigra303to304(context ).execute(  ref  AV65RepositoryCreate) ;
+					AV64SysParVal = "3.0.4";
 				}
 				if ( StringUtil.StrCmp(AV64SysParVal, "3.0.4") == 0 )
 				{
