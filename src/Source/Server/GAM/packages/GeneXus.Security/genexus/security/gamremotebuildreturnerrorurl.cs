@@ -63,7 +63,7 @@ namespace GeneXus.Security.API {
 		{
 			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV9ClientURL))) && ( AV11Errors.Count > 0 ) )
 			{
-				AV8URL = StringUtil.Format( "%1?state=%2&error_code=%3&error_message=%4", AV9ClientURL, AV10GAMState, StringUtil.Trim( StringUtil.Str( (decimal)(((SdtErrorSDT)AV11Errors.Item(1)).gxTpr_Code), 12, 0)), StringUtil.Trim( ((SdtErrorSDT)AV11Errors.Item(1)).gxTpr_Message), "", "", "", "", "") ;
+				AV8URL = StringUtil.Format( "%1?state=%2&error_code=%3&error_message=%4", AV9ClientURL, Uri.EscapeDataString( AV10GAMState ?? ""), StringUtil.Trim( StringUtil.Str( (decimal)(((SdtErrorSDT)AV11Errors.Item(1)).gxTpr_Code), 12, 0)), Uri.EscapeDataString( StringUtil.Trim( ((SdtErrorSDT)AV11Errors.Item(1)).gxTpr_Message) ?? ""), "", "", "", "", "") ;
 			}
 			cleanup();
 		}
