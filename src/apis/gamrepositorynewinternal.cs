@@ -140,18 +140,24 @@ AV38RepositoryCreate.gxTpr_Description = "Repository " ;
 if ( String.IsNullOrEmpty(StringUtil.RTrim( AV38RepositoryCreate.gxTpr_Administratorusername)) )
 {
 AV38RepositoryCreate.gxTpr_Administratorusername = "admin" ;
-AV38RepositoryCreate.gxTpr_Administratoruserpassword = "admin123" ;
+GXt_char1 = "" ;
+new gamgenerateguid(context ).execute( out  GXt_char1) ;
+AV38RepositoryCreate.gxTpr_Administratoruserpassword = GXt_char1 ;
 }
 if ( String.IsNullOrEmpty(StringUtil.RTrim( AV38RepositoryCreate.gxTpr_Connectionusername)) )
 {
 AV38RepositoryCreate.gxTpr_Connectionusername = StringUtil.Lower( AV38RepositoryCreate.gxTpr_Namespace) ;
-AV38RepositoryCreate.gxTpr_Connectionuserpassword = StringUtil.Lower( AV38RepositoryCreate.gxTpr_Namespace)+"123" ;
+GXt_char1 = "" ;
+new gamgenerateguid(context ).execute( out  GXt_char1) ;
+AV38RepositoryCreate.gxTpr_Connectionuserpassword = GXt_char1 ;
 }
 else
 {
 if ( String.IsNullOrEmpty(StringUtil.RTrim( AV38RepositoryCreate.gxTpr_Connectionuserpassword)) )
 {
-AV38RepositoryCreate.gxTpr_Connectionuserpassword = AV38RepositoryCreate.gxTpr_Connectionusername+"123" ;
+GXt_char1 = "" ;
+new gamgenerateguid(context ).execute( out  GXt_char1) ;
+AV38RepositoryCreate.gxTpr_Connectionuserpassword = GXt_char1 ;
 }
 }
 if ( ! AV38RepositoryCreate.gxTpr_Allowoauthaccess )
