@@ -111,6 +111,7 @@ namespace Jalnora.Security.API
             AV11Error.gxTpr_Code = 42;
             AV11Error.gxTpr_Message = "ApplicationBC: " + ((SdtMessages_Message)AV9ApplicationBC.GetMessages().Item(1)).gxTpr_Description;
             AV19Errors.Add(AV11Error, 0);
+            GX_msglist.addItem(AV11Error.gxTpr_Message);
             cleanup();
             if (true) return;
          }
