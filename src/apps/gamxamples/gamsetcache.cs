@@ -54,7 +54,7 @@ namespace GeneXus.Security.API {
 			objgamsetcache.context.SetSubmitInitialConfig(context);
 			objgamsetcache.initialize();
 			Submit( new Action<object>(executePrivateCatch),objgamsetcache);
-			aP1_Cache=this.AV8Cache;
+			aP1_Cache=objgamsetcache.AV8Cache;
 		}
 
 		void executePrivateCatch( object stateInfo )
