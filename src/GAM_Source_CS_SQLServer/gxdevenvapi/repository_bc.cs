@@ -66,7 +66,7 @@ namespace GeneXus.Security.API {
             AnyError = 1 ;
          }
          pr_default.close(13);
-         if ( (String.IsNullOrEmpty(StringUtil.RTrim( A446RepName )) || BC000J9_n446RepName[0]) )
+         if ( (String.IsNullOrEmpty(StringUtil.RTrim( A446RepName ))) )
          {
             GX_msglist.addItem(GeneXus.Programs.genexussecuritycommon.gxdomaingamerrormessages.getDescription(context,(long)(178)), 1, "");
             AnyError = 1 ;

@@ -621,7 +621,7 @@ namespace Jalnora.Security.API {
 				AnyError = 1;
 			}
 			pr_default.close(15);
-			if ( String.IsNullOrEmpty(StringUtil.RTrim( A310AppName)) || (BC000Q9_n310AppName[0]) )
+			if ( String.IsNullOrEmpty(StringUtil.RTrim( A310AppName)) || n310AppName )
 			{
 				GX_msglist.addItem(gxdomaingamerrormessages.getDescription(context,140), 1, "");
 				AnyError = 1;

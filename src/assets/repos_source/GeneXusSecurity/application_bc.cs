@@ -652,7 +652,7 @@ namespace GeneXus.Security.API
             AnyError = 1 ;
          }
          pr_default.close(15);
-         if ( String.IsNullOrEmpty(StringUtil.RTrim( A310AppName)) || BC000Q9_n310AppName[0] )
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( A310AppName)) || n310AppName )
          {
             GX_msglist.addItem(GeneXus.Programs.genexussecuritycommon.gxdomaingamerrormessages.getDescription(context,(long)(140)), 1, "");
             AnyError = 1 ;
