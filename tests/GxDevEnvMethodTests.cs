@@ -105,6 +105,18 @@ namespace GeneXus.Security.API.Tests
 		}
 
 		[Fact]
+		public void WebApplicationWhoseParentIsMissingIsNotRegistered()
+		{
+			string guid = Guid.NewGuid().ToString();
+			string application = Application(guid, "Sales", "http://localhost/sales/", "");
+			var output = Run("gam_gxdevenv_applicationwebregister", "{\"IDEConnection\":" + Connection("gamadmin123") + ",\"Applications\":["
+				+ application.Insert(1, "\"ApplicationParent\":\"no-such-app\",") + "]}");
+			Assert.False(output.gxTpr_Isok);
+			Assert.Equal(81L, Code(output));
+			Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM Application WHERE AppGUID = '" + guid + "'"));
+		}
+
+		[Fact]
 		public void TwoSmartDeviceApplicationsRegisteredInOneRunEachWithItsClientId()
 		{
 			var output = Run("gam_gxdevenv_applicationsdregister", "{\"IDEConnection\":" + Connection("gamadmin123") + ",\"Applications\":["

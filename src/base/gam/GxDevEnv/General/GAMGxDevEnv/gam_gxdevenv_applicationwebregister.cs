@@ -385,6 +385,7 @@ namespace GeneXus.Security.API
 						AV13Error.gxTpr_Code = 80;
 						AV13Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV13Error.gxTpr_Code);
 						AV14Errors.Add(AV13Error, 0);
+						returnInSub = true;
 					}
 					if (true) break;
 				}
@@ -395,6 +396,7 @@ namespace GeneXus.Security.API
 					AV13Error.gxTpr_Code = 81;
 					AV13Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV13Error.gxTpr_Code);
 					AV14Errors.Add(AV13Error, 0);
+					returnInSub = true;
 				}
 			}
 		}
