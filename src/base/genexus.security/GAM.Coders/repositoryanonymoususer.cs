@@ -92,7 +92,7 @@ namespace GeneXus.Security.API
 		{
 			AV11UserGUID = StringUtil.Trim( "81cccf51-2228-45d0-9ab9-1bc33eacfb84");
 			/* Using cursor P002T2 */
-			pr_default.execute(0, new Object[] {AV11UserGUID, A1RepId});
+			pr_default.execute(0, new Object[] {AV11UserGUID, AV10RepId});
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				A286UserGUID = P002T2_A286UserGUID[0] ;
