@@ -65,6 +65,18 @@ namespace GeneXus.Security.API.Tests
 		}
 
 		[Fact]
+		public void RepositoryNewStoresItsApplicationUnderTheParentApplicationItNames()
+		{
+			string errorMessage;
+			InitMetadata(out errorMessage);
+			SdtRepositoryCreateNewSDT repositoryNew;
+			GXBaseCollection<SdtErrorSDT> errors;
+			Assert.True(RepositoryNew("{\"Name\":\"Shop\",\"NameSpace\":\"shop\",\"AdministratorUserName\":\"admin\",\"AdministratorUserPassword\":\"admin123\","
+				+ "\"Application\":{\"GUID\":\"0b7c2a10-1111-4a2b-9c3d-5e6f7a8b9c0d\",\"Name\":\"Shop\",\"Type\":1,\"ApplicationParent\":1}}", out repositoryNew, out errors));
+			Assert.Equal(1L, Scalar("SELECT AppParAppId FROM Application WHERE RepId = 2 AND AppGUID = '0b7c2a10-1111-4a2b-9c3d-5e6f7a8b9c0d'"));
+		}
+
+		[Fact]
 		public void RepositoryNewCreatesARepositoryWithItsConnectionRolesAndAdministrator()
 		{
 			string errorMessage;

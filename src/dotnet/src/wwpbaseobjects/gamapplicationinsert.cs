@@ -236,6 +236,8 @@ namespace GeneXus.Security.API
 				new gamapplicationvalidapprelated(context ).execute(  AV13CacheRepository,  AV9Application.gxTpr_Type, ref  GXt_int2, ref  GXt_int3,  true, out  AV16Errors) ;
 				AV9Application.gxTpr_Applicationbase = GXt_int2;
 				AV9Application.gxTpr_Applicationparent = GXt_int3;
+				AV8AppBaseAppId = GXt_int2;
+				AV11AppParAppId = GXt_int3;
 			}
 			if ( 0 == AV9Application.gxTpr_Order )
 			{
