@@ -107,6 +107,7 @@ namespace Jalnora.Security.API{
 			while ( AV33GXV1 <= AV29Applications.Count )
 			{
 				AV25Application = ((SdtApplicationCreateSDT)AV29Applications.Item(AV33GXV1));
+				AV11isOK = false;
 				if ( String.IsNullOrEmpty(StringUtil.RTrim( AV25Application.gxTpr_Name))  )
 				{
 					AV9Error = new SdtErrorSDT(context);
