@@ -404,6 +404,7 @@ namespace Jalnora.Security.API
                      AV13Error.gxTpr_Code = 80;
                      AV13Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV13Error.gxTpr_Code);
                      AV14Errors.Add(AV13Error, 0);
+                     returnInSub = true;
                   }
                   if (true) break;
                }
@@ -414,6 +415,7 @@ namespace Jalnora.Security.API
                   AV13Error.gxTpr_Code = 81;
                   AV13Error.gxTpr_Message = gxdomaingamerrormessages.getDescription(context,AV13Error.gxTpr_Code);
                   AV14Errors.Add(AV13Error, 0);
+                  returnInSub = true;
                }
             }
          }
