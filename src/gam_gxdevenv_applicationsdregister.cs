@@ -73,7 +73,7 @@ namespace Jalnora.Security.API{
 			objgam_gxdevenv_applicationsdregister.context.SetSubmitInitialConfig(context);
 			objgam_gxdevenv_applicationsdregister.initialize();
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgam_gxdevenv_applicationsdregister);
-			aP1_Applications=this.AV29Applications;
+			aP1_Applications=objgam_gxdevenv_applicationsdregister.AV29Applications;
 			aP2_isOK=this.AV11isOK;
 			aP3_Errors=this.AV10Errors;
 		}

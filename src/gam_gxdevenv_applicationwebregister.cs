@@ -83,7 +83,7 @@ namespace Jalnora.Security.API
             objgam_gxdevenv_applicationwebregister.context.SetSubmitInitialConfig(context);
             objgam_gxdevenv_applicationwebregister.initialize();
             ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgam_gxdevenv_applicationwebregister);
-            aP1_ApplicationCreate=this.AV37ApplicationCreate;
+            aP1_ApplicationCreate=objgam_gxdevenv_applicationwebregister.AV37ApplicationCreate;
             aP2_isOK=this.AV16isOK;
             aP3_Errors=this.AV14Errors;
          }

@@ -57,7 +57,7 @@ namespace Jalnora.Security.API {
          objgamrepconnectiondecrypt.context.SetSubmitInitialConfig(context);
          objgamrepconnectiondecrypt.initialize();
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgamrepconnectiondecrypt);
-         aP0_Connection=this.AV9Connection;
+         aP0_Connection=objgamrepconnectiondecrypt.AV9Connection;
       }
 
       private void executePrivateCatch( object stateInfo )

@@ -60,7 +60,7 @@ namespace GeneXus.Security.API
 			objgammigra306to400.context.SetSubmitInitialConfig(context);
 			objgammigra306to400.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),objgammigra306to400);
-			aP0_RepositoryCreate=this.AV14RepositoryCreate;
+			aP0_RepositoryCreate=objgammigra306to400.AV14RepositoryCreate;
 		}
 
 		private void executePrivateCatch( object stateInfo )

@@ -86,7 +86,7 @@ namespace Jalnora.Security.API {
 			objgamreturnappidentificators.context.SetSubmitInitialConfig(context);
 			objgamreturnappidentificators.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),(Object)(objgamreturnappidentificators));
-			aP3_Now=this.AV12Now;
+			aP3_Now=objgamreturnappidentificators.AV12Now;
 			aP4_Id=this.AV8Id;
 		}
 

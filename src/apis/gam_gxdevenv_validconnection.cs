@@ -74,7 +74,7 @@ namespace GeneXus.Security.API
 			objgam_gxdevenv_validconnection.context.SetSubmitInitialConfig(context);
 			objgam_gxdevenv_validconnection.initialize();
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgam_gxdevenv_validconnection);
-			aP1_Connection=this.AV13Connection;
+			aP1_Connection=objgam_gxdevenv_validconnection.AV13Connection;
 			aP2_Errors=this.AV11Errors;
 		}
 

@@ -104,7 +104,7 @@ namespace GeneXus.Security.API{
 			objgamupdateexternaltoken.context.SetSubmitInitialConfig(context);
 			objgamupdateexternaltoken.initialize();
 			Submit( executePrivateCatch,objgamupdateexternaltoken);
-			aP1_Session=this.AV12Session;
+			aP1_Session=objgamupdateexternaltoken.AV12Session;
 		}
 
 		private void executePrivateCatch( object stateInfo )

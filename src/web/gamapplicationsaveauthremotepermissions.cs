@@ -67,7 +67,7 @@ namespace GeneXus.Security.API
 			objgamapplicationsaveauthremotepermissions.context.SetSubmitInitialConfig(context);
 			objgamapplicationsaveauthremotepermissions.initialize();
 			Submit( executePrivateCatch,objgamapplicationsaveauthremotepermissions);
-			aP1_Application=this.AV8Application;
+			aP1_Application=objgamapplicationsaveauthremotepermissions.AV8Application;
 			aP2_Errors=this.AV11Errors;
 		}
 

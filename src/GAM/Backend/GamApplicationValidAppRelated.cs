@@ -96,8 +96,8 @@ namespace GeneXus.Security.API {
          objgamapplicationvalidapprelated.context.SetSubmitInitialConfig(context);
          objgamapplicationvalidapprelated.initialize();
          ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executePrivateCatch)),objgamapplicationvalidapprelated);
-         aP2_AppBaseAppId=this.AV8AppBaseAppId;
-         aP3_AppParAppId=this.AV9AppParAppId;
+         aP2_AppBaseAppId=objgamapplicationvalidapprelated.AV8AppBaseAppId;
+         aP3_AppParAppId=objgamapplicationvalidapprelated.AV9AppParAppId;
          aP5_Errors=this.AV13Errors;
       }
 

@@ -85,7 +85,7 @@ namespace Jalnora.Security.API {
          objgam_gxdevenv_validconnectionanduser.context.SetSubmitInitialConfig(context);
          objgam_gxdevenv_validconnectionanduser.initialize();
          ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executePrivateCatch)),(Object)(objgam_gxdevenv_validconnectionanduser));
-         aP0_GAMGX_IDE_Connection=this.AV14GAMGX_IDE_Connection;
+         aP0_GAMGX_IDE_Connection=objgam_gxdevenv_validconnectionanduser.AV14GAMGX_IDE_Connection;
          aP1_CacheRepository=this.AV11CacheRepository;
          aP2_User=this.AV19User;
          aP3_Errors=this.AV13Errors;

@@ -64,7 +64,7 @@ namespace GeneXus.Security.API
          objgamapplicationsaveattinproperties.context.SetSubmitInitialConfig(context);
          objgamapplicationsaveattinproperties.initialize();
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgamapplicationsaveattinproperties);
-         aP2_ApplicationBC=this.AV8ApplicationBC;
+         aP2_ApplicationBC=objgamapplicationsaveattinproperties.AV8ApplicationBC;
       }
 
       void executePrivateCatch( object stateInfo )

@@ -60,7 +60,7 @@ namespace GeneXus.Security.API {
 			objgetscriptpathtocookie.context.SetSubmitInitialConfig(context);
 			objgetscriptpathtocookie.initialize();
 			Submit( executePrivateCatch,objgetscriptpathtocookie);
-			aP1_ScriptPath=this.AV8ScriptPath;
+			aP1_ScriptPath=objgetscriptpathtocookie.AV8ScriptPath;
 		}
 
 		void executePrivateCatch( object stateInfo )

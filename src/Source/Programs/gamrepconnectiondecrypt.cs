@@ -62,7 +62,7 @@ namespace GeneXus.Security.API {
 			objgamrepconnectiondecrypt.context.SetSubmitInitialConfig(context);
 			objgamrepconnectiondecrypt.initialize();
 			Submit( executePrivateCatch,objgamrepconnectiondecrypt);
-			aP0_Connection=this.AV9Connection;
+			aP0_Connection=objgamrepconnectiondecrypt.AV9Connection;
 		}
 
 		void executePrivateCatch( object stateInfo )

@@ -69,9 +69,9 @@ namespace GeneXus.Security.API {
 			objapppermissionupdateredundancy.context.SetSubmitInitialConfig(context);
 			objapppermissionupdateredundancy.initialize();
 			Submit( executePrivateCatch,objapppermissionupdateredundancy);
-			aP0_RepId=this.A1RepId;
-			aP1_AppId=this.A131AppId;
-			aP2_AppPrmGUID=this.A596AppPrmGUID;
+			aP0_RepId=objapppermissionupdateredundancy.A1RepId;
+			aP1_AppId=objapppermissionupdateredundancy.A131AppId;
+			aP2_AppPrmGUID=objapppermissionupdateredundancy.A596AppPrmGUID;
 		}
 
 		void executePrivateCatch( object stateInfo )

@@ -66,7 +66,7 @@ namespace Jalnora.Security.API
 			objgamapplicationsaveauthremotepermissions.context.SetSubmitInitialConfig(context);
 			objgamapplicationsaveauthremotepermissions.initialize();
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgamapplicationsaveauthremotepermissions);
-			aP1_Application=this.AV8Application;
+			aP1_Application=objgamapplicationsaveauthremotepermissions.AV8Application;
 			aP2_Errors=this.AV11Errors;
 		}
 

@@ -50,7 +50,7 @@ public class gammigra304to305 : GXProcedure {
 		objgammigra304to305.context.SetSubmitInitialConfig(context);
 		objgammigra304to305.initialize();
 		Submit( executePrivateCatch, objgammigra304to305);
-		aP0_RepositoryCreate=this.AV14RepositoryCreate;
+		aP0_RepositoryCreate=objgammigra304to305.AV14RepositoryCreate;
 	}
 
 	void executePrivateCatch( object stateInfo )

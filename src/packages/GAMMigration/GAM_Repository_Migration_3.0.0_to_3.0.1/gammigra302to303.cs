@@ -63,7 +63,7 @@ namespace GeneXus.Security.API
          objgammigra302to303.context.SetSubmitInitialConfig(context);
          objgammigra302to303.initialize();
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgammigra302to303);
-         aP0_RepositoryCreate=this.AV14RepositoryCreate;
+         aP0_RepositoryCreate=objgammigra302to303.AV14RepositoryCreate;
       }
 
       private void executePrivateCatch( object stateInfo )

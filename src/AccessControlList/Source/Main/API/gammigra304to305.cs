@@ -61,7 +61,7 @@ namespace Jalnora.Security.API {
          objgammigra304to305.context.SetSubmitInitialConfig(context);
          objgammigra304to305.initialize();
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgammigra304to305);
-         aP0_RepositoryCreate=this.AV14RepositoryCreate;
+         aP0_RepositoryCreate=objgammigra304to305.AV14RepositoryCreate;
       }
 
       private void executePrivateCatch( object stateInfo )

@@ -93,7 +93,7 @@ namespace GeneXus.Security.API
          objgamvalidsessionexpired.context.SetSubmitInitialConfig(context);
          objgamvalidsessionexpired.initialize();
          Submit( executePrivateCatch,objgamvalidsessionexpired);
-         aP4_Session=this.AV9Session;
+         aP4_Session=objgamvalidsessionexpired.AV9Session;
          aP5_isExternalTokenUpdated=this.AV12isExternalTokenUpdated;
          aP6_isExpired=this.AV15isExpired;
          aP7_isExpiredNow=this.AV17isExpiredNow;

@@ -73,7 +73,7 @@ namespace GeneXus.Security.API
 			objgam_gxdevenv_applicationwebregister.context.SetSubmitInitialConfig(context);
 			objgam_gxdevenv_applicationwebregister.initialize();
 			Submit( executePrivateCatch,objgam_gxdevenv_applicationwebregister);
-			aP1_ApplicationCreate=this.AV37ApplicationCreate;
+			aP1_ApplicationCreate=objgam_gxdevenv_applicationwebregister.AV37ApplicationCreate;
 			aP2_isOK=this.AV16isOK;
 			aP3_Errors=this.AV14Errors;
 		}

@@ -77,7 +77,7 @@ namespace GeneXus.Security.API
             objgamapplicationinsert.context.SetSubmitInitialConfig(context);
             objgamapplicationinsert.initialize();
             ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgamapplicationinsert);
-            aP2_Application=this.AV9Application;
+            aP2_Application=objgamapplicationinsert.AV9Application;
             aP3_Errors=this.AV16Errors;
         }
 
