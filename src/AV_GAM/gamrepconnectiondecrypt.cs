@@ -42,7 +42,7 @@ namespace Jalnora.Security.API {
 
       public SdtConnection executeUdp( )
       {
-         this.AV9Connection = aP0_Connection;
+         this.AV9Connection = new SdtConnection(context);
          initialize();
          executePrivate();
          aP0_Connection=this.AV9Connection;

@@ -50,6 +50,7 @@ namespace GeneXus.Security.API {
 
 		public SdtConnection executeUdp( )
 		{
+			aP0_Connection = new SdtConnection(context);
 			execute(ref aP0_Connection);
 			return AV9Connection ;
 		}

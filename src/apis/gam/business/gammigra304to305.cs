@@ -39,6 +39,7 @@ public class gammigra304to305 : GXProcedure {
 
 	public SdtRepositoryCreateSDT executeUdp( )
 	{
+		aP0_RepositoryCreate = new SdtRepositoryCreateSDT(context);
 		this.execute(ref aP0_RepositoryCreate );
 		return AV14RepositoryCreate ;
 	}

@@ -46,7 +46,7 @@ namespace Jalnora.Security.API {
 
       public SdtRepositoryCreateSDT executeUdp( )
       {
-         this.AV14RepositoryCreate = aP0_RepositoryCreate;
+         this.AV14RepositoryCreate = new SdtRepositoryCreateSDT(context);
          initialize();
          executePrivate();
          aP0_RepositoryCreate=this.AV14RepositoryCreate;
