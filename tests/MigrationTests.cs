@@ -22,6 +22,17 @@ namespace GeneXus.Security.API.Tests
 		}
 
 		[Fact]
+		public void Migra407to408GivesEachExternalAuthenticationTypeItsAutocompleteVirtualDirectoryProperty()
+		{
+			Exec("INSERT INTO SysPar (SysParId, SysParVal) VALUES ('GAMVersion', '4.0.7')");
+			Exec("INSERT INTO AuthenticationType (RepId, AutTypeName, AutTypeType) VALUES (1, 'google', 'Google'), (1, 'twitter', 'Twitter'), (1, 'wechat', 'WeChat')");
+			new gammigra407to408(context).execute();
+			Assert.Equal("4.0.8", Version());
+			Assert.Equal("google SiteURL_AutocompleteVirtualDirectory, twitter CallbackURL_AutocompleteVirtualDirectory, wechat SiteURL_AutocompleteVirtualDirectory",
+				Scalar("SELECT group_concat(AutTypeName || ' ' || AutTypePropId, ', ') FROM (SELECT * FROM AuthenticationTypeProp ORDER BY AutTypeName, AutTypePropId)"));
+		}
+
+		[Fact]
 		public void MigrationsThatOnlyRaiseTheVersionUpdateItOrInsertItWhereMissing()
 		{
 			Exec("INSERT INTO SysPar (SysParId, SysParVal) VALUES ('GAMVersion', '3.0.1')");
