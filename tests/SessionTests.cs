@@ -78,6 +78,7 @@ namespace GeneXus.Security.API.Tests
 			other.gxTpr_Externalexpires = DateTime.Now.AddHours(1);
 			other.gxTpr_Externalrefreshtoken = "refresh2";
 			new gamupdateexternaltoken(context).execute(repository, ref other);
+			Assert.Equal("", new gamupdateexternaltoken(context).executeUdp(repository).gxTpr_Token);
 			Exec("INSERT INTO Session (RepId, SesToken, SesSta, UserGUID) VALUES (1, 'ext2', 'A', 'user-1')");
 
 			var session = WebSession("ext", 1);

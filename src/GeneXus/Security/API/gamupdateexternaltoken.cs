@@ -90,6 +90,7 @@ namespace GeneXus.Security.API{
 
 		public SdtSessionSDT executeUdp( SdtCacheRepository aP0_CacheRepository )
 		{
+			aP1_Session = new SdtSessionSDT(context);
 			this.execute(aP0_CacheRepository, ref aP1_Session);
 			return AV12Session ;
 		}
