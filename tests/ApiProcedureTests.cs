@@ -270,6 +270,12 @@ namespace GeneXus.Security.API.Tests
 			Assert.Equal("4.0.9", Scalar("SELECT AppVer FROM Application WHERE RepId = 1 AND AppGUID = '8d9934db-05db-4d64-adba-5e0466c3a56f'"));
 			Assert.Equal("4.0.9", Scalar("SELECT AppVer FROM Application WHERE RepId = 2 AND AppId = 4"));
 			Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM Application WHERE RepId = 3"));
+
+			// A repository that does not exist: the GAM Backend cannot be saved, and the errors say so.
+			var application = new SdtApplicationSDT(context);
+			new createappgam(context).execute(ref application, 9, "", out var errors);
+			Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM Application WHERE RepId = 9"));
+			Assert.Equal(42, ((SdtErrorSDT)errors.Item(1)).gxTpr_Code);
 		}
 	}
 }

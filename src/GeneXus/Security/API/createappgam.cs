@@ -228,6 +228,7 @@ namespace GeneXus.Security.API
 			}
 			else
 			{
+				new gamconcaterrorsmessagesbc(context ).execute( ref  AV19Errors,  AV9ApplicationBC.GetMessages()) ;
 				Gx_msg = AV9ApplicationBC.GetMessages().ToJSonString(false);
 				context.StatusMessage( StringUtil.Format( context.GetMessage( "Error when CreateAppGAM creating GAM Backend application - Repository:%1 Error:%2", ""), StringUtil.Trim( StringUtil.Str( (decimal)(AV8RepId), 9, 0)), Gx_msg, "", "", "", "", "", "", ""));
 				cleanup();
