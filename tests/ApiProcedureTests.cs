@@ -155,6 +155,21 @@ namespace GeneXus.Security.API.Tests
 				Assert.Equal(152, ((SdtErrorSDT)errors.Item(1)).gxTpr_Code);
 				Assert.Equal("ReadBills", Scalar($"SELECT AppPrmName FROM AppPermission WHERE AppPrmGUID = '{guid}'"));
 
+				// Display: by GUID, a permission is a parent only by members of its own repository and application;
+				// by name, one without a token type is given its environment and parent flag too.
+				Exec($"INSERT INTO AppPrmMemPrm (RepId, AppId, AppPrmMemPrmParent, AppPrmMemPrmChild) VALUES (2, 5, '{guid}', 'child')");
+				var display = new SdtApplicationPermissionSDT(context) { gxTpr_Guid = guid };
+				new applicationpermissionapi(context).execute("Display", 5, display, out errors);
+				Assert.Equal("ReadBills", display.gxTpr_Name);
+				Assert.False(display.gxTpr_Isparent);
+				Exec("INSERT INTO AppEnvironment (RepId, AppId, AppEnvId, AppEnvGUID, AppEnvName) VALUES (1, 5, 1, 'env-1', 'Production')");
+				Exec($"UPDATE AppPermission SET AppPrmCurEnvId = 1 WHERE AppPrmGUID = '{guid}'");
+				Exec($"INSERT INTO AppPrmMemPrm (RepId, AppId, AppPrmMemPrmParent, AppPrmMemPrmChild) VALUES (1, 5, '{guid}', 'child')");
+				display = new SdtApplicationPermissionSDT(context) { gxTpr_Name = "ReadBills" };
+				new applicationpermissionapi(context).execute("Display", 5, display, out errors);
+				Assert.Equal("Production", display.gxTpr_Environment.gxTpr_Name);
+				Assert.True(display.gxTpr_Isparent);
+
 				new applicationpermissionapi(context).execute("Delete", 5, update, out errors);
 				Assert.Empty(errors);
 				Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM AppPermission"));
