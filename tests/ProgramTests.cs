@@ -37,6 +37,18 @@ namespace GeneXus.Security.API.Tests
 		}
 
 		[Fact]
+		public void InitMetadataWithoutAnAdministratorPasswordGivesTheAdministratorAGeneratedOneInItsOutput()
+		{
+			var output = Run("gaminitmetadata", "{}");
+			Assert.True(output.gxTpr_Isok);
+			string password = output.gxTpr_Repositorynew.gxTpr_Administratoruserpassword;
+			Assert.NotEqual("gamadmin123", password);
+			output = Run("gam_gxdevenv_getrepositoryconnectionfile", "{\"Repository\":\"92b783a2-2a50-4261-8ba7-684fb780967d\",\"ConnUser\":\"gam\",\"ConnPassword\":\""
+				+ output.gxTpr_Repositorynew.gxTpr_Connectionuserpassword + "\",\"UserName\":\"gamadmin\",\"UserPassword\":\"" + password + "\"}");
+			Assert.True(output.gxTpr_Isok);
+		}
+
+		[Fact]
 		public void InitMetadataOnADatabaseAt401RunsTheMigrationsUpTo409()
 		{
 			Exec("INSERT INTO SysPar (SysParId, SysParVal) VALUES ('GAMVersion', '4.0.1')");

@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
@@ -12,6 +13,7 @@ namespace GeneXus.Security.API
 		private string A36SysParId ;
 		private string A37SysParVal ;
 		private string AV64SysParVal ;
+		private string GXt_char1 ;
 		private bool AV66isFromIDE ;
 		private bool AV53IsOk ;
 		private string AV31ErrorMessage ;
@@ -225,7 +227,9 @@ namespace GeneXus.Security.API
 			}
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( AV65RepositoryCreate.gxTpr_Administratoruserpassword)) )
 			{
-				AV65RepositoryCreate.gxTpr_Administratoruserpassword = "gamadmin123";
+				GXt_char1 = "";
+				new gamgenerateguid(context ).execute( out  GXt_char1) ;
+				AV65RepositoryCreate.gxTpr_Administratoruserpassword = GXt_char1;
 			}
 			AV54RepositoryNewIn.gxTpr_Guid = "92b783a2-2a50-4261-8ba7-684fb780967d";
 			AV54RepositoryNewIn.gxTpr_Namespace = "GAM";
@@ -237,7 +241,8 @@ namespace GeneXus.Security.API
 			AV54RepositoryNewIn.gxTpr_Administratorusername = StringUtil.Trim( AV65RepositoryCreate.gxTpr_Administratorusername);
 			AV54RepositoryNewIn.gxTpr_Administratoruserpassword = StringUtil.Trim( AV65RepositoryCreate.gxTpr_Administratoruserpassword);
 			AV54RepositoryNewIn.gxTpr_Connectionusername = "gam";
-			AV54RepositoryNewIn.gxTpr_Connectionuserpassword = "gam123";
+			Config.GetValueOf("GAMConnectionUserPassword", out GXt_char1) ;
+			AV54RepositoryNewIn.gxTpr_Connectionuserpassword = GXt_char1;
 			AV54RepositoryNewIn.gxTpr_Creategamapplication = true;
 			AV54RepositoryNewIn.gxTpr_Application = AV65RepositoryCreate.gxTpr_Application;
 			this.context.StatusMessage( "Creating GAM Administrator Repository ...") ;
@@ -277,6 +282,7 @@ namespace GeneXus.Security.API
 			A36SysParId = "";
 			A37SysParVal = "";
 			AV64SysParVal = "";
+			GXt_char1 = "";
 			AV16SysPar = new SdtSysPar(context);
 			AV54RepositoryNewIn = new SdtRepositoryCreateSDT(context);
 			AV56Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "genexus.security");

@@ -74,12 +74,14 @@ namespace GeneXus.Security.API
             }
             if ( String.IsNullOrEmpty(AV18RepositoryCreate.gxTpr_Administratoruserpassword) )
             {
-               AV18RepositoryCreate.gxTpr_Administratoruserpassword = "gamadmin123";
+               new GeneXus.Security.API.gamgenerateguid(context ).execute( out  GXt_char1) ;
+               AV18RepositoryCreate.gxTpr_Administratoruserpassword = GXt_char1;
             }
             new GeneXus.Security.API.gaminitmetadata(context ).execute(  AV18RepositoryCreate,  true, out  AV28RepositoryNewOut, out  AV16isOK, out  AV10errorMessage) ;
             AV26ErrorSDT = new SdtErrorSDT(context);
             AV26ErrorSDT.gxTpr_Message = AV10errorMessage;
             AV11Errors.Add(AV26ErrorSDT, 0);
+            AV24GAM_GXDevEnvOutput.gxTpr_Repositorynew = AV28RepositoryNewOut;
             AV24GAM_GXDevEnvOutput.gxTpr_Isok = AV16isOK;
             AV24GAM_GXDevEnvOutput.gxTpr_Errors = AV11Errors;
             new GeneXus.Security.API.gamclearcache(context ).execute(  AV29CacheRepository) ;
@@ -170,6 +172,7 @@ namespace GeneXus.Security.API
          AV18RepositoryCreate = new SdtRepositoryCreateSDT(context);
          AV28RepositoryNewOut = new SdtRepositoryCreateNewSDT(context);
          AV10errorMessage = "";
+         GXt_char1 = "";
          AV26ErrorSDT = new SdtErrorSDT(context);
          AV11Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "genexus.security");
          AV24GAM_GXDevEnvOutput = new SdtGAM_GXDevEnvOutput(context);
@@ -192,6 +195,7 @@ namespace GeneXus.Security.API
       private string AV12FilesPath ;
       private string AV19RepositoryGUID ;
       private string AV10errorMessage ;
+      private string GXt_char1 ;
       private GxFile AV22inputFile ;
       private GxFile AV23outputFile ;
       private GXBaseCollection<SdtApplicationCreateSDT> AV9Applications ;
