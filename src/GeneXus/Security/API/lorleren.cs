@@ -72,11 +72,6 @@ namespace GeneXus.Security.API
             {
                AV18RepositoryCreate.gxTpr_Administratorusername = "gamadmin";
             }
-            if ( String.IsNullOrEmpty(AV18RepositoryCreate.gxTpr_Administratoruserpassword) )
-            {
-               new GeneXus.Security.API.gamgenerateguid(context ).execute( out  GXt_char1) ;
-               AV18RepositoryCreate.gxTpr_Administratoruserpassword = GXt_char1;
-            }
             new GeneXus.Security.API.gaminitmetadata(context ).execute(  AV18RepositoryCreate,  true, out  AV28RepositoryNewOut, out  AV16isOK, out  AV10errorMessage) ;
             AV26ErrorSDT = new SdtErrorSDT(context);
             AV26ErrorSDT.gxTpr_Message = AV10errorMessage;
@@ -172,7 +167,6 @@ namespace GeneXus.Security.API
          AV18RepositoryCreate = new SdtRepositoryCreateSDT(context);
          AV28RepositoryNewOut = new SdtRepositoryCreateNewSDT(context);
          AV10errorMessage = "";
-         GXt_char1 = "";
          AV26ErrorSDT = new SdtErrorSDT(context);
          AV11Errors = new GXBaseCollection<SdtErrorSDT>( context, "ErrorSDT", "genexus.security");
          AV24GAM_GXDevEnvOutput = new SdtGAM_GXDevEnvOutput(context);
@@ -195,7 +189,6 @@ namespace GeneXus.Security.API
       private string AV12FilesPath ;
       private string AV19RepositoryGUID ;
       private string AV10errorMessage ;
-      private string GXt_char1 ;
       private GxFile AV22inputFile ;
       private GxFile AV23outputFile ;
       private GXBaseCollection<SdtApplicationCreateSDT> AV9Applications ;
